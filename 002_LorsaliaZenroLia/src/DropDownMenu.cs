@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace Lorsalia.ZenroLia
+{
+	/// <summary>
+	/// Placeholder view with no content or behaviour yet.
+	/// </summary>
+	public class DropDownMenu : View
+	{
+		public DropDownMenu ()
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System.Threading.Tasks;
+using System.Windows.Input;
+
+namespace Lorsalia.ZenroLia
+{
+	public interface ILorsaliaCommand:ICommand
+	{
+		/// <summary>
+		/// Lets callers await the command, which plain ICommand.Execute does not allow.
+		/// </summary>
+		Task ExecuteAsync(object parameter);
+		bool IsAsync{get;set;}
+	}
+}

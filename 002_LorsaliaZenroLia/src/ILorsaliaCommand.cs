@@ -1,0 +1,14 @@
+using System.Threading.Tasks;
+using System.Windows.Input;
+
+namespace Lorsalia.ZenroLia
+{
+    public interface ILorsaliaCommand : ICommand
+    {
+         /// <summary>
+         /// Callers pick this or Execute by IsAsync.
+         /// </summary>
+         Task ExecuteAsync(object parameter);
+         bool IsAsync { get; set; }
+    }
+}
