@@ -1,0 +1,16 @@
+// Stand-in for Android / Xamarin.Android: namespaces that project files name in a using
+// directive but take no type from. An internal class makes each namespace exist.
+namespace Java.Text { internal static class NamespacePlaceholder { } }
+namespace Java.Security.Cert { internal static class NamespacePlaceholder { } }
+namespace Javax.Net.Ssl { internal static class NamespacePlaceholder { } }
+namespace Javax.Xml.Validation { internal static class NamespacePlaceholder { } }
+namespace Org.W3c.Dom { internal static class NamespacePlaceholder { } }
+namespace Org.Xmlpull.V1 { internal static class NamespacePlaceholder { } }
+namespace Android.Util { internal static class NamespacePlaceholder { } }
+namespace Android.Bluetooth { internal static class NamespacePlaceholder { } }
+namespace Android.Widget { internal static class NamespacePlaceholder { } }
+namespace Android.Views { internal static class NamespacePlaceholder { } }
+namespace Android.Text { internal static class NamespacePlaceholder { } }
+namespace Android.Graphics { internal static class NamespacePlaceholder { } }
+namespace Android.Content.PM { internal static class NamespacePlaceholder { } }
+namespace Android.App { internal static class NamespacePlaceholder { } }
