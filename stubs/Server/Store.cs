@@ -1,0 +1,309 @@
+// Stands in for the backend's database: the records the app's replies are made from, kept in
+// memory and seeded at start from seed.json. One record per thing the app deals with; later
+// endpoints (carts, orders, messages, balances, sign-ins, offline data) add their own lists here
+// and take prices, units, tiers, employers and regions from these records.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+
+namespace StubServer
+{
+    /// <summary>
+    /// A node of the region tree: level 1 province, 2 city, 3 area (district), 4 circle.
+    /// Ids are 6-digit area codes (510100 = Chengdu); circles have 8 digits.
+    /// </summary>
+    public class Region
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public int ParentId { get; set; }
+        public int Level { get; set; }
+        /// <summary>Initial letter of the name's pinyin, used to group cities.</summary>
+        public string Letter { get; set; }
+    }
+
+    /// <summary>
+    /// A user account. UserType: 1 consumer, 2 merchant (shop), 3 agent (dealer), 4 factory.
+    /// </summary>
+    public class Account
+    {
+        public int Id { get; set; }
+        public string UserAccount { get; set; }
+        public string Phone { get; set; }
+        public string Pwd { get; set; }
+        /// <summary>Second password that reveals profit figures.</summary>
+        public string SecondPwd { get; set; }
+        public int UserType { get; set; }
+        public string Nike { get; set; }
+        public string Avatar { get; set; }
+        public string Tel { get; set; }
+        public string QQ { get; set; }
+        public string ContactPeople { get; set; }
+        public string ShouAddress { get; set; }
+        /// <summary>Introduction of a business.</summary>
+        public string CompInfo { get; set; }
+        /// <summary>Delivery terms of a merchant, as text.</summary>
+        public string PeiSong { get; set; }
+        /// <summary>Business categories chosen at registration (second-level names).</summary>
+        public List<string> Cates { get; set; } = new List<string>();
+        public int? ProvinceId { get; set; }
+        public int? CityId { get; set; }
+        public int? AreaId { get; set; }
+        public int? CircleId { get; set; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
+        public bool IsComyz { get; set; }
+        /// <summary>Company verification: -1 rejected, 0 not submitted, 1 submitted, 2 passed.</summary>
+        public int ComyzInfo { get; set; }
+        public string CompanyName { get; set; }
+        /// <summary>0 active; anything else is closed.</summary>
+        public short StatusId { get; set; }
+        /// <summary>Coins (recharged balance) and the part of them held by unpaid orders.</summary>
+        public decimal LeBi { get; set; }
+        public decimal FreezeLeBi { get; set; }
+        /// <summary>Discount money a consumer can spend in shops.</summary>
+        public decimal YouHuiJin { get; set; }
+        public DateTime? VipEndTime { get; set; }
+        public decimal MinDeliveryPrice { get; set; }
+        public decimal ServicePrice { get; set; }
+        /// <summary>Delivery range in metres; 0 means no delivery.</summary>
+        public int DeliveryRange { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>
+    /// A salesperson of an agent or factory (EmployerId). Logs in with the employer's name; orders
+    /// for the employer's customers in the regions listed in AreaIds (area or circle ids).
+    /// </summary>
+    public class Sales
+    {
+        public int Id { get; set; }
+        public int EmployerId { get; set; }
+        public string UserAccount { get; set; }
+        public string Pwd { get; set; }
+        public string Nike { get; set; }
+        public string Phone { get; set; }
+        public List<int> AreaIds { get; set; } = new List<int>();
+        public string Address { get; set; }
+        /// <summary>Whether the salesperson keeps stock (sells from the van).</summary>
+        public bool IsInvoicing { get; set; }
+        public short StatusId { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>
+    /// Goods of one seller (UserId). Price is the shop price a consumer pays; Price1..Price3 are
+    /// the tier prices a partner pays by its partnership's HzType (1 platform, 2 dealer,
+    /// 3 retail); Price4 the suggested retail price; CostPrice what the seller paid.
+    /// Prices are per Unit; one Unit holds UnitNum SmallUnits; DefaultUnit 1 = Unit, 2 = SmallUnit.
+    /// </summary>
+    public class Goods
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public string Title { get; set; }
+        /// <summary>First-level category (one of the home page's eight) and second-level one.</summary>
+        public string CateName { get; set; }
+        public string CateName2 { get; set; }
+        /// <summary>Picture file names, served under /images/.</summary>
+        public List<string> Images { get; set; } = new List<string>();
+        public string GContent { get; set; }
+        public string GuiGe { get; set; }
+        public string PinPai { get; set; }
+        public string BarCode { get; set; }
+        public string Attribute { get; set; }
+        public decimal Price { get; set; }
+        public decimal YPrice { get; set; }
+        public decimal Price1 { get; set; }
+        public decimal Price2 { get; set; }
+        public decimal Price3 { get; set; }
+        public decimal Price4 { get; set; }
+        public decimal CostPrice { get; set; }
+        public string Unit { get; set; }
+        public string SmallUnit { get; set; }
+        public int UnitNum { get; set; }
+        public short DefaultUnit { get; set; }
+        /// <summary>Stock in Units.</summary>
+        public decimal Stock { get; set; }
+        public bool IsQueHuo { get; set; }
+        public bool IsFeatured { get; set; }
+        public bool IsDelivery { get; set; }
+        public int SoldNum { get; set; }
+        /// <summary>0 on sale; anything else is off the shelf.</summary>
+        public short StatusId { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>
+    /// A partnership: UserId buys from UpUserId at tier HzType (1-3, picks Price1..Price3).
+    /// Balance is the customer's money held by the supplier (IsBalance: paying from it is on).
+    /// </summary>
+    public class Partnership
+    {
+        public int Id { get; set; }
+        public int UpUserId { get; set; }
+        public int UserId { get; set; }
+        public short HzType { get; set; }
+        public short StatusId { get; set; }
+        public decimal Balance { get; set; }
+        public bool IsBalance { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>A home-page banner; CityId 0 shows in every city.</summary>
+    public class Ad
+    {
+        public int Id { get; set; }
+        public string Image { get; set; }
+        public short TypeId { get; set; }
+        public int CityId { get; set; }
+    }
+
+    /// <summary>A login: the token the app sends, for a user or for a salesperson (SaleId > 0).</summary>
+    public class Session
+    {
+        public string Token { get; set; }
+        public int UserId { get; set; }
+        public int SaleId { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A code sent out during registration: the captcha (Key = its token) or SMS (Key = phone).</summary>
+    public class SentCode
+    {
+        public string Key { get; set; }
+        public string Code { get; set; }
+        public DateTime CreateTime { get; set; }
+        public bool Used { get; set; }
+    }
+
+    public class Feedback
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int SaleId { get; set; }
+        public string Content { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>
+    /// All the data. The seed file fills the lists down to Versions; the rest starts empty.
+    /// </summary>
+    public class Store
+    {
+        public List<Region> Regions { get; set; } = new List<Region>();
+        /// <summary>First-level category to its second-level ones, in display order.</summary>
+        public Dictionary<string, List<string>> Categories { get; set; } = new Dictionary<string, List<string>>();
+        public List<Account> Users { get; set; } = new List<Account>();
+        public List<Sales> Sales { get; set; } = new List<Sales>();
+        public List<Goods> Goods { get; set; } = new List<Goods>();
+        public List<Partnership> Partnerships { get; set; } = new List<Partnership>();
+        public List<Ad> Ads { get; set; } = new List<Ad>();
+        /// <summary>CMS texts by id: gywm about us, zsjm join us, swhz business, fwxy service terms.</summary>
+        public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
+        /// <summary>Latest app version by appType ("android", "ios").</summary>
+        public Dictionary<string, string> Versions { get; set; } = new Dictionary<string, string>();
+
+        public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
+        public List<SentCode> ImageCodes { get; } = new List<SentCode>();
+        public List<SentCode> SmsCodes { get; } = new List<SentCode>();
+        public List<Feedback> Feedbacks { get; } = new List<Feedback>();
+        public Random Random { get; } = new Random();
+
+        public static Store Load(string path)
+        {
+            var options = new JsonSerializerOptions
+            {
+                PropertyNameCaseInsensitive = true,
+                ReadCommentHandling = JsonCommentHandling.Skip,
+                AllowTrailingCommas = true,
+            };
+            var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
+            var now = DateTime.Now;
+            foreach (var u in store.Users) { if (u.CreateTime == default) u.CreateTime = u.UpdateTime = now; }
+            foreach (var s in store.Sales) { if (s.CreateTime == default) s.CreateTime = s.UpdateTime = now; }
+            foreach (var g in store.Goods) { if (g.CreateTime == default) g.CreateTime = g.UpdateTime = now; }
+            foreach (var p in store.Partnerships) { if (p.CreateTime == default) p.CreateTime = p.UpdateTime = now; }
+            return store;
+        }
+
+        public static int NextId<T>(List<T> list, Func<T, int> id)
+        {
+            return list.Count == 0 ? 1 : list.Max(id) + 1;
+        }
+
+        public Region Region(int? id)
+        {
+            return id == null ? null : Regions.FirstOrDefault(r => r.Id == id.Value);
+        }
+
+        public Account User(int id)
+        {
+            return Users.FirstOrDefault(u => u.Id == id);
+        }
+
+        /// <summary>
+        /// Puts a region and its ancestors into the account's province/city/area/circle fields.
+        /// </summary>
+        public void SetRegion(Account a, Region r)
+        {
+            a.ProvinceId = a.CityId = a.AreaId = a.CircleId = null;
+            for (; r != null; r = Region(r.ParentId))
+            {
+                switch (r.Level)
+                {
+                    case 1: a.ProvinceId = r.Id; break;
+                    case 2: a.CityId = r.Id; break;
+                    case 3: a.AreaId = r.Id; break;
+                    case 4: a.CircleId = r.Id; break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The first-level category an account's business falls in (from its chosen categories).
+        /// </summary>
+        public string MainCate(Account a)
+        {
+            foreach (var c in Categories)
+            {
+                if (c.Key == a.Cates.FirstOrDefault() || c.Value.Any(a.Cates.Contains))
+                {
+                    return c.Key;
+                }
+            }
+            return string.Empty;
+        }
+
+        public Session NewSession(int userId, int saleId)
+        {
+            var s = new Session
+            {
+                // Letters first, so the app never takes it for a number (it logs those out).
+                Token = "tk" + Guid.NewGuid().ToString("N"),
+                UserId = userId,
+                SaleId = saleId,
+                CreateTime = DateTime.Now,
+            };
+            Sessions[s.Token] = s;
+            return s;
+        }
+
+        /// <summary>A code of the given number of digits.</summary>
+        public string Digits(int count)
+        {
+            var chars = new char[count];
+            for (int i = 0; i < count; i++)
+            {
+                chars[i] = (char)('0' + Random.Next(10));
+            }
+            return new string(chars);
+        }
+    }
+}
