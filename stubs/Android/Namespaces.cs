@@ -6,11 +6,6 @@ namespace Javax.Net.Ssl { internal static class NamespacePlaceholder { } }
 namespace Javax.Xml.Validation { internal static class NamespacePlaceholder { } }
 namespace Org.W3c.Dom { internal static class NamespacePlaceholder { } }
 namespace Org.Xmlpull.V1 { internal static class NamespacePlaceholder { } }
-namespace Android.Util { internal static class NamespacePlaceholder { } }
-namespace Android.Bluetooth { internal static class NamespacePlaceholder { } }
-namespace Android.Widget { internal static class NamespacePlaceholder { } }
-namespace Android.Views { internal static class NamespacePlaceholder { } }
-namespace Android.Text { internal static class NamespacePlaceholder { } }
-namespace Android.Graphics { internal static class NamespacePlaceholder { } }
-namespace Android.Content.PM { internal static class NamespacePlaceholder { } }
-namespace Android.App { internal static class NamespacePlaceholder { } }
+namespace Android.Text.Method { internal static class NamespacePlaceholder { } }
+namespace Android.Net.Wifi { internal static class NamespacePlaceholder { } }
+namespace Android.Graphics.Drawables.Shapes { internal static class NamespacePlaceholder { } }

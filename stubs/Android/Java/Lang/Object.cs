@@ -43,6 +43,10 @@ namespace Java.Lang {
 			handle = IntPtr.Zero;
 		}
 
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
+		public static explicit operator string (Object value) => value?.ToString ();
+
 		/// <summary>The managed peer of a Java reference. Every handle is zero here, so there is none.</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
 		{

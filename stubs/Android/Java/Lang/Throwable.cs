@@ -64,6 +64,21 @@ namespace Java.Lang {
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException {
+		public IllegalStateException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException {
+		public IllegalArgumentException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/UnsupportedOperationException", DoNotGenerateAcw = true)]
+	public class UnsupportedOperationException : RuntimeException {
+		public UnsupportedOperationException (string message) : base (message) { }
+	}
+
 	[Register ("java/lang/ClassNotFoundException", DoNotGenerateAcw = true)]
 	public class ClassNotFoundException : Exception {
 		public ClassNotFoundException (string message) : base (message) { }
