@@ -169,6 +169,15 @@ namespace Com.Zebra.Sdk.Comm {
 				} finally {
 				}
 			}
+			[Register ("setRequestor", "(Lcom/zebra/sdk/comm/UsbPermissionRequestor;)V", "GetSetRequestor_Lcom_zebra_sdk_comm_UsbPermissionRequestor_Handler")]
+			set {
+				if (id_setRequestor_Lcom_zebra_sdk_comm_UsbPermissionRequestor_ == IntPtr.Zero)
+					id_setRequestor_Lcom_zebra_sdk_comm_UsbPermissionRequestor_ = JNIEnv.GetMethodID (class_ref, "setRequestor", "(Lcom/zebra/sdk/comm/UsbPermissionRequestor;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRequestor_Lcom_zebra_sdk_comm_UsbPermissionRequestor_, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequestor", "(Lcom/zebra/sdk/comm/UsbPermissionRequestor;)V"), new JValue (value));
+			}
 		}
 
 		static Delegate GetGetSimpleConnectionNameHandler ()

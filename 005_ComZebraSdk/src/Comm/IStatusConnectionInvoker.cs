@@ -168,7 +168,7 @@ namespace Com.Zebra.Sdk.Comm
         global::System.IntPtr id_getMaxTimeoutForRead;
         global::System.IntPtr id_setMaxTimeoutForRead_I;
         /// <summary>
-        /// Only the getter is wrapped here. "()I" is a no-argument method returning int.
+        /// "()I" is a no-argument method returning int; the setter passes its value as "(I)V".
         /// </summary>
         public unsafe int MaxTimeoutForRead
         {
@@ -177,6 +177,12 @@ namespace Com.Zebra.Sdk.Comm
                 if (id_getMaxTimeoutForRead == global::System.IntPtr.Zero)
                     id_getMaxTimeoutForRead = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "getMaxTimeoutForRead", "()I");
                 return global::Android.Runtime.JNIEnv.CallIntMethod(Handle, id_getMaxTimeoutForRead);
+            }
+            set
+            {
+                if (id_setMaxTimeoutForRead_I == global::System.IntPtr.Zero)
+                    id_setMaxTimeoutForRead_I = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "setMaxTimeoutForRead", "(I)V");
+                global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_setMaxTimeoutForRead_I, new global::Android.Runtime.JValue(value));
             }
         }
 
@@ -250,7 +256,7 @@ namespace Com.Zebra.Sdk.Comm
         global::System.IntPtr id_getTimeToWaitForMoreData;
         global::System.IntPtr id_setTimeToWaitForMoreData_I;
         /// <summary>
-        /// Only the getter is wrapped here, with the same "()I" signature as MaxTimeoutForRead.
+        /// Wrapped the same way as MaxTimeoutForRead, with the same "()I" and "(I)V" signatures.
         /// </summary>
         public unsafe int TimeToWaitForMoreData
         {
@@ -259,6 +265,12 @@ namespace Com.Zebra.Sdk.Comm
                 if (id_getTimeToWaitForMoreData == global::System.IntPtr.Zero)
                     id_getTimeToWaitForMoreData = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "getTimeToWaitForMoreData", "()I");
                 return global::Android.Runtime.JNIEnv.CallIntMethod(Handle, id_getTimeToWaitForMoreData);
+            }
+            set
+            {
+                if (id_setTimeToWaitForMoreData_I == global::System.IntPtr.Zero)
+                    id_setTimeToWaitForMoreData_I = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "setTimeToWaitForMoreData", "(I)V");
+                global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_setTimeToWaitForMoreData_I, new global::Android.Runtime.JValue(value));
             }
         }
 
@@ -653,5 +665,162 @@ namespace Com.Zebra.Sdk.Comm
 
         global::System.IntPtr id_write_Ljava_io_InputStream_;
 
+        [global::Android.Runtime.Register ("getConnectionReestablisher", "(J)Lcom/zebra/sdk/comm/ConnectionReestablisher;", "GetGetConnectionReestablisher_JHandler")]
+        public virtual global::Java.Lang.Object GetConnectionReestablisher (long p0)
+        {
+            if (id_getConnectionReestablisher_J == global::System.IntPtr.Zero)
+                id_getConnectionReestablisher_J = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getConnectionReestablisher", "(J)Lcom/zebra/sdk/comm/ConnectionReestablisher;");
+            if (GetType () == ThresholdType)
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getConnectionReestablisher_J, new global::Android.Runtime.JValue (p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            else
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getConnectionReestablisher", "(J)Lcom/zebra/sdk/comm/ConnectionReestablisher;"), new global::Android.Runtime.JValue (p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+        }
+
+        [global::Android.Runtime.Register ("read", "(Ljava/io/OutputStream;)V", "GetRead_Ljava_io_OutputStream_Handler")]
+        public virtual void Read (global::System.IO.Stream p0)
+        {
+            if (id_read_Ljava_io_OutputStream_ == global::System.IntPtr.Zero)
+                id_read_Ljava_io_OutputStream_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "read", "(Ljava/io/OutputStream;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_read_Ljava_io_OutputStream_, new global::Android.Runtime.JValue (native_p0));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "read", "(Ljava/io/OutputStream;)V"), new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("sendAndWaitForResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILjava/lang/String;)V", "GetSendAndWaitForResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILjava_lang_String_Handler")]
+        public virtual void SendAndWaitForResponse (global::System.IO.Stream p0, global::System.IO.Stream p1, int p2, int p3, string p4)
+        {
+            if (id_sendAndWaitForResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILjava_lang_String_ == global::System.IntPtr.Zero)
+                id_sendAndWaitForResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendAndWaitForResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILjava/lang/String;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+            global::System.IntPtr native_p1 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p1);
+            global::System.IntPtr native_p4 = global::Android.Runtime.JNIEnv.NewString (p4);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendAndWaitForResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILjava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (native_p4));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "sendAndWaitForResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILjava/lang/String;)V"), new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (native_p4));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p4);
+            }
+        }
+
+        [global::Android.Runtime.Register ("sendAndWaitForResponse", "([BIILjava/lang/String;)[B", "GetSendAndWaitForResponse_arrayBIILjava_lang_String_Handler")]
+        public virtual byte[] SendAndWaitForResponse (byte[] p0, int p1, int p2, string p3)
+        {
+            if (id_sendAndWaitForResponse_arrayBIILjava_lang_String_ == global::System.IntPtr.Zero)
+                id_sendAndWaitForResponse_arrayBIILjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendAndWaitForResponse", "([BIILjava/lang/String;)[B");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            global::System.IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
+            try {
+                if (GetType () == ThresholdType)
+                    return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_sendAndWaitForResponse_arrayBIILjava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (native_p3)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+                else
+                    return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "sendAndWaitForResponse", "([BIILjava/lang/String;)[B"), new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (native_p3)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p3);
+            }
+        }
+
+        [global::Android.Runtime.Register ("sendAndWaitForValidResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILcom/zebra/sdk/comm/ResponseValidator;)V", "GetSendAndWaitForValidResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILcom_zebra_sdk_comm_ResponseValidator_Handler")]
+        public virtual void SendAndWaitForValidResponse (global::System.IO.Stream p0, global::System.IO.Stream p1, int p2, int p3, global::Com.Zebra.Sdk.Comm.IResponseValidator p4)
+        {
+            if (id_sendAndWaitForValidResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILcom_zebra_sdk_comm_ResponseValidator_ == global::System.IntPtr.Zero)
+                id_sendAndWaitForValidResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILcom_zebra_sdk_comm_ResponseValidator_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendAndWaitForValidResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILcom/zebra/sdk/comm/ResponseValidator;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+            global::System.IntPtr native_p1 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p1);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendAndWaitForValidResponse_Ljava_io_OutputStream_Ljava_io_InputStream_IILcom_zebra_sdk_comm_ResponseValidator_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (p4));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "sendAndWaitForValidResponse", "(Ljava/io/OutputStream;Ljava/io/InputStream;IILcom/zebra/sdk/comm/ResponseValidator;)V"), new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (p4));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [global::Android.Runtime.Register ("sendAndWaitForValidResponse", "([BIILcom/zebra/sdk/comm/ResponseValidator;)[B", "GetSendAndWaitForValidResponse_arrayBIILcom_zebra_sdk_comm_ResponseValidator_Handler")]
+        public virtual byte[] SendAndWaitForValidResponse (byte[] p0, int p1, int p2, global::Com.Zebra.Sdk.Comm.IResponseValidator p3)
+        {
+            if (id_sendAndWaitForValidResponse_arrayBIILcom_zebra_sdk_comm_ResponseValidator_ == global::System.IntPtr.Zero)
+                id_sendAndWaitForValidResponse_arrayBIILcom_zebra_sdk_comm_ResponseValidator_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendAndWaitForValidResponse", "([BIILcom/zebra/sdk/comm/ResponseValidator;)[B");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_sendAndWaitForValidResponse_arrayBIILcom_zebra_sdk_comm_ResponseValidator_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+                else
+                    return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "sendAndWaitForValidResponse", "([BIILcom/zebra/sdk/comm/ResponseValidator;)[B"), new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("waitForData", "(I)V", "GetWaitForData_IHandler")]
+        public virtual void WaitForData (int p0)
+        {
+            if (id_waitForData_I == global::System.IntPtr.Zero)
+                id_waitForData_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "waitForData", "(I)V");
+            if (GetType () == ThresholdType)
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_waitForData_I, new global::Android.Runtime.JValue (p0));
+            else
+                global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "waitForData", "(I)V"), new global::Android.Runtime.JValue (p0));
+        }
+
+        [global::Android.Runtime.Register ("write", "(Ljava/io/InputStream;)V", "GetWrite_Ljava_io_InputStream_Handler")]
+        public virtual void Write (global::System.IO.Stream p0)
+        {
+            if (id_write_Ljava_io_InputStream_ == global::System.IntPtr.Zero)
+                id_write_Ljava_io_InputStream_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "write", "(Ljava/io/InputStream;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_write_Ljava_io_InputStream_, new global::Android.Runtime.JValue (native_p0));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "write", "(Ljava/io/InputStream;)V"), new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("write", "([B)V", "GetWrite_arrayBHandler")]
+        public virtual void Write (byte[] p0)
+        {
+            if (id_write_arrayB == global::System.IntPtr.Zero)
+                id_write_arrayB = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "write", "([B)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_write_arrayB, new global::Android.Runtime.JValue (native_p0));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "write", "([B)V"), new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("write", "([BII)V", "GetWrite_arrayBIIHandler")]
+        public virtual void Write (byte[] p0, int p1, int p2)
+        {
+            if (id_write_arrayBII == global::System.IntPtr.Zero)
+                id_write_arrayBII = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "write", "([BII)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_write_arrayBII, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+                else
+                    global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "write", "([BII)V"), new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 }

@@ -208,5 +208,41 @@ namespace Com.Zebra.Sdk.Device {
         }
 
         IntPtr id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_;
+
+        public string[] RetrieveFileNames (string[] p0)
+        {
+            if (id_retrieveFileNames_arrayLjava_lang_String_ == IntPtr.Zero)
+                id_retrieveFileNames_arrayLjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retrieveFileNames", "([Ljava/lang/String;)[Ljava/lang/String;");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            try {
+                return (string[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_retrieveFileNames_arrayLjava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (string));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void SendFileContents (string p0)
+        {
+            if (id_sendFileContents_Ljava_lang_String_ == IntPtr.Zero)
+                id_sendFileContents_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendFileContents", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendFileContents_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void SendFileContents (string p0, global::Com.Zebra.Sdk.Device.IProgressMonitor p1)
+        {
+            if (id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_ == IntPtr.Zero)
+                id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendFileContents", "(Ljava/lang/String;Lcom/zebra/sdk/device/ProgressMonitor;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 }

@@ -319,5 +319,125 @@ namespace Com.Zebra.Sdk.Device {
         }
 
         IntPtr id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_;
+
+        public void DeleteFile (string p0)
+        {
+            if (id_deleteFile_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteFile_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "deleteFile", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_deleteFile_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void GetObjectFromPrinter (global::System.IO.Stream p0, string p1)
+        {
+            if (id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ == IntPtr.Zero)
+                id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinter", "(Ljava/io/OutputStream;Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+            IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        public byte[] GetObjectFromPrinter (string p0)
+        {
+            if (id_getObjectFromPrinter_Ljava_lang_String_ == IntPtr.Zero)
+                id_getObjectFromPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinter", "(Ljava/lang/String;)[B");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getObjectFromPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void GetObjectFromPrinterViaFtp (global::System.IO.Stream p0, string p1, string p2)
+        {
+            if (id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinterViaFtp", "(Ljava/io/OutputStream;Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+            IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+            IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
+
+        public byte[] GetObjectFromPrinterViaFtp (string p0, string p1)
+        {
+            if (id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinterViaFtp", "(Ljava/lang/String;Ljava/lang/String;)[B");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+            try {
+                return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        public byte[] GetPrinterDownloadableObjectFromPrinter (string p0)
+        {
+            if (id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_ == IntPtr.Zero)
+                id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getPrinterDownloadableObjectFromPrinter", "(Ljava/lang/String;)[B");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void StoreFileOnPrinter (byte[] p0, string p1)
+        {
+            if (id_storeFileOnPrinter_arrayBLjava_lang_String_ == IntPtr.Zero)
+                id_storeFileOnPrinter_arrayBLjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "([BLjava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+            IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_arrayBLjava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        public void StoreFileOnPrinter (string p0)
+        {
+            if (id_storeFileOnPrinter_Ljava_lang_String_ == IntPtr.Zero)
+                id_storeFileOnPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        public void StoreFileOnPrinter (string p0, string p1)
+        {
+            if (id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
     }
 }

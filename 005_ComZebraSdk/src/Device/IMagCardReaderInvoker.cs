@@ -16,9 +16,9 @@ namespace Com.Zebra.Sdk.Device {
 		{
 			// A local class reference is valid only during the current JNI call, so it is promoted
 			// to a global one and the local copy is freed at once.
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		public static new IMagCardReader GetObject (System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -28,9 +28,9 @@ namespace Com.Zebra.Sdk.Device {
 
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.MagCardReader"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.MagCardReader"));
 			return handle;
 		}
 
@@ -39,7 +39,7 @@ namespace Com.Zebra.Sdk.Device {
 			// Zeroing after deletion means a second Dispose skips the delete instead of freeing
 			// the global reference twice.
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
 		}
@@ -75,6 +75,13 @@ namespace Com.Zebra.Sdk.Device {
 		IntPtr id_read_I;
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/zebra/sdk/device/MagCardReader");
+
+		public sbyte[] Read (int p0)
+		{
+			if (id_read_I == IntPtr.Zero)
+				id_read_I = JNIEnv.GetMethodID (class_ref, "read", "(I)[B");
+			return (sbyte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_read_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef, typeof (sbyte));
+		}
 	}
 
 }

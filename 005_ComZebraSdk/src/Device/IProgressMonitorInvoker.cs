@@ -16,9 +16,9 @@ namespace Com.Zebra.Sdk.Device {
 		{
 			// Holds the object's own runtime class as a global reference until Dispose;
 			// ThresholdClass returns it.
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		public static new IProgressMonitor GetObject (System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -28,16 +28,16 @@ namespace Com.Zebra.Sdk.Device {
 
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.ProgressMonitor"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.ProgressMonitor"));
 			return handle;
 		}
 
 		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
 		}
@@ -77,6 +77,13 @@ namespace Com.Zebra.Sdk.Device {
 		IntPtr id_updateProgress_II;
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/zebra/sdk/device/ProgressMonitor");
+
+		public void UpdateProgress (int p0, int p1)
+		{
+			if (id_updateProgress_II == IntPtr.Zero)
+				id_updateProgress_II = JNIEnv.GetMethodID (class_ref, "updateProgress", "(II)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateProgress_II, new JValue (p0), new JValue (p1));
+		}
 	}
 
 }

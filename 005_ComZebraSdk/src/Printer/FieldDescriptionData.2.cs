@@ -32,5 +32,16 @@ namespace Com.Zebra.Sdk.Printer
             int __ret = __this0.CompareTo (p00);
 			return __ret;
 		}
+
+		[Register ("compareTo", "(Lcom/zebra/sdk/printer/FieldDescriptionData;)I", "GetCompareTo_Lcom_zebra_sdk_printer_FieldDescriptionData_Handler")]
+		public virtual int CompareTo (global::Java.Lang.Object p0)
+		{
+			if (id_compareTo_Lcom_zebra_sdk_printer_FieldDescriptionData_ == IntPtr.Zero)
+				id_compareTo_Lcom_zebra_sdk_printer_FieldDescriptionData_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lcom/zebra/sdk/printer/FieldDescriptionData;)I");
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_compareTo_Lcom_zebra_sdk_printer_FieldDescriptionData_, new JValue (p0));
+			else
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Lcom/zebra/sdk/printer/FieldDescriptionData;)I"), new JValue (p0));
+		}
 	}
 }

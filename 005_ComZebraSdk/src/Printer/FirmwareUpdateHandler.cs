@@ -139,5 +139,23 @@ namespace Com.Zebra.Sdk.Printer {
 			get { return typeof (IFirmwareUpdateHandlerInvoker); }
 		}
 
+		public void ProgressUpdate (int p0, int p1)
+		{
+			if (id_progressUpdate_II == IntPtr.Zero)
+				id_progressUpdate_II = JNIEnv.GetMethodID (class_ref, "progressUpdate", "(II)V");
+			JNIEnv.CallVoidMethod (Handle, id_progressUpdate_II, new JValue (p0), new JValue (p1));
+		}
+
+		public void PrinterOnline (global::Com.Zebra.Sdk.Printer.IZebraPrinterLinkOs p0, string p1)
+		{
+			if (id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_ == IntPtr.Zero)
+				id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "printerOnline", "(Lcom/zebra/sdk/printer/ZebraPrinterLinkOs;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

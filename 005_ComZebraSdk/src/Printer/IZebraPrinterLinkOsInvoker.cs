@@ -144,6 +144,16 @@ namespace Com.Zebra.Sdk.Printer {
 				// reference afterwards.
 				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_getGetCommunityName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setGetCommunityName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGetCommunityName_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setGetCommunityName", "(Ljava/lang/String;)V");
+				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
+				try {
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setGetCommunityName_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+				} finally {
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getLinkOsInformation;
@@ -1278,6 +1288,11 @@ namespace Com.Zebra.Sdk.Printer {
 				// this Java connection. Repeated reads can therefore yield the same instance.
 				return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Comm.IConnection>(global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getConnection), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setConnection_Lcom_zebra_sdk_comm_Connection_ == IntPtr.Zero)
+					id_setConnection_Lcom_zebra_sdk_comm_Connection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setConnection", "(Lcom/zebra/sdk/comm/Connection;)V");
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setConnection_Lcom_zebra_sdk_comm_Connection_, new global::Android.Runtime.JValue (value));
+			}
 		}
 
 		static Delegate cb_getCurrentStatus;
@@ -1805,5 +1820,755 @@ namespace Com.Zebra.Sdk.Printer {
 
 		IntPtr id_sendCommand_Ljava_lang_String_Ljava_lang_String_;
 
+		public void DeleteFile (string p0)
+		{
+			if (id_deleteFile_Ljava_lang_String_ == IntPtr.Zero)
+				id_deleteFile_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "deleteFile", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_deleteFile_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void GetObjectFromPrinter (global::System.IO.Stream p0, string p1)
+		{
+			if (id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ == IntPtr.Zero)
+				id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinter", "(Ljava/io/OutputStream;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_getObjectFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public byte[] GetObjectFromPrinter (string p0)
+		{
+			if (id_getObjectFromPrinter_Ljava_lang_String_ == IntPtr.Zero)
+				id_getObjectFromPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinter", "(Ljava/lang/String;)[B");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getObjectFromPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void GetObjectFromPrinterViaFtp (global::System.IO.Stream p0, string p1, string p2)
+		{
+			if (id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinterViaFtp", "(Ljava/io/OutputStream;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_getObjectFromPrinterViaFtp_Ljava_io_OutputStream_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public byte[] GetObjectFromPrinterViaFtp (string p0, string p1)
+		{
+			if (id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getObjectFromPrinterViaFtp", "(Ljava/lang/String;Ljava/lang/String;)[B");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getObjectFromPrinterViaFtp_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public byte[] GetPrinterDownloadableObjectFromPrinter (string p0)
+		{
+			if (id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_ == IntPtr.Zero)
+				id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getPrinterDownloadableObjectFromPrinter", "(Ljava/lang/String;)[B");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getPrinterDownloadableObjectFromPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void StoreFileOnPrinter (byte[] p0, string p1)
+		{
+			if (id_storeFileOnPrinter_arrayBLjava_lang_String_ == IntPtr.Zero)
+				id_storeFileOnPrinter_arrayBLjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "([BLjava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_arrayBLjava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void StoreFileOnPrinter (string p0)
+		{
+			if (id_storeFileOnPrinter_Ljava_lang_String_ == IntPtr.Zero)
+				id_storeFileOnPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void StoreFileOnPrinter (string p0, string p1)
+		{
+			if (id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeFileOnPrinter", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeFileOnPrinter_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void ConfigureAlert (global::Com.Zebra.Sdk.Printer.PrinterAlert p0)
+		{
+			if (id_configureAlert_Lcom_zebra_sdk_printer_PrinterAlert_ == IntPtr.Zero)
+				id_configureAlert_Lcom_zebra_sdk_printer_PrinterAlert_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "configureAlert", "(Lcom/zebra/sdk/printer/PrinterAlert;)V");
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_configureAlert_Lcom_zebra_sdk_printer_PrinterAlert_, new global::Android.Runtime.JValue (p0));
+		}
+
+		public void ConfigureAlerts (global::System.Collections.Generic.IList<global::Com.Zebra.Sdk.Printer.PrinterAlert> p0)
+		{
+			if (id_configureAlerts_Ljava_util_List_ == IntPtr.Zero)
+				id_configureAlerts_Ljava_util_List_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "configureAlerts", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Zebra.Sdk.Printer.PrinterAlert>.ToLocalJniHandle (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_configureAlerts_Ljava_util_List_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void RemoveAlert (global::Com.Zebra.Sdk.Printer.PrinterAlert p0)
+		{
+			if (id_removeAlert_Lcom_zebra_sdk_printer_PrinterAlert_ == IntPtr.Zero)
+				id_removeAlert_Lcom_zebra_sdk_printer_PrinterAlert_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "removeAlert", "(Lcom/zebra/sdk/printer/PrinterAlert;)V");
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_removeAlert_Lcom_zebra_sdk_printer_PrinterAlert_, new global::Android.Runtime.JValue (p0));
+		}
+
+		public void UpdateFirmware (string p0, global::Com.Zebra.Sdk.Printer.IFirmwareUpdateHandler p1)
+		{
+			if (id_updateFirmware_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_ == IntPtr.Zero)
+				id_updateFirmware_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateFirmware", "(Ljava/lang/String;Lcom/zebra/sdk/printer/FirmwareUpdateHandler;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateFirmware_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void UpdateFirmware (string p0, long p1, global::Com.Zebra.Sdk.Printer.IFirmwareUpdateHandler p2)
+		{
+			if (id_updateFirmware_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_ == IntPtr.Zero)
+				id_updateFirmware_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateFirmware", "(Ljava/lang/String;JLcom/zebra/sdk/printer/FirmwareUpdateHandler;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateFirmware_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void UpdateFirmwareUnconditionally (string p0, global::Com.Zebra.Sdk.Printer.IFirmwareUpdateHandler p1)
+		{
+			if (id_updateFirmwareUnconditionally_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_ == IntPtr.Zero)
+				id_updateFirmwareUnconditionally_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateFirmwareUnconditionally", "(Ljava/lang/String;Lcom/zebra/sdk/printer/FirmwareUpdateHandler;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateFirmwareUnconditionally_Ljava_lang_String_Lcom_zebra_sdk_printer_FirmwareUpdateHandler_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void UpdateFirmwareUnconditionally (string p0, long p1, global::Com.Zebra.Sdk.Printer.IFirmwareUpdateHandler p2)
+		{
+			if (id_updateFirmwareUnconditionally_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_ == IntPtr.Zero)
+				id_updateFirmwareUnconditionally_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateFirmwareUnconditionally", "(Ljava/lang/String;JLcom/zebra/sdk/printer/FirmwareUpdateHandler;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateFirmwareUnconditionally_Ljava_lang_String_JLcom_zebra_sdk_printer_FirmwareUpdateHandler_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void DownloadTteFont (global::System.IO.Stream p0, string p1)
+		{
+			if (id_downloadTteFont_Ljava_io_InputStream_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadTteFont_Ljava_io_InputStream_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "downloadTteFont", "(Ljava/io/InputStream;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_downloadTteFont_Ljava_io_InputStream_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void DownloadTteFont (string p0, string p1)
+		{
+			if (id_downloadTteFont_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadTteFont_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "downloadTteFont", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_downloadTteFont_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void DownloadTtfFont (global::System.IO.Stream p0, string p1)
+		{
+			if (id_downloadTtfFont_Ljava_io_InputStream_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadTtfFont_Ljava_io_InputStream_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "downloadTtfFont", "(Ljava/io/InputStream;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_downloadTtfFont_Ljava_io_InputStream_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void DownloadTtfFont (string p0, string p1)
+		{
+			if (id_downloadTtfFont_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadTtfFont_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "downloadTtfFont", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_downloadTtfFont_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void PrintStoredFormatWithVarGraphics (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, global::Com.Zebra.Sdk.Graphics.IZebraImageI> p1, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p2)
+		{
+			if (id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_ == IntPtr.Zero)
+				id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormatWithVarGraphics", "(Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, global::Com.Zebra.Sdk.Graphics.IZebraImageI>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p2);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public void PrintStoredFormatWithVarGraphics (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, global::Com.Zebra.Sdk.Graphics.IZebraImageI> p1, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p2, string p3)
+		{
+			if (id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Ljava_lang_String_ == IntPtr.Zero)
+				id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormatWithVarGraphics", "(Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, global::Com.Zebra.Sdk.Graphics.IZebraImageI>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p2);
+			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2), new global::Android.Runtime.JValue (native_p3));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		public void PrintStoredFormatWithVarGraphics (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p1)
+		{
+			if (id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_ == IntPtr.Zero)
+				id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormatWithVarGraphics", "(Ljava/lang/String;Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void PrintStoredFormatWithVarGraphics (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p1, string p2)
+		{
+			if (id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_ == IntPtr.Zero)
+				id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormatWithVarGraphics", "(Ljava/lang/String;Ljava/util/Map;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormatWithVarGraphics_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public void CreateBackup (string p0)
+		{
+			if (id_createBackup_Ljava_lang_String_ == IntPtr.Zero)
+				id_createBackup_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "createBackup", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_createBackup_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void CreateProfile (global::System.IO.Stream p0)
+		{
+			if (id_createProfile_Ljava_io_OutputStream_ == IntPtr.Zero)
+				id_createProfile_Ljava_io_OutputStream_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "createProfile", "(Ljava/io/OutputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_createProfile_Ljava_io_OutputStream_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void CreateProfile (string p0)
+		{
+			if (id_createProfile_Ljava_lang_String_ == IntPtr.Zero)
+				id_createProfile_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "createProfile", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_createProfile_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void LoadBackup (string p0)
+		{
+			if (id_loadBackup_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadBackup_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "loadBackup", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_loadBackup_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void LoadBackup (string p0, bool p1)
+		{
+			if (id_loadBackup_Ljava_lang_String_Z == IntPtr.Zero)
+				id_loadBackup_Ljava_lang_String_Z = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "loadBackup", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_loadBackup_Ljava_lang_String_Z, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void LoadProfile (string p0)
+		{
+			if (id_loadProfile_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadProfile_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "loadProfile", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_loadProfile_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void LoadProfile (string p0, global::Com.Zebra.Sdk.Printer.FileDeletionOption p1, bool p2)
+		{
+			if (id_loadProfile_Ljava_lang_String_Lcom_zebra_sdk_printer_FileDeletionOption_Z == IntPtr.Zero)
+				id_loadProfile_Ljava_lang_String_Lcom_zebra_sdk_printer_FileDeletionOption_Z = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "loadProfile", "(Ljava/lang/String;Lcom/zebra/sdk/printer/FileDeletionOption;Z)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_loadProfile_Ljava_lang_String_Lcom_zebra_sdk_printer_FileDeletionOption_Z, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SetClock (string p0)
+		{
+			if (id_setClock_Ljava_lang_String_ == IntPtr.Zero)
+				id_setClock_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setClock", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setClock_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public string GetSettingRange (string p0)
+		{
+			if (id_getSettingRange_Ljava_lang_String_ == IntPtr.Zero)
+				id_getSettingRange_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSettingRange", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSettingRange_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public string GetSettingType (string p0)
+		{
+			if (id_getSettingType_Ljava_lang_String_ == IntPtr.Zero)
+				id_getSettingType_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSettingType", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSettingType_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public string GetSettingValue (string p0)
+		{
+			if (id_getSettingValue_Ljava_lang_String_ == IntPtr.Zero)
+				id_getSettingValue_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSettingValue", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSettingValue_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public global::System.Collections.Generic.IDictionary<string, string> GetSettingsValues (global::System.Collections.Generic.IList<string> p0)
+		{
+			if (id_getSettingsValues_Ljava_util_List_ == IntPtr.Zero)
+				id_getSettingsValues_Ljava_util_List_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSettingsValues", "(Ljava/util/List;)Ljava/util/Map;");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSettingsValues_Ljava_util_List_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public bool IsSettingReadOnly (string p0)
+		{
+			if (id_isSettingReadOnly_Ljava_lang_String_ == IntPtr.Zero)
+				id_isSettingReadOnly_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "isSettingReadOnly", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isSettingReadOnly_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public bool IsSettingValid (string p0, string p1)
+		{
+			if (id_isSettingValid_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_isSettingValid_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "isSettingValid", "(Ljava/lang/String;Ljava/lang/String;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isSettingValid_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public bool IsSettingWriteOnly (string p0)
+		{
+			if (id_isSettingWriteOnly_Ljava_lang_String_ == IntPtr.Zero)
+				id_isSettingWriteOnly_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "isSettingWriteOnly", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isSettingWriteOnly_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public global::System.Collections.Generic.IDictionary<string, string> ProcessSettingsViaMap (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_processSettingsViaMap_Ljava_util_Map_ == IntPtr.Zero)
+				id_processSettingsViaMap_Ljava_util_Map_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "processSettingsViaMap", "(Ljava/util/Map;)Ljava/util/Map;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_processSettingsViaMap_Ljava_util_Map_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SetSetting (string p0, string p1)
+		{
+			if (id_setSetting_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void SetSettings (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setSettings_Ljava_util_Map_ == IntPtr.Zero)
+				id_setSettings_Ljava_util_Map_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setSettings", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setSettings_Ljava_util_Map_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public string[] RetrieveFileNames (string[] p0)
+		{
+			if (id_retrieveFileNames_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_retrieveFileNames_arrayLjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retrieveFileNames", "([Ljava/lang/String;)[Ljava/lang/String;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+			try {
+				return (string[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_retrieveFileNames_arrayLjava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (string));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SendFileContents (string p0)
+		{
+			if (id_sendFileContents_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendFileContents_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendFileContents", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendFileContents_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SendFileContents (string p0, global::Com.Zebra.Sdk.Device.IProgressMonitor p1)
+		{
+			if (id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_ == IntPtr.Zero)
+				id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendFileContents", "(Ljava/lang/String;Lcom/zebra/sdk/device/ProgressMonitor;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendFileContents_Ljava_lang_String_Lcom_zebra_sdk_device_ProgressMonitor_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public global::Com.Zebra.Sdk.Printer.FieldDescriptionData[] GetVariableFields (string p0)
+		{
+			if (id_getVariableFields_Ljava_lang_String_ == IntPtr.Zero)
+				id_getVariableFields_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getVariableFields", "(Ljava/lang/String;)[Lcom/zebra/sdk/printer/FormatUtil$FieldDescriptionData;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return (global::Com.Zebra.Sdk.Printer.FieldDescriptionData[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getVariableFields_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.Zebra.Sdk.Printer.FieldDescriptionData));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void PrintStoredFormat (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p1)
+		{
+			if (id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_ == IntPtr.Zero)
+				id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormat", "(Ljava/lang/String;Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void PrintStoredFormat (string p0, global::System.Collections.Generic.IDictionary<global::Java.Lang.Integer, string> p1, string p2)
+		{
+			if (id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_ == IntPtr.Zero)
+				id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormat", "(Ljava/lang/String;Ljava/util/Map;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormat_Ljava_lang_String_Ljava_util_Map_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public void PrintStoredFormat (string p0, string[] p1)
+		{
+			if (id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormat", "(Ljava/lang/String;[Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewArray (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void PrintStoredFormat (string p0, string[] p1, string p2)
+		{
+			if (id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printStoredFormat", "(Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewArray (p1);
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printStoredFormat_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (native_p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public void RetrieveFormatFromPrinter (global::System.IO.Stream p0, string p1)
+		{
+			if (id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ == IntPtr.Zero)
+				id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retrieveFormatFromPrinter", "(Ljava/io/OutputStream;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public string[] RetrieveFormatFromPrinter (string p0)
+		{
+			if (id_retrieveFormatFromPrinter_Ljava_lang_String_ == IntPtr.Zero)
+				id_retrieveFormatFromPrinter_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retrieveFormatFromPrinter", "(Ljava/lang/String;)[Ljava/lang/String;");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				return (string[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_retrieveFormatFromPrinter_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (string));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void PrintImage (global::Com.Zebra.Sdk.Graphics.IZebraImageI p0, int p1, int p2, int p3, int p4, bool p5)
+		{
+			if (id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ == IntPtr.Zero)
+				id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printImage", "(Lcom/zebra/sdk/graphics/ZebraImageI;IIIIZ)V");
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ, new global::Android.Runtime.JValue (p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (p4), new global::Android.Runtime.JValue (p5));
+		}
+
+		public void PrintImage (string p0, int p1, int p2)
+		{
+			if (id_printImage_Ljava_lang_String_II == IntPtr.Zero)
+				id_printImage_Ljava_lang_String_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printImage", "(Ljava/lang/String;II)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printImage_Ljava_lang_String_II, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void PrintImage (string p0, int p1, int p2, int p3, int p4, bool p5)
+		{
+			if (id_printImage_Ljava_lang_String_IIIIZ == IntPtr.Zero)
+				id_printImage_Ljava_lang_String_IIIIZ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "printImage", "(Ljava/lang/String;IIIIZ)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_printImage_Ljava_lang_String_IIIIZ, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3), new global::Android.Runtime.JValue (p4), new global::Android.Runtime.JValue (p5));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void StoreImage (string p0, global::Com.Zebra.Sdk.Graphics.IZebraImageI p1, int p2, int p3)
+		{
+			if (id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II == IntPtr.Zero)
+				id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeImage", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/ZebraImageI;II)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void StoreImage (string p0, string p1, int p2, int p3)
+		{
+			if (id_storeImage_Ljava_lang_String_Ljava_lang_String_II == IntPtr.Zero)
+				id_storeImage_Ljava_lang_String_Ljava_lang_String_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "storeImage", "(Ljava/lang/String;Ljava/lang/String;II)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_storeImage_Ljava_lang_String_Ljava_lang_String_II, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void SendCommand (string p0)
+		{
+			if (id_sendCommand_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendCommand_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendCommand", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendCommand_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SendCommand (string p0, string p1)
+		{
+			if (id_sendCommand_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendCommand_Ljava_lang_String_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "sendCommand", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			try {
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_sendCommand_Ljava_lang_String_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (native_p1));
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

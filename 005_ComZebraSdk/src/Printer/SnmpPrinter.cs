@@ -274,5 +274,88 @@ namespace Com.Zebra.Sdk.Printer
 			__this.SetOidValue (p0, p1);
 		}
 
+		[Register ("getConnection", "(Ljava/lang/String;)Lcom/zebra/sdk/comm/Connection;", "GetGetConnection_Ljava_lang_String_Handler")]
+		public virtual global::Com.Zebra.Sdk.Comm.IConnection GetConnection (string p0)
+		{
+			if (id_getConnection_Ljava_lang_String_ == IntPtr.Zero)
+				id_getConnection_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getConnection", "(Ljava/lang/String;)Lcom/zebra/sdk/comm/Connection;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Comm.IConnection> (JNIEnv.CallObjectMethod (Handle, id_getConnection_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Comm.IConnection> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConnection", "(Ljava/lang/String;)Lcom/zebra/sdk/comm/Connection;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getOidValue", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetOidValue_Ljava_lang_String_Handler")]
+		public virtual string GetOidValue (string p0)
+		{
+			if (id_getOidValue_Ljava_lang_String_ == IntPtr.Zero)
+				id_getOidValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getOidValue", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getOidValue_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOidValue", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getSnmpImpl", "(Ljava/lang/String;Ljava/lang/String;Lcom/zebra/sdk/settings/internal/SettingType;)Ljava/lang/Object;", "GetGetSnmpImpl_Ljava_lang_String_Ljava_lang_String_Lcom_zebra_sdk_settings_internal_SettingType_Handler")]
+		public virtual global::Java.Lang.Object GetSnmpImpl (string p0, string p1, global::Com.Zebra.Sdk.Settings.Internal.SettingType p2)
+		{
+			if (id_getSnmpImpl_Ljava_lang_String_Ljava_lang_String_Lcom_zebra_sdk_settings_internal_SettingType_ == IntPtr.Zero)
+				id_getSnmpImpl_Ljava_lang_String_Ljava_lang_String_Lcom_zebra_sdk_settings_internal_SettingType_ = JNIEnv.GetMethodID (class_ref, "getSnmpImpl", "(Ljava/lang/String;Ljava/lang/String;Lcom/zebra/sdk/settings/internal/SettingType;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getSnmpImpl_Ljava_lang_String_Ljava_lang_String_Lcom_zebra_sdk_settings_internal_SettingType_, new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSnmpImpl", "(Ljava/lang/String;Ljava/lang/String;Lcom/zebra/sdk/settings/internal/SettingType;)Ljava/lang/Object;"), new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setOidValue", "(Ljava/lang/String;I)V", "GetSetOidValue_Ljava_lang_String_IHandler")]
+		public virtual void SetOidValue (string p0, int p1)
+		{
+			if (id_setOidValue_Ljava_lang_String_I == IntPtr.Zero)
+				id_setOidValue_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setOidValue", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOidValue_Ljava_lang_String_I, new JValue (native_p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOidValue", "(Ljava/lang/String;I)V"), new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setOidValue", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetOidValue_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual void SetOidValue (string p0, string p1)
+		{
+			if (id_setOidValue_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setOidValue_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setOidValue", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOidValue_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOidValue", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Zebra.Sdk.Settings {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zebra.sdk.settings']/interface[@name='SettingsProvider']"
 	[Register ("com/zebra/sdk/settings/SettingsProvider", "", "Com.Zebra.Sdk.Settings.ISettingsProviderInvoker")]
-	internal interface ISettingsProvider : IJavaObject {
+	public interface ISettingsProvider : IJavaObject {
 		#pragma warning disable 8526
 		/// <summary>
 		/// Map and collection results may be null when the Java side returns null, which is why

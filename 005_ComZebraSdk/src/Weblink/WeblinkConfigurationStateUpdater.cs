@@ -101,6 +101,21 @@ namespace Com.Zebra.Sdk.Weblink {
 			__this.UpdateState (p0);
 		}
 
+		[Register ("progressUpdate", "(Ljava/lang/String;)V", "GetProgressUpdate_Ljava_lang_String_Handler")]
+		public virtual void ProgressUpdate (string p0)
+		{
+			if (id_progressUpdate_Ljava_lang_String_ == IntPtr.Zero)
+				id_progressUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "progressUpdate", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_progressUpdate_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "progressUpdate", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 	[global::Android.Runtime.RegisterAttribute ("com/zebra/sdk/weblink/WeblinkConfigurationStateUpdater", DoNotGenerateAcw=true)]
@@ -112,6 +127,14 @@ namespace Com.Zebra.Sdk.Weblink {
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (WeblinkConfigurationStateUpdaterInvoker); }
+		}
+
+		[Register ("updateState", "(Lcom/zebra/sdk/weblink/WeblinkConfigurationState;)V", "")]
+		public override void UpdateState (global::Com.Zebra.Sdk.Weblink.WeblinkConfigurationState p0)
+		{
+			if (id_updateState_Lcom_zebra_sdk_weblink_WeblinkConfigurationState_ == IntPtr.Zero)
+				id_updateState_Lcom_zebra_sdk_weblink_WeblinkConfigurationState_ = JNIEnv.GetMethodID (class_ref, "updateState", "(Lcom/zebra/sdk/weblink/WeblinkConfigurationState;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateState_Lcom_zebra_sdk_weblink_WeblinkConfigurationState_, new JValue (p0));
 		}
 	}
 }

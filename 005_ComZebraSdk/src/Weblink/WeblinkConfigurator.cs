@@ -192,5 +192,37 @@ namespace Com.Zebra.Sdk.Weblink {
 		static IntPtr id_ctor_Lcom_zebra_sdk_printer_discovery_DiscoveredPrinter_;
 
 		static IntPtr id_ctor_Lcom_zebra_sdk_comm_Connection_;
+
+		[Register ("configure", "(Ljava/lang/String;Lcom/zebra/sdk/weblink/WeblinkAddressStrategy;Lcom/zebra/sdk/weblink/WeblinkConfigurationStateUpdater;)V", "GetConfigure_Ljava_lang_String_Lcom_zebra_sdk_weblink_WeblinkAddressStrategy_Lcom_zebra_sdk_weblink_WeblinkConfigurationStateUpdater_Handler")]
+		public virtual void Configure (string p0, global::Com.Zebra.Sdk.Weblink.WeblinkAddressStrategy p1, global::Com.Zebra.Sdk.Weblink.WeblinkConfigurationStateUpdater p2)
+		{
+			if (id_configure_Ljava_lang_String_Lcom_zebra_sdk_weblink_WeblinkAddressStrategy_Lcom_zebra_sdk_weblink_WeblinkConfigurationStateUpdater_ == IntPtr.Zero)
+				id_configure_Ljava_lang_String_Lcom_zebra_sdk_weblink_WeblinkAddressStrategy_Lcom_zebra_sdk_weblink_WeblinkConfigurationStateUpdater_ = JNIEnv.GetMethodID (class_ref, "configure", "(Ljava/lang/String;Lcom/zebra/sdk/weblink/WeblinkAddressStrategy;Lcom/zebra/sdk/weblink/WeblinkConfigurationStateUpdater;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_configure_Ljava_lang_String_Lcom_zebra_sdk_weblink_WeblinkAddressStrategy_Lcom_zebra_sdk_weblink_WeblinkConfigurationStateUpdater_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "configure", "(Ljava/lang/String;Lcom/zebra/sdk/weblink/WeblinkAddressStrategy;Lcom/zebra/sdk/weblink/WeblinkConfigurationStateUpdater;)V"), new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("isValidWeblinkUrl", "(Ljava/lang/String;)Z", "GetIsValidWeblinkUrl_Ljava_lang_String_Handler")]
+		public virtual bool IsValidWeblinkUrl (string p0)
+		{
+			if (id_isValidWeblinkUrl_Ljava_lang_String_ == IntPtr.Zero)
+				id_isValidWeblinkUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isValidWeblinkUrl", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isValidWeblinkUrl_Ljava_lang_String_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isValidWeblinkUrl", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

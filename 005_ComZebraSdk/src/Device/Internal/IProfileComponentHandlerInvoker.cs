@@ -16,9 +16,9 @@ namespace Com.Zebra.Sdk.Device.Internal {
 		{
 			// class_ref holds this object's runtime class globally until Dispose; the temporary
 			// local reference is deleted so it does not stay in the JNI local table.
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		public static new IProfileComponentHandler GetObject (System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
@@ -28,9 +28,9 @@ namespace Com.Zebra.Sdk.Device.Internal {
 
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.internal.ProfileComponentHandler"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.internal.ProfileComponentHandler"));
 			return handle;
 		}
 
@@ -41,7 +41,7 @@ namespace Com.Zebra.Sdk.Device.Internal {
 		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
 		}
@@ -99,7 +99,7 @@ namespace Com.Zebra.Sdk.Device.Internal {
 			global::Com.Zebra.Sdk.Device.Internal.IProfileComponentHandler __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Device.Internal.IProfileComponentHandler> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// GetString copies the Java string into a managed string; a null Java reference yields
 			// null.
-			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::System.IO.Stream p1 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.FileHandler (p0, p1);
 		}
@@ -189,6 +189,80 @@ namespace Com.Zebra.Sdk.Device.Internal {
 		/// against it.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/zebra/sdk/device/internal/ProfileComponentHandler");
+
+		public void AlertsHandler (global::System.IO.Stream p0)
+		{
+			if (id_alertsHandler_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_alertsHandler_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "alertsHandler", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_alertsHandler_Ljava_io_InputStream_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void FileHandler (string p0, global::System.IO.Stream p1)
+		{
+			if (id_fileHandler_Ljava_lang_String_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_fileHandler_Ljava_lang_String_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "fileHandler", "(Ljava/lang/String;Ljava/io/InputStream;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fileHandler_Ljava_lang_String_Ljava_io_InputStream_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public void FirmwareDisplayNameHandler (global::System.IO.Stream p0)
+		{
+			if (id_firmwareDisplayNameHandler_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_firmwareDisplayNameHandler_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "firmwareDisplayNameHandler", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_firmwareDisplayNameHandler_Ljava_io_InputStream_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void FirmwareHandler (global::System.IO.Stream p0)
+		{
+			if (id_firmwareHandler_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_firmwareHandler_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "firmwareHandler", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_firmwareHandler_Ljava_io_InputStream_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SettingsHandler (global::System.IO.Stream p0)
+		{
+			if (id_settingsHandler_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_settingsHandler_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "settingsHandler", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_settingsHandler_Ljava_io_InputStream_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public void SupplementHandler (global::System.IO.Stream p0)
+		{
+			if (id_supplementHandler_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_supplementHandler_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "supplementHandler", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_supplementHandler_Ljava_io_InputStream_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 }

@@ -80,6 +80,17 @@ namespace Com.Zebra.Sdk.Device.Internal {
 #pragma warning restore 0169
 
 		static IntPtr id_updateProgress_II;
+
+		[Register ("updateProgress", "(II)V", "GetUpdateProgress_IIHandler")]
+		public virtual void UpdateProgress (int p0, int p1)
+		{
+			if (id_updateProgress_II == IntPtr.Zero)
+				id_updateProgress_II = JNIEnv.GetMethodID (class_ref, "updateProgress", "(II)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_updateProgress_II, new JValue (p0), new JValue (p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateProgress", "(II)V"), new JValue (p0), new JValue (p1));
+		}
 	}
 
 }

@@ -237,5 +237,102 @@ namespace Com.Zebra.Sdk.Device.Internal {
 			}
 		}
 
+		[Register ("addFiles", "(Ljava/util/Map;)V", "GetAddFiles_Ljava_util_Map_Handler")]
+		public virtual void AddFiles (global::System.Collections.Generic.IDictionary<string, global::System.IO.Stream> p0)
+		{
+			if (id_addFiles_Ljava_util_Map_ == IntPtr.Zero)
+				id_addFiles_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "addFiles", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::System.IO.Stream>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addFiles_Ljava_util_Map_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addFiles", "(Ljava/util/Map;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("addFirmware", "(Ljava/lang/String;Ljava/io/InputStream;)V", "GetAddFirmware_Ljava_lang_String_Ljava_io_InputStream_Handler")]
+		public virtual void AddFirmware (string p0, global::System.IO.Stream p1)
+		{
+			if (id_addFirmware_Ljava_lang_String_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_addFirmware_Ljava_lang_String_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "addFirmware", "(Ljava/lang/String;Ljava/io/InputStream;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addFirmware_Ljava_lang_String_Ljava_io_InputStream_, new JValue (native_p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addFirmware", "(Ljava/lang/String;Ljava/io/InputStream;)V"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("addSettings", "(Ljava/io/InputStream;)V", "GetAddSettings_Ljava_io_InputStream_Handler")]
+		public virtual void AddSettings (global::System.IO.Stream p0)
+		{
+			if (id_addSettings_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_addSettings_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "addSettings", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addSettings_Ljava_io_InputStream_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSettings", "(Ljava/io/InputStream;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("addSupplement", "(Ljava/io/InputStream;)V", "GetAddSupplement_Ljava_io_InputStream_Handler")]
+		public virtual void AddSupplement (global::System.IO.Stream p0)
+		{
+			if (id_addSupplement_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_addSupplement_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "addSupplement", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addSupplement_Ljava_io_InputStream_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSupplement", "(Ljava/io/InputStream;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("begin", "(Ljava/io/OutputStream;)V", "GetBegin_Ljava_io_OutputStream_Handler")]
+		public virtual void Begin (global::System.IO.Stream p0)
+		{
+			if (id_begin_Ljava_io_OutputStream_ == IntPtr.Zero)
+				id_begin_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "begin", "(Ljava/io/OutputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_begin_Ljava_io_OutputStream_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "begin", "(Ljava/io/OutputStream;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("addAlerts", "(Ljava/io/InputStream;)V", "GetAddAlerts_Ljava_io_InputStream_Handler")]
+		public virtual void AddAlerts (global::System.IO.Stream p0)
+		{
+			if (id_addAlerts_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_addAlerts_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "addAlerts", "(Ljava/io/InputStream;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addAlerts_Ljava_io_InputStream_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAlerts", "(Ljava/io/InputStream;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

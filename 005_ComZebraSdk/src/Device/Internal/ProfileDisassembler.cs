@@ -84,5 +84,21 @@ namespace Com.Zebra.Sdk.Device.Internal {
 #pragma warning restore 0169
 
 		static IntPtr id_disassemble_Ljava_io_InputStream_Lcom_zebra_sdk_device_internal_ProfileComponentHandler_;
+
+		[Register ("disassemble", "(Ljava/io/InputStream;Lcom/zebra/sdk/device/internal/ProfileComponentHandler;)V", "GetDisassemble_Ljava_io_InputStream_Lcom_zebra_sdk_device_internal_ProfileComponentHandler_Handler")]
+		public virtual void Disassemble (global::System.IO.Stream p0, global::Com.Zebra.Sdk.Device.Internal.IProfileComponentHandler p1)
+		{
+			if (id_disassemble_Ljava_io_InputStream_Lcom_zebra_sdk_device_internal_ProfileComponentHandler_ == IntPtr.Zero)
+				id_disassemble_Ljava_io_InputStream_Lcom_zebra_sdk_device_internal_ProfileComponentHandler_ = JNIEnv.GetMethodID (class_ref, "disassemble", "(Ljava/io/InputStream;Lcom/zebra/sdk/device/internal/ProfileComponentHandler;)V");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_disassemble_Ljava_io_InputStream_Lcom_zebra_sdk_device_internal_ProfileComponentHandler_, new JValue (native_p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disassemble", "(Ljava/io/InputStream;Lcom/zebra/sdk/device/internal/ProfileComponentHandler;)V"), new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

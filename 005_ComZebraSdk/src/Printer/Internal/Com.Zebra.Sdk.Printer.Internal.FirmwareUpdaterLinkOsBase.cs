@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Zebra.Sdk.Printer.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FirmwareUpdaterLinkOsBase']"
 	[global::Android.Runtime.Register ("com/zebra/sdk/printer/internal/FirmwareUpdaterLinkOsBase", DoNotGenerateAcw=true)]
-	public class FirmwareUpdaterLinkOsBase : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.Internal.IFirmwareUpdaterLinkOs {
+	public class FirmwareUpdaterLinkOsBase : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.IFirmwareUpdaterLinkOs {
 		/// <summary>
 		/// Cached JNI field ID for the Java field; resolved lazily on first access of either
 		/// accessor and reused afterwards, since field IDs stay valid while the class is loaded.

@@ -63,7 +63,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 		static IntPtr id_extractFirmwareVersion_Ljava_io_InputStream_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FirmwareUtil']/method[@name='extractFirmwareVersion' and count(parameter)=1 and parameter[1][@type='java.io.InputStream']]"
 		[Register ("extractFirmwareVersion", "(Ljava/io/InputStream;)Ljava/lang/String;", "")]
-		public new static unsafe string ExtractFirmwareVersion (global::Java.IO.Stream p0)
+		public new static unsafe string ExtractFirmwareVersion (global::Java.IO.InputStream p0)
 		{
 			// Static methods use GetStaticMethodID and CallStatic*, which need a class reference
 			// and no instance handle.
@@ -84,7 +84,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 		static IntPtr id_firmwareVersionsDontMatch_Ljava_io_InputStream_Lcom_zebra_sdk_comm_Connection_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FirmwareUtil']/method[@name='firmwareVersionsDontMatch' and count(parameter)=2 and parameter[1][@type='java.io.InputStream'] and parameter[2][@type='com.zebra.sdk.comm.Connection']]"
 		[Register ("firmwareVersionsDontMatch", "(Ljava/io/InputStream;Lcom/zebra/sdk/comm/Connection;)Z", "")]
-		public new static unsafe bool FirmwareVersionsDontMatch (global::Java.IO.Stream p0, global::Com.Zebra.Sdk.Comm.IConnection p1)
+		public new static unsafe bool FirmwareVersionsDontMatch (global::Java.IO.InputStream p0, global::Com.Zebra.Sdk.Comm.IConnection p1)
 		{
 			if (id_firmwareVersionsDontMatch_Ljava_io_InputStream_Lcom_zebra_sdk_comm_Connection_ == IntPtr.Zero)
 				id_firmwareVersionsDontMatch_Ljava_io_InputStream_Lcom_zebra_sdk_comm_Connection_ = JNIEnv.GetStaticMethodID (class_ref, "firmwareVersionsDontMatch", "(Ljava/io/InputStream;Lcom/zebra/sdk/comm/Connection;)Z");
@@ -100,7 +100,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 		static IntPtr id_firmwareVersionsDontMatch_Ljava_io_InputStream_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FirmwareUtil']/method[@name='firmwareVersionsDontMatch' and count(parameter)=2 and parameter[1][@type='java.io.InputStream'] and parameter[2][@type='java.lang.String']]"
 		[Register ("firmwareVersionsDontMatch", "(Ljava/io/InputStream;Ljava/lang/String;)Z", "")]
-		public new static unsafe bool FirmwareVersionsDontMatch (global::Java.IO.Stream p0, string p1)
+		public new static unsafe bool FirmwareVersionsDontMatch (global::Java.IO.InputStream p0, string p1)
 		{
 			if (id_firmwareVersionsDontMatch_Ljava_io_InputStream_Ljava_lang_String_ == IntPtr.Zero)
 				id_firmwareVersionsDontMatch_Ljava_io_InputStream_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "firmwareVersionsDontMatch", "(Ljava/io/InputStream;Ljava/lang/String;)Z");

@@ -10,7 +10,7 @@ namespace Com.Zebra.Sdk.Printer.Internal
 	/// <para>Decorates the default firmware update handler by adding some verbosity to updates.</para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/zebra/sdk/printer/internal/FirmwareUpdateHandlerVerboseDecorator", DoNotGenerateAcw=true)]
-	public partial class FirmwareUpdateHandlerVerboseDecorator : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.Internal.IFirmwareUpdateHandler {
+	public partial class FirmwareUpdateHandlerVerboseDecorator : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.IFirmwareUpdateHandler {
 		internal static new IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
@@ -122,5 +122,31 @@ namespace Com.Zebra.Sdk.Printer.Internal
 			}
 		}
 
+		[Register ("progressUpdate", "(II)V", "GetProgressUpdate_IIHandler")]
+		public virtual void ProgressUpdate (int p0, int p1)
+		{
+			if (id_progressUpdate_II == IntPtr.Zero)
+				id_progressUpdate_II = JNIEnv.GetMethodID (class_ref, "progressUpdate", "(II)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_progressUpdate_II, new JValue (p0), new JValue (p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "progressUpdate", "(II)V"), new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("printerOnline", "(Lcom/zebra/sdk/printer/ZebraPrinterLinkOs;Ljava/lang/String;)V", "GetPrinterOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_Handler")]
+		public virtual void PrinterOnline (global::Com.Zebra.Sdk.Printer.IZebraPrinterLinkOs p0, string p1)
+		{
+			if (id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_ == IntPtr.Zero)
+				id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "printerOnline", "(Lcom/zebra/sdk/printer/ZebraPrinterLinkOs;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printerOnline_Lcom_zebra_sdk_printer_ZebraPrinterLinkOs_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printerOnline", "(Lcom/zebra/sdk/printer/ZebraPrinterLinkOs;Ljava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

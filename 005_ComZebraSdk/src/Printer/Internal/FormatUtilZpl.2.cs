@@ -43,7 +43,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 		/// Creates the Java peer bound to connection. The connection is passed as a constructor
 		/// argument and kept by the Java side, not owned by this wrapper.
 		/// </summary>
-		public FormatUtilZpl (Connection connection)
+		public FormatUtilZpl (IConnection connection)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -58,7 +58,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 							JNIEnv.StartCreateInstance (GetType (), __id,
 								new JValue (connection)),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, __id, connection);
+					JNIEnv.FinishCreateInstance (Handle, __id, new JValue (connection));
 					return;
 				}
 
@@ -68,7 +68,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_, new JValue (connection)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_, connection);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_comm_Connection_, new JValue (connection));
 			} finally {
 			}
 		}

@@ -128,5 +128,39 @@ namespace Com.Zebra.Sdk.Printer.Internal
 #pragma warning restore 0169
 
 		static IntPtr id_writeImageDataToStream_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_Ljava_io_OutputStream_;
+
+		[Register ("sendImageToStream", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;IILjava/io/OutputStream;)V", "GetSendImageToStream_Ljava_lang_String_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_IILjava_io_OutputStream_Handler")]
+		public virtual void SendImageToStream (string p0, global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal p1, int p2, int p3, global::System.IO.Stream p4)
+		{
+			if (id_sendImageToStream_Ljava_lang_String_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_IILjava_io_OutputStream_ == IntPtr.Zero)
+				id_sendImageToStream_Ljava_lang_String_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_IILjava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "sendImageToStream", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;IILjava/io/OutputStream;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p4 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p4);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_sendImageToStream_Ljava_lang_String_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_IILjava_io_OutputStream_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendImageToStream", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;IILjava/io/OutputStream;)V"), new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
+
+		[Register ("writeImageDataToStream", "(Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;Ljava/io/OutputStream;)V", "GetWriteImageDataToStream_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_Ljava_io_OutputStream_Handler")]
+		public virtual void WriteImageDataToStream (global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal p0, global::System.IO.Stream p1)
+		{
+			if (id_writeImageDataToStream_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_Ljava_io_OutputStream_ == IntPtr.Zero)
+				id_writeImageDataToStream_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "writeImageDataToStream", "(Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;Ljava/io/OutputStream;)V");
+			IntPtr native_p1 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_writeImageDataToStream_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_Ljava_io_OutputStream_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeImageDataToStream", "(Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;Ljava/io/OutputStream;)V"), new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

@@ -7,7 +7,7 @@ namespace Com.Zebra.Sdk.Printer.Internal
 	/// com/zebra/sdk/printer/internal/GraphicsUtilA
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/zebra/sdk/printer/internal/GraphicsUtilA", DoNotGenerateAcw=true)]
-	public abstract partial class GraphicsUtilA : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.Internal.IGraphicsUtil {
+	public abstract partial class GraphicsUtilA : global::Java.Lang.Object, global::Com.Zebra.Sdk.Printer.IGraphicsUtil {
 
 		/// <summary>
 		/// Separate from the base class handle; the new modifier hides Java.Lang.Object's field so
@@ -214,6 +214,67 @@ namespace Com.Zebra.Sdk.Printer.Internal
 		/// </summary>
 		[global::Android.Runtime.Register ("storeImage", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/ZebraImageI;II)V", "GetStoreImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_IIHandler")]
 		public abstract void StoreImage (string p0, global::Com.Zebra.Sdk.Graphics.IZebraImageI p1, int p2, int p3);
+
+		[Register ("printImage", "(Ljava/lang/String;II)V", "GetPrintImage_Ljava_lang_String_IIHandler")]
+		public virtual void PrintImage (string p0, int p1, int p2)
+		{
+			if (id_printImage_Ljava_lang_String_II == IntPtr.Zero)
+				id_printImage_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "printImage", "(Ljava/lang/String;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printImage_Ljava_lang_String_II, new JValue (native_p0), new JValue (p1), new JValue (p2));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printImage", "(Ljava/lang/String;II)V"), new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("printImage", "(Ljava/lang/String;IIIIZ)V", "GetPrintImage_Ljava_lang_String_IIIIZHandler")]
+		public virtual void PrintImage (string p0, int p1, int p2, int p3, int p4, bool p5)
+		{
+			if (id_printImage_Ljava_lang_String_IIIIZ == IntPtr.Zero)
+				id_printImage_Ljava_lang_String_IIIIZ = JNIEnv.GetMethodID (class_ref, "printImage", "(Ljava/lang/String;IIIIZ)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_printImage_Ljava_lang_String_IIIIZ, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printImage", "(Ljava/lang/String;IIIIZ)V"), new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("storeImage", "(Ljava/lang/String;Ljava/lang/String;II)V", "GetStoreImage_Ljava_lang_String_Ljava_lang_String_IIHandler")]
+		public virtual void StoreImage (string p0, string p1, int p2, int p3)
+		{
+			if (id_storeImage_Ljava_lang_String_Ljava_lang_String_II == IntPtr.Zero)
+				id_storeImage_Ljava_lang_String_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "storeImage", "(Ljava/lang/String;Ljava/lang/String;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_storeImage_Ljava_lang_String_Ljava_lang_String_II, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "storeImage", "(Ljava/lang/String;Ljava/lang/String;II)V"), new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("scaleImage", "(IILcom/zebra/sdk/graphics/internal/ZebraImageInternal;)Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;", "GetScaleImage_IILcom_zebra_sdk_graphics_internal_ZebraImageInternal_Handler")]
+		public virtual global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal ScaleImage (int p0, int p1, global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal p2)
+		{
+			if (id_scaleImage_IILcom_zebra_sdk_graphics_internal_ZebraImageInternal_ == IntPtr.Zero)
+				id_scaleImage_IILcom_zebra_sdk_graphics_internal_ZebraImageInternal_ = JNIEnv.GetMethodID (class_ref, "scaleImage", "(IILcom/zebra/sdk/graphics/internal/ZebraImageInternal;)Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;");
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal> (JNIEnv.CallObjectMethod (Handle, id_scaleImage_IILcom_zebra_sdk_graphics_internal_ZebraImageInternal_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Graphics.Internal.IZebraImageInternal> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "scaleImage", "(IILcom/zebra/sdk/graphics/internal/ZebraImageInternal;)Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/zebra/sdk/printer/internal/GraphicsUtilA", DoNotGenerateAcw=true)]
@@ -237,5 +298,26 @@ namespace Com.Zebra.Sdk.Printer.Internal
 		/// class has no managed wrapper.
 		/// </summary>
 		public GraphicsUtilAInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		[Register ("printImage", "(Lcom/zebra/sdk/graphics/ZebraImageI;IIIIZ)V", "")]
+		public override void PrintImage (global::Com.Zebra.Sdk.Graphics.IZebraImageI p0, int p1, int p2, int p3, int p4, bool p5)
+		{
+			if (id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ == IntPtr.Zero)
+				id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ = JNIEnv.GetMethodID (class_ref, "printImage", "(Lcom/zebra/sdk/graphics/ZebraImageI;IIIIZ)V");
+			JNIEnv.CallVoidMethod (Handle, id_printImage_Lcom_zebra_sdk_graphics_ZebraImageI_IIIIZ, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5));
+		}
+
+		[Register ("storeImage", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/ZebraImageI;II)V", "")]
+		public override void StoreImage (string p0, global::Com.Zebra.Sdk.Graphics.IZebraImageI p1, int p2, int p3)
+		{
+			if (id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II == IntPtr.Zero)
+				id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II = JNIEnv.GetMethodID (class_ref, "storeImage", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/ZebraImageI;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_storeImage_Ljava_lang_String_Lcom_zebra_sdk_graphics_ZebraImageI_II, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -218,5 +218,21 @@ namespace Com.Zebra.Sdk.Printer.Internal
             {
             }
         }
+
+        [Register ("findStartOfHsResponse", "([B)I", "GetFindStartOfHsResponse_arrayBHandler")]
+        public virtual int FindStartOfHsResponse (byte[] p0)
+        {
+            if (id_findStartOfHsResponse_arrayB == IntPtr.Zero)
+                id_findStartOfHsResponse_arrayB = JNIEnv.GetMethodID (class_ref, "findStartOfHsResponse", "([B)I");
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_findStartOfHsResponse_arrayB, new JValue (native_p0));
+                else
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findStartOfHsResponse", "([B)I"), new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 }

@@ -117,5 +117,21 @@ namespace Com.Zebra.Sdk.Printer.Internal
             __this.SetClock (p0);
         }
 #pragma warning restore 0169
+
+        [Register ("setClock", "(Ljava/lang/String;)V", "GetSetClock_Ljava_lang_String_Handler")]
+        public virtual void SetClock (string p0)
+        {
+            if (id_setClock_Ljava_lang_String_ == IntPtr.Zero)
+                id_setClock_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClock", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setClock_Ljava_lang_String_, new JValue (native_p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClock", "(Ljava/lang/String;)V"), new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 }

@@ -96,6 +96,20 @@ namespace Com.Zebra.Sdk.Settings.Internal {
 				} finally {
 				}
 			}
+			[Register ("setAlerts", "(Ljava/util/List;)V", "GetSetAlerts_Ljava_util_List_Handler")]
+			set {
+				if (id_setAlerts_Ljava_util_List_ == IntPtr.Zero)
+					id_setAlerts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAlerts", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Zebra.Sdk.Printer.PrinterAlert>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAlerts_Ljava_util_List_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlerts", "(Ljava/util/List;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 		static Delegate cb_removeAllAlerts;
 #pragma warning disable 0169

@@ -75,6 +75,18 @@ namespace Com.Zebra.Sdk.Settings.Internal {
 #pragma warning restore 0169
 		
 		IntPtr id_isInRange_Ljava_lang_String_;
+
+		public bool IsInRange (string p0)
+		{
+			if (id_isInRange_Ljava_lang_String_ == IntPtr.Zero)
+				id_isInRange_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isInRange", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_isInRange_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 }

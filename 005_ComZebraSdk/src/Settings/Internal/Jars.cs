@@ -152,7 +152,7 @@ internal partial class IZebraSettingsListIInvoker : global::Java.Lang.Object, gl
 	static IntPtr n_GetAllSettings (IntPtr jnienv, IntPtr native__this)
 	{
 		global::Com.Zebra.Sdk.Settings.Internal.IZebraSettingsListI __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Settings.Internal.IZebraSettingsListI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		return JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Internal.Setting>.ToLocalJniHandle (__this.AllSettings);
+		return JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Setting>.ToLocalJniHandle (__this.AllSettings);
 	}
 #pragma warning restore 0169
 
@@ -174,20 +174,30 @@ internal partial class IZebraSettingsListIInvoker : global::Java.Lang.Object, gl
 		global::Com.Zebra.Sdk.Settings.Internal.IZebraSettingsListI __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Settings.Internal.IZebraSettingsListI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		// Keys are read as strings and values as Setting wrappers. A map holding other value types
 		// would fail when an entry is read, not here.
-		global::System.Collections.Generic.IDictionary<string, global::Com.Zebra.Sdk.Settings.Internal.Setting> p0 = JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Internal.Setting>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+		global::System.Collections.Generic.IDictionary<string, global::Com.Zebra.Sdk.Settings.Setting> p0 = JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Setting>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.AllSettings = p0;
 	}
 #pragma warning restore 0169
 
 	IntPtr id_getAllSettings;
 	IntPtr id_setAllSettings_Ljava_util_Map_;
-	public global::System.Collections.Generic.IDictionary<string, global::Com.Zebra.Sdk.Settings.Internal.Setting> AllSettings {
+	public global::System.Collections.Generic.IDictionary<string, global::Com.Zebra.Sdk.Settings.Setting> AllSettings {
 		get {
 			if (id_getAllSettings == IntPtr.Zero)
 				id_getAllSettings = JNIEnv.GetMethodID (class_ref, "getAllSettings", "()Ljava/util/Map;");
 			// The getter resolves getAllSettings against class_ref just like the other properties.
 			// It shares the caching pattern, with the ID held in id_getAllSettings.
-			return JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Internal.Setting>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAllSettings), JniHandleOwnership.TransferLocalRef);
+			return JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Setting>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAllSettings), JniHandleOwnership.TransferLocalRef);
+		}
+		set {
+			if (id_setAllSettings_Ljava_util_Map_ == IntPtr.Zero)
+				id_setAllSettings_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setAllSettings", "(Ljava/util/Map;)V");
+			IntPtr native_value = JavaDictionary<string, global::Com.Zebra.Sdk.Settings.Setting>.ToLocalJniHandle (value);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setAllSettings_Ljava_util_Map_, new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 	}
 
@@ -455,7 +465,7 @@ internal partial class IZebraSettingsListIInvoker : global::Java.Lang.Object, gl
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 		// The Setting argument is looked up with DoNotTransfer, so an existing managed wrapper can
 		// be reused and the caller keeps its reference.
-		global::Com.Zebra.Sdk.Settings.Internal.Setting p1 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Settings.Internal.Setting> (native_p1, JniHandleOwnership.DoNotTransfer);
+		global::Com.Zebra.Sdk.Settings.Setting p1 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Settings.Setting> (native_p1, JniHandleOwnership.DoNotTransfer);
 		__this.SetSetting (p0, p1);
 	}
 #pragma warning restore 0169
@@ -508,5 +518,177 @@ internal partial class IZebraSettingsListIInvoker : global::Java.Lang.Object, gl
 	/// library, type initialisation fails and no instance can be validated.
 	/// </summary>
 	static IntPtr java_class_ref = JNIEnv.FindClass ("com/zebra/sdk/settings/internal/ZebraSettingsListI");
+
+	public global::Com.Zebra.Sdk.Settings.Setting GetSetting (string p0)
+	{
+		if (id_getSetting_Ljava_lang_String_ == IntPtr.Zero)
+			id_getSetting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getSetting", "(Ljava/lang/String;)Lcom/zebra/sdk/settings/Setting;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Settings.Setting> (JNIEnv.CallObjectMethod (Handle, id_getSetting_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public string GetSettingRange (string p0)
+	{
+		if (id_getSettingRange_Ljava_lang_String_ == IntPtr.Zero)
+			id_getSettingRange_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getSettingRange", "(Ljava/lang/String;)Ljava/lang/String;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSettingRange_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public string GetSettingType (string p0)
+	{
+		if (id_getSettingType_Ljava_lang_String_ == IntPtr.Zero)
+			id_getSettingType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getSettingType", "(Ljava/lang/String;)Ljava/lang/String;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSettingType_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public string GetValue (string p0)
+	{
+		if (id_getValue_Ljava_lang_String_ == IntPtr.Zero)
+			id_getValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getValue", "(Ljava/lang/String;)Ljava/lang/String;");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getValue_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public global::System.Collections.Generic.IDictionary<string, string> GetValues (global::System.Collections.Generic.IList<string> p0)
+	{
+		if (id_getValues_Ljava_util_List_ == IntPtr.Zero)
+			id_getValues_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "getValues", "(Ljava/util/List;)Ljava/util/Map;");
+		IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+		try {
+			return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getValues_Ljava_util_List_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public bool IsSettingArchivable (string p0)
+	{
+		if (id_isSettingArchivable_Ljava_lang_String_ == IntPtr.Zero)
+			id_isSettingArchivable_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isSettingArchivable", "(Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.CallBooleanMethod (Handle, id_isSettingArchivable_Ljava_lang_String_, new JValue (native_p0));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public bool IsSettingClonable (string p0)
+	{
+		if (id_isSettingClonable_Ljava_lang_String_ == IntPtr.Zero)
+			id_isSettingClonable_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isSettingClonable", "(Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.CallBooleanMethod (Handle, id_isSettingClonable_Ljava_lang_String_, new JValue (native_p0));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public bool IsSettingReadOnly (string p0)
+	{
+		if (id_isSettingReadOnly_Ljava_lang_String_ == IntPtr.Zero)
+			id_isSettingReadOnly_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isSettingReadOnly", "(Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.CallBooleanMethod (Handle, id_isSettingReadOnly_Ljava_lang_String_, new JValue (native_p0));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public bool IsSettingValid (string p0, string p1)
+	{
+		if (id_isSettingValid_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_isSettingValid_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isSettingValid", "(Ljava/lang/String;Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		try {
+			return JNIEnv.CallBooleanMethod (Handle, id_isSettingValid_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+	}
+
+	public bool IsSettingWriteOnly (string p0)
+	{
+		if (id_isSettingWriteOnly_Ljava_lang_String_ == IntPtr.Zero)
+			id_isSettingWriteOnly_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isSettingWriteOnly", "(Ljava/lang/String;)Z");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			return JNIEnv.CallBooleanMethod (Handle, id_isSettingWriteOnly_Ljava_lang_String_, new JValue (native_p0));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public global::System.Collections.Generic.IDictionary<string, string> ProcessSettingsViaMap (global::System.Collections.Generic.IDictionary<string, string> p0)
+	{
+		if (id_processSettingsViaMap_Ljava_util_Map_ == IntPtr.Zero)
+			id_processSettingsViaMap_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "processSettingsViaMap", "(Ljava/util/Map;)Ljava/util/Map;");
+		IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+		try {
+			return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_processSettingsViaMap_Ljava_util_Map_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public void SetSetting (string p0, global::Com.Zebra.Sdk.Settings.Setting p1)
+	{
+		if (id_setSetting_Ljava_lang_String_Lcom_zebra_sdk_settings_Setting_ == IntPtr.Zero)
+			id_setSetting_Ljava_lang_String_Lcom_zebra_sdk_settings_Setting_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Lcom/zebra/sdk/settings/Setting;)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			JNIEnv.CallVoidMethod (Handle, id_setSetting_Ljava_lang_String_Lcom_zebra_sdk_settings_Setting_, new JValue (native_p0), new JValue (p1));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public void SetSetting (string p0, string p1)
+	{
+		if (id_setSetting_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+			id_setSetting_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		try {
+			JNIEnv.CallVoidMethod (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+	}
+
+	public void SetSettings (global::System.Collections.Generic.IDictionary<string, string> p0)
+	{
+		if (id_setSettings_Ljava_util_Map_ == IntPtr.Zero)
+			id_setSettings_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setSettings", "(Ljava/util/Map;)V");
+		IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+		try {
+			JNIEnv.CallVoidMethod (Handle, id_setSettings_Ljava_util_Map_, new JValue (native_p0));
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
 }
 }

@@ -60,5 +60,21 @@ namespace Com.Zebra.Sdk.Settings.Internal {
 
 		static IntPtr id_ctor_Ljava_lang_String_;
 		static IntPtr id_isInRange_Ljava_lang_String_;
+
+		[Register ("isInRange", "(Ljava/lang/String;)Z", "GetIsInRange_Ljava_lang_String_Handler")]
+		public virtual bool IsInRange (string p0)
+		{
+			if (id_isInRange_Ljava_lang_String_ == IntPtr.Zero)
+				id_isInRange_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isInRange", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isInRange_Ljava_lang_String_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isInRange", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -121,6 +121,20 @@ namespace Com.Zebra.Sdk.Util.Internal
 				} finally {
 				}
 			}
+			[Register ("setCertificate", "(Ljava/lang/String;)V", "GetSetCertificate_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCertificate_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCertificate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCertificate", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCertificate_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCertificate", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getResultMessages;
@@ -175,6 +189,20 @@ namespace Com.Zebra.Sdk.Util.Internal
 					else
 						return JavaList<string>.FromJniHandle(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getResultMessages", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setResultMessages", "(Ljava/util/List;)V", "GetSetResultMessages_Ljava_util_List_Handler")]
+			set {
+				if (id_setResultMessages_Ljava_util_List_ == IntPtr.Zero)
+					id_setResultMessages_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setResultMessages", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setResultMessages_Ljava_util_List_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResultMessages", "(Ljava/util/List;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

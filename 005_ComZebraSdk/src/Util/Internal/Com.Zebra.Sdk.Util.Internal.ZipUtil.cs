@@ -180,7 +180,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_AddEntry_Ljava_lang_String_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             // GetArray produces a managed copy of the Java byte array, not a shared buffer.
             byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
             __this.AddEntry (p0, p1);
@@ -204,7 +204,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_AddEntry_Ljava_lang_String_arrayBarrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
             byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
             __this.AddEntry (p0, p1, p2);
@@ -230,7 +230,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_AddEntry_Ljava_lang_String_Ljava_io_File_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             global::Java.IO.File p1 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_p1, JniHandleOwnership.DoNotTransfer);
             __this.AddEntry (p0, p1);
         }
@@ -249,7 +249,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_AddEntry_Ljava_lang_String_Ljava_io_File_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             global::Java.IO.File p1 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_p1, JniHandleOwnership.DoNotTransfer);
             byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
             __this.AddEntry (p0, p1, p2);
@@ -306,7 +306,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static bool n_ContainsEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             bool __ret = __this.ContainsEntry (p0);
             return __ret;
         }
@@ -325,7 +325,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static IntPtr n_ExtractEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.NewArray (__this.ExtractEntry (p0));
             return __ret;
         }
@@ -344,8 +344,8 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_ExtractEntry_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-            string p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             __this.ExtractEntry (p0, p1);
         }
 
@@ -362,7 +362,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static IntPtr n_ExtractExtraFromEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.NewArray (__this.ExtractExtraFromEntry (p0));
             return __ret;
         }
@@ -381,7 +381,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static IntPtr n_GetEntryContents_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.NewString (__this.GetEntryContents (p0));
             return __ret;
         }
@@ -399,7 +399,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static IntPtr n_GetEntryExtraContent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.NewString (__this.GetEntryExtraContent (p0));
             return __ret;
         }
@@ -417,7 +417,7 @@ namespace Com.Zebra.Sdk.Util.Internal
         static IntPtr n_GetInputStreamToEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (__this.GetInputStreamToEntry (p0));
             return __ret;
         }
@@ -435,8 +435,210 @@ namespace Com.Zebra.Sdk.Util.Internal
         static void n_RemoveEntry_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::Com.Zebra.Sdk.Util.Internal.ZipUtil __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Sdk.Util.Internal.ZipUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.RemoveEntry (p0);
+        }
+
+        [Register ("addEntry", "(Ljava/lang/String;[B)V", "GetAddEntry_Ljava_lang_String_arrayBHandler")]
+        public virtual void AddEntry (string p0, byte[] p1)
+        {
+            if (id_addEntry_Ljava_lang_String_arrayB == IntPtr.Zero)
+                id_addEntry_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "addEntry", "(Ljava/lang/String;[B)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addEntry_Ljava_lang_String_arrayB, new JValue (native_p0), new JValue (native_p1));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEntry", "(Ljava/lang/String;[B)V"), new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [Register ("addEntry", "(Ljava/lang/String;[B[B)V", "GetAddEntry_Ljava_lang_String_arrayBarrayBHandler")]
+        public virtual void AddEntry (string p0, byte[] p1, byte[] p2)
+        {
+            if (id_addEntry_Ljava_lang_String_arrayBarrayB == IntPtr.Zero)
+                id_addEntry_Ljava_lang_String_arrayBarrayB = JNIEnv.GetMethodID (class_ref, "addEntry", "(Ljava/lang/String;[B[B)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addEntry_Ljava_lang_String_arrayBarrayB, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEntry", "(Ljava/lang/String;[B[B)V"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
+
+        [Register ("addEntry", "(Ljava/lang/String;Ljava/io/File;)V", "GetAddEntry_Ljava_lang_String_Ljava_io_File_Handler")]
+        public virtual void AddEntry (string p0, global::Java.IO.File p1)
+        {
+            if (id_addEntry_Ljava_lang_String_Ljava_io_File_ == IntPtr.Zero)
+                id_addEntry_Ljava_lang_String_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "addEntry", "(Ljava/lang/String;Ljava/io/File;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addEntry_Ljava_lang_String_Ljava_io_File_, new JValue (native_p0), new JValue (p1));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEntry", "(Ljava/lang/String;Ljava/io/File;)V"), new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("addEntry", "(Ljava/lang/String;Ljava/io/File;[B)V", "GetAddEntry_Ljava_lang_String_Ljava_io_File_arrayBHandler")]
+        public virtual void AddEntry (string p0, global::Java.IO.File p1, byte[] p2)
+        {
+            if (id_addEntry_Ljava_lang_String_Ljava_io_File_arrayB == IntPtr.Zero)
+                id_addEntry_Ljava_lang_String_Ljava_io_File_arrayB = JNIEnv.GetMethodID (class_ref, "addEntry", "(Ljava/lang/String;Ljava/io/File;[B)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addEntry_Ljava_lang_String_Ljava_io_File_arrayB, new JValue (native_p0), new JValue (p1), new JValue (native_p2));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEntry", "(Ljava/lang/String;Ljava/io/File;[B)V"), new JValue (native_p0), new JValue (p1), new JValue (native_p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
+
+        [Register ("containsEntry", "(Ljava/lang/String;)Z", "GetContainsEntry_Ljava_lang_String_Handler")]
+        public virtual bool ContainsEntry (string p0)
+        {
+            if (id_containsEntry_Ljava_lang_String_ == IntPtr.Zero)
+                id_containsEntry_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "containsEntry", "(Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallBooleanMethod (Handle, id_containsEntry_Ljava_lang_String_, new JValue (native_p0));
+                else
+                    return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "containsEntry", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("extractEntry", "(Ljava/lang/String;)[B", "GetExtractEntry_Ljava_lang_String_Handler")]
+        public virtual byte[] ExtractEntry (string p0)
+        {
+            if (id_extractEntry_Ljava_lang_String_ == IntPtr.Zero)
+                id_extractEntry_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "extractEntry", "(Ljava/lang/String;)[B");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_extractEntry_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+                else
+                    return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extractEntry", "(Ljava/lang/String;)[B"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("extractEntry", "(Ljava/lang/String;Ljava/lang/String;)V", "GetExtractEntry_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual void ExtractEntry (string p0, string p1)
+        {
+            if (id_extractEntry_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_extractEntry_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "extractEntry", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_extractEntry_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extractEntry", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [Register ("extractExtraFromEntry", "(Ljava/lang/String;)[B", "GetExtractExtraFromEntry_Ljava_lang_String_Handler")]
+        public virtual byte[] ExtractExtraFromEntry (string p0)
+        {
+            if (id_extractExtraFromEntry_Ljava_lang_String_ == IntPtr.Zero)
+                id_extractExtraFromEntry_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "extractExtraFromEntry", "(Ljava/lang/String;)[B");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_extractExtraFromEntry_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+                else
+                    return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extractExtraFromEntry", "(Ljava/lang/String;)[B"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("getEntryContents", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetEntryContents_Ljava_lang_String_Handler")]
+        public virtual string GetEntryContents (string p0)
+        {
+            if (id_getEntryContents_Ljava_lang_String_ == IntPtr.Zero)
+                id_getEntryContents_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntryContents", "(Ljava/lang/String;)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEntryContents_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+                else
+                    return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntryContents", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("getEntryExtraContent", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetEntryExtraContent_Ljava_lang_String_Handler")]
+        public virtual string GetEntryExtraContent (string p0)
+        {
+            if (id_getEntryExtraContent_Ljava_lang_String_ == IntPtr.Zero)
+                id_getEntryExtraContent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntryExtraContent", "(Ljava/lang/String;)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEntryExtraContent_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+                else
+                    return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntryExtraContent", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("getInputStreamToEntry", "(Ljava/lang/String;)Ljava/io/InputStream;", "GetGetInputStreamToEntry_Ljava_lang_String_Handler")]
+        public virtual global::System.IO.Stream GetInputStreamToEntry (string p0)
+        {
+            if (id_getInputStreamToEntry_Ljava_lang_String_ == IntPtr.Zero)
+                id_getInputStreamToEntry_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInputStreamToEntry", "(Ljava/lang/String;)Ljava/io/InputStream;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getInputStreamToEntry_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInputStreamToEntry", "(Ljava/lang/String;)Ljava/io/InputStream;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [Register ("removeEntry", "(Ljava/lang/String;)V", "GetRemoveEntry_Ljava_lang_String_Handler")]
+        public virtual void RemoveEntry (string p0)
+        {
+            if (id_removeEntry_Ljava_lang_String_ == IntPtr.Zero)
+                id_removeEntry_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeEntry", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_removeEntry_Ljava_lang_String_, new JValue (native_p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeEntry", "(Ljava/lang/String;)V"), new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
     }
 }

@@ -53,5 +53,15 @@ namespace Com.Zebra.Sdk.Util.Internal
 			return __this.ContainsInt (p0);
 		}
 
+		[Register ("containsInt", "(I)Z", "GetContainsInt_IHandler")]
+		public virtual bool ContainsInt (int p0)
+		{
+			if (id_containsInt_I == IntPtr.Zero)
+				id_containsInt_I = JNIEnv.GetMethodID (class_ref, "containsInt", "(I)Z");
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_containsInt_I, new JValue (p0));
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "containsInt", "(I)Z"), new JValue (p0));
+		}
 	}
 }

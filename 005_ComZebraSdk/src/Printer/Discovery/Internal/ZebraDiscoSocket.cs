@@ -221,5 +221,75 @@ namespace Com.Zebra.Sdk.Printer.Discovery.Internal {
 
 		static IntPtr id_setTimeToLive_I;
 
+		[Register ("joinGroup", "(Ljava/lang/String;)V", "GetJoinGroup_Ljava_lang_String_Handler")]
+		public virtual void JoinGroup (string p0)
+		{
+			if (id_joinGroup_Ljava_lang_String_ == IntPtr.Zero)
+				id_joinGroup_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "joinGroup", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_joinGroup_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "joinGroup", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("receive", "(Ljava/net/DatagramPacket;)V", "GetReceive_Ljava_net_DatagramPacket_Handler")]
+		public virtual void Receive (global::Java.Net.DatagramPacket p0)
+		{
+			if (id_receive_Ljava_net_DatagramPacket_ == IntPtr.Zero)
+				id_receive_Ljava_net_DatagramPacket_ = JNIEnv.GetMethodID (class_ref, "receive", "(Ljava/net/DatagramPacket;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_receive_Ljava_net_DatagramPacket_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "receive", "(Ljava/net/DatagramPacket;)V"), new JValue (p0));
+		}
+
+		[Register ("send", "(Ljava/net/DatagramPacket;)V", "GetSend_Ljava_net_DatagramPacket_Handler")]
+		public virtual void Send (global::Java.Net.DatagramPacket p0)
+		{
+			if (id_send_Ljava_net_DatagramPacket_ == IntPtr.Zero)
+				id_send_Ljava_net_DatagramPacket_ = JNIEnv.GetMethodID (class_ref, "send", "(Ljava/net/DatagramPacket;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_send_Ljava_net_DatagramPacket_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "send", "(Ljava/net/DatagramPacket;)V"), new JValue (p0));
+		}
+
+		[Register ("setInterface", "(Ljava/net/InetAddress;)V", "GetSetInterface_Ljava_net_InetAddress_Handler")]
+		public virtual void SetInterface (global::Java.Net.InetAddress p0)
+		{
+			if (id_setInterface_Ljava_net_InetAddress_ == IntPtr.Zero)
+				id_setInterface_Ljava_net_InetAddress_ = JNIEnv.GetMethodID (class_ref, "setInterface", "(Ljava/net/InetAddress;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setInterface_Ljava_net_InetAddress_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInterface", "(Ljava/net/InetAddress;)V"), new JValue (p0));
+		}
+
+		[Register ("setSoTimeout", "(I)V", "GetSetSoTimeout_IHandler")]
+		public virtual void SetSoTimeout (int p0)
+		{
+			if (id_setSoTimeout_I == IntPtr.Zero)
+				id_setSoTimeout_I = JNIEnv.GetMethodID (class_ref, "setSoTimeout", "(I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setSoTimeout_I, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSoTimeout", "(I)V"), new JValue (p0));
+		}
+
+		[Register ("setTimeToLive", "(I)V", "GetSetTimeToLive_IHandler")]
+		public virtual void SetTimeToLive (int p0)
+		{
+			if (id_setTimeToLive_I == IntPtr.Zero)
+				id_setTimeToLive_I = JNIEnv.GetMethodID (class_ref, "setTimeToLive", "(I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setTimeToLive_I, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeToLive", "(I)V"), new JValue (p0));
+		}
 	} /* class ZebraDiscoSocketImpl */
 }

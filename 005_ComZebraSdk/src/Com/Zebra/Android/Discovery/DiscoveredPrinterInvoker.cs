@@ -11,7 +11,7 @@ namespace Com.Zebra.Android.Discovery {
 	/// Lets the runtime wrap Java DiscoveredPrinter instances, because the managed
 	/// DiscoveredPrinter is abstract and can't be created.
 	/// </summary>
-	[Android.Runtime.Register ("com/zebra/android/discovery/DiscoveredPrinter", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/zebra/android/discovery/DiscoveredPrinter", DoNotGenerateAcw=true)]
 	internal class DiscoveredPrinterInvoker : DiscoveredPrinter {
 
 		/// <summary>

@@ -1,0 +1,22 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Zebra.Android.Printer {
+	[global::Android.Runtime.Register ("com/zebra/android/printer/PrinterStatus", DoNotGenerateAcw=true)]
+	public abstract partial class PrinterStatus : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/zebra/android/printer/PrinterStatus", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (PrinterStatus); }
+		}
+
+		protected PrinterStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
