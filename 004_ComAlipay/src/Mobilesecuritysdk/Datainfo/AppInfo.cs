@@ -146,6 +146,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[Register ("setPkeyhash", "(Ljava/lang/String;)V", "GetSetPkeyhash_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPkeyhash_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPkeyhash_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPkeyhash", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPkeyhash_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPkeyhash", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getPkgName;
@@ -200,6 +216,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPkgName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setPkgName", "(Ljava/lang/String;)V", "GetSetPkgName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPkgName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPkgName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPkgName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPkgName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPkgName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

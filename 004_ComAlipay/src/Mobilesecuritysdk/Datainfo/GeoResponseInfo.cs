@@ -134,6 +134,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[Register ("setAppInterval", "(I)V", "GetSetAppInterval_IHandler")]
+			set {
+				if (id_setAppInterval_I == IntPtr.Zero)
+					id_setAppInterval_I = JNIEnv.GetMethodID (class_ref, "setAppInterval", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLocateInterval;
@@ -187,6 +201,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 						return JNIEnv.CallIntMethod  (Handle, id_getLocateInterval);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocateInterval", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setLocateInterval", "(I)V", "GetSetLocateInterval_IHandler")]
+			set {
+				if (id_setLocateInterval_I == IntPtr.Zero)
+					id_setLocateInterval_I = JNIEnv.GetMethodID (class_ref, "setLocateInterval", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocateInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocateInterval", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -245,6 +273,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[Register ("setLocationMaxLines", "(I)V", "GetSetLocationMaxLines_IHandler")]
+			set {
+				if (id_setLocationMaxLines_I == IntPtr.Zero)
+					id_setLocationMaxLines_I = JNIEnv.GetMethodID (class_ref, "setLocationMaxLines", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocationMaxLines_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocationMaxLines", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMainSwitchInterval;
@@ -296,6 +338,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 						return JNIEnv.CallIntMethod  (Handle, id_getMainSwitchInterval);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMainSwitchInterval", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setMainSwitchInterval", "(I)V", "GetSetMainSwitchInterval_IHandler")]
+			set {
+				if (id_setMainSwitchInterval_I == IntPtr.Zero)
+					id_setMainSwitchInterval_I = JNIEnv.GetMethodID (class_ref, "setMainSwitchInterval", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMainSwitchInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMainSwitchInterval", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -358,6 +414,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[Register ("setMainSwitchState", "(Ljava/lang/String;)V", "GetSetMainSwitchState_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMainSwitchState_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMainSwitchState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMainSwitchState", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMainSwitchState_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMainSwitchState", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isSuccess;
@@ -414,6 +486,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isSuccess);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSuccess", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setSuccess", "(Z)V", "GetSetSuccess_ZHandler")]
+			set {
+				if (id_setSuccess_Z == IntPtr.Zero)
+					id_setSuccess_Z = JNIEnv.GetMethodID (class_ref, "setSuccess", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSuccess_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSuccess", "(Z)V"), __args);
 				} finally {
 				}
 			}

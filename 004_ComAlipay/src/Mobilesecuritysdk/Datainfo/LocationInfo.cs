@@ -114,6 +114,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCid", "(Ljava/lang/String;)V", "GetSetCid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setCid_Ljava_lang_String_;
@@ -174,6 +190,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setLac", "(Ljava/lang/String;)V", "GetSetLac_Ljava_lang_String_Handler")]
+			set {
+				if (id_setLac_Ljava_lang_String_ == IntPtr.Zero)
+					id_setLac_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLac", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLac_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLac", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setLac_Ljava_lang_String_;
@@ -228,6 +260,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setLatitude", "(Ljava/lang/String;)V", "GetSetLatitude_Ljava_lang_String_Handler")]
+			set {
+				if (id_setLatitude_Ljava_lang_String_ == IntPtr.Zero)
+					id_setLatitude_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLatitude", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLatitude_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLatitude", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setLatitude_Ljava_lang_String_;
@@ -279,6 +327,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLongitude", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLongitude", "(Ljava/lang/String;)V", "GetSetLongitude_Ljava_lang_String_Handler")]
+			set {
+				if (id_setLongitude_Ljava_lang_String_ == IntPtr.Zero)
+					id_setLongitude_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLongitude", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLongitude_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLongitude", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -335,6 +399,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMcc", "(Ljava/lang/String;)V", "GetSetMcc_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMcc_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMcc_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMcc", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMcc_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMcc", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setMcc_Ljava_lang_String_;
@@ -389,6 +469,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMnc", "(Ljava/lang/String;)V", "GetSetMnc_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMnc_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMnc_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMnc", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMnc_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMnc", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setMnc_Ljava_lang_String_;
@@ -441,6 +537,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPhonetype", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setPhonetype", "(Ljava/lang/String;)V", "GetSetPhonetype_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPhonetype_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPhonetype_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPhonetype", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPhonetype_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPhonetype", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -502,6 +614,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setTid", "(Ljava/util/List;)V", "GetSetTid_Ljava_util_List_Handler")]
+			set {
+				if (id_setTid_Ljava_util_List_ == IntPtr.Zero)
+					id_setTid_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setTid", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTid_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTid", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setTid_Ljava_util_List_;
@@ -554,6 +682,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTime", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setTime", "(Ljava/lang/String;)V", "GetSetTime_Ljava_lang_String_Handler")]
+			set {
+				if (id_setTime_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTime_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTime", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTime_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTime", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -613,6 +757,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo {
 					else
 						return JavaList<global::Com.Alipay.Mobilesecuritysdk.Datainfo.WifiCollectInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWifi", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setWifi", "(Ljava/util/List;)V", "GetSetWifi_Ljava_util_List_Handler")]
+			set {
+				if (id_setWifi_Ljava_util_List_ == IntPtr.Zero)
+					id_setWifi_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setWifi", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<global::Com.Alipay.Mobilesecuritysdk.Datainfo.WifiCollectInfo>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setWifi_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWifi", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -116,6 +116,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setAppInterval", "(I)V", "GetSetAppInterval_IHandler")]
+			set {
+				if (id_setAppInterval_I == IntPtr.Zero)
+					id_setAppInterval_I = JNIEnv.GetMethodID (class_ref, "setAppInterval", "(I)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getAppLUT;
@@ -170,6 +183,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 						return JNIEnv.CallLongMethod (Handle, id_getAppLUT);
 					else
 						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAppLUT", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setAppLUT", "(J)V", "GetSetAppLUT_JHandler")]
+			set {
+				if (id_setAppLUT_J == IntPtr.Zero)
+					id_setAppLUT_J = JNIEnv.GetMethodID (class_ref, "setAppLUT", "(J)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppLUT_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppLUT", "(J)V"), __args);
 				} finally {
 				}
 			}
@@ -245,6 +271,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setLocateInterval", "(I)V", "GetSetLocateInterval_IHandler")]
+			set {
+				if (id_setLocateInterval_I == IntPtr.Zero)
+					id_setLocateInterval_I = JNIEnv.GetMethodID (class_ref, "setLocateInterval", "(I)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocateInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocateInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLocateLUT;
@@ -291,6 +330,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 						return JNIEnv.CallLongMethod (Handle, id_getLocateLUT);
 					else
 						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocateLUT", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setLocateLUT", "(J)V", "GetSetLocateLUT_JHandler")]
+			set {
+				if (id_setLocateLUT_J == IntPtr.Zero)
+					id_setLocateLUT_J = JNIEnv.GetMethodID (class_ref, "setLocateLUT", "(J)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocateLUT_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocateLUT", "(J)V"), __args);
 				} finally {
 				}
 			}
@@ -348,6 +400,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setLocationMaxLines", "(I)V", "GetSetLocationMaxLines_IHandler")]
+			set {
+				if (id_setLocationMaxLines_I == IntPtr.Zero)
+					id_setLocationMaxLines_I = JNIEnv.GetMethodID (class_ref, "setLocationMaxLines", "(I)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocationMaxLines_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocationMaxLines", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMainSwitchInterval;
@@ -401,6 +466,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setMainSwitchInterval", "(I)V", "GetSetMainSwitchInterval_IHandler")]
+			set {
+				if (id_setMainSwitchInterval_I == IntPtr.Zero)
+					id_setMainSwitchInterval_I = JNIEnv.GetMethodID (class_ref, "setMainSwitchInterval", "(I)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMainSwitchInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMainSwitchInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMainSwitchLUT;
@@ -447,6 +525,19 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 						return JNIEnv.CallLongMethod (Handle, id_getMainSwitchLUT);
 					else
 						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMainSwitchLUT", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setMainSwitchLUT", "(J)V", "GetSetMainSwitchLUT_JHandler")]
+			set {
+				if (id_setMainSwitchLUT_J == IntPtr.Zero)
+					id_setMainSwitchLUT_J = JNIEnv.GetMethodID (class_ref, "setMainSwitchLUT", "(J)V");
+				try {
+					JValue[] __args = new JValue [] { new JValue (value) };
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMainSwitchLUT_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMainSwitchLUT", "(J)V"), __args);
 				} finally {
 				}
 			}
@@ -514,6 +605,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMainSwitchState", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setMainSwitchState", "(Ljava/lang/String;)V", "GetSetMainSwitchState_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMainSwitchState_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMainSwitchState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMainSwitchState", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMainSwitchState_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMainSwitchState", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -142,6 +142,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setAppinfos", "(Ljava/util/List;)V", "GetSetAppinfos_Ljava_util_List_Handler")]
+			set {
+				if (id_setAppinfos_Ljava_util_List_ == IntPtr.Zero)
+					id_setAppinfos_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAppinfos", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<global::Com.Alipay.Mobilesecuritysdk.Datainfo.AppInfo>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppinfos_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppinfos", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getLocates;
@@ -195,6 +211,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setLocates", "(Ljava/util/List;)V", "GetSetLocates_Ljava_util_List_Handler")]
+			set {
+				if (id_setLocates_Ljava_util_List_ == IntPtr.Zero)
+					id_setLocates_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setLocates", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<global::Com.Alipay.Mobilesecuritysdk.Datainfo.LocationInfo>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocates_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocates", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getTid;
@@ -246,6 +278,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 					else
 						return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTid", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setTid", "(Ljava/util/List;)V", "GetSetTid_Ljava_util_List_Handler")]
+			set {
+				if (id_setTid_Ljava_util_List_ == IntPtr.Zero)
+					id_setTid_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setTid", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTid_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTid", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -133,6 +133,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setMbssid", "(Ljava/lang/String;)V", "GetSetMbssid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMbssid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMbssid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMbssid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMbssid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMbssid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isMiscurrent;
@@ -186,6 +202,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 						return JNIEnv.CallBooleanMethod  (Handle, id_isMiscurrent);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isMiscurrent", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setMiscurrent", "(Z)V", "GetSetMiscurrent_ZHandler")]
+			set {
+				if (id_setMiscurrent_Z == IntPtr.Zero)
+					id_setMiscurrent_Z = JNIEnv.GetMethodID (class_ref, "setMiscurrent", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMiscurrent_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMiscurrent", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -246,6 +276,20 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setMlevel", "(I)V", "GetSetMlevel_IHandler")]
+			set {
+				if (id_setMlevel_I == IntPtr.Zero)
+					id_setMlevel_I = JNIEnv.GetMethodID (class_ref, "setMlevel", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMlevel_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlevel", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMssid;
@@ -301,6 +345,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 				} finally {
 				}
 			}
+			[Register ("setMssid", "(Ljava/lang/String;)V", "GetSetMssid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMssid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMssid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMssid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMssid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMssid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getTime;
@@ -353,6 +413,22 @@ namespace Com.Alipay.Mobilesecuritysdk.Datainfo
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTime", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setTime", "(Ljava/lang/String;)V", "GetSetTime_Ljava_lang_String_Handler")]
+			set {
+				if (id_setTime_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTime_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTime", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTime_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTime", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

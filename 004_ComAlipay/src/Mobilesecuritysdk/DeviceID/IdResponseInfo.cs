@@ -106,6 +106,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[Register ("setArrList", "(Ljava/util/List;)V", "GetSetArrList_Ljava_util_List_Handler")]
+			set {
+				if (id_setArrList_Ljava_util_List_ == IntPtr.Zero)
+					id_setArrList_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setArrList", "(Ljava/util/List;)V");
+				IntPtr native_value = JavaList<string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setArrList_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setArrList", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_getFuction;
@@ -159,6 +175,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[Register ("setFuction", "(Ljava/lang/String;)V", "GetSetFuction_Ljava_lang_String_Handler")]
+			set {
+				if (id_setFuction_Ljava_lang_String_ == IntPtr.Zero)
+					id_setFuction_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFuction", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFuction_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFuction", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_getMapdid;
@@ -208,6 +240,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[Register ("setMapdid", "(Ljava/lang/String;)V", "GetSetMapdid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMapdid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMapdid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMapdid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMapdid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapdid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_getMapdtk;
@@ -255,6 +303,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return  JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMapdtk", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setMapdtk", "(Ljava/lang/String;)V", "GetSetMapdtk_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMapdtk_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMapdtk_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMapdtk", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMapdtk_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapdtk", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -307,6 +371,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				}
 			}
 
+			[Register ("setMcheckcode", "(Ljava/lang/String;)V", "GetSetMcheckcode_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMcheckcode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMcheckcode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMcheckcode", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMcheckcode_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMcheckcode", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_getMrule;
@@ -356,6 +436,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[Register ("setMrule", "(Ljava/lang/String;)V", "GetSetMrule_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMrule_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMrule_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMrule", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMrule_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMrule", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_isMsuccess;
@@ -401,6 +497,20 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 						return JNIEnv.CallBooleanMethod (Handle, id_isMsuccess);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isMsuccess", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setMsuccess", "(Z)V", "GetSetMsuccess_ZHandler")]
+			set {
+				if (id_setMsuccess_Z == IntPtr.Zero)
+					id_setMsuccess_Z = JNIEnv.GetMethodID (class_ref, "setMsuccess", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMsuccess_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMsuccess", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -453,6 +563,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[Register ("setMtime", "(Ljava/lang/String;)V", "GetSetMtime_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMtime_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMtime_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMtime", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMtime_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMtime", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	
 		static Delegate cb_getMversion;
@@ -500,6 +626,22 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return  JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMversion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setMversion", "(Ljava/lang/String;)V", "GetSetMversion_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMversion_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMversion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMversion", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMversion_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMversion", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
