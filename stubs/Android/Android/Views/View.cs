@@ -175,6 +175,10 @@ namespace Android.Views {
 		{
 		}
 
+		protected virtual void OnOverScrolled (int scrollX, int scrollY, bool clampedX, bool clampedY)
+		{
+		}
+
 		protected virtual void OnDraw (Canvas canvas)
 		{
 		}
