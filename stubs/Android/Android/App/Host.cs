@@ -353,11 +353,14 @@ namespace Android.App {
 			{ "integer", "Integer" }, { "attr", "Attribute" },
 		};
 
+		static Type resource;
+
 		static Type ResourceClass (string kind)
 		{
 			if (AppAssembly == null || !kinds.TryGetValue (kind, out var nested))
 				return null;
-			var resource = AppAssembly.GetTypes ().FirstOrDefault (t => t.Name == "Resource" && t.IsClass && t.DeclaringType == null && t.GetNestedType (nested) != null);
+			if (resource == null)
+				resource = AppAssembly.GetTypes ().FirstOrDefault (t => t.Name == "Resource" && t.IsClass && t.DeclaringType == null && t.GetNestedType ("Layout") != null);
 			return resource?.GetNestedType (nested);
 		}
 

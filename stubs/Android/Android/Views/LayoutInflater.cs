@@ -68,7 +68,18 @@ namespace Android.Views {
 			return view;
 		}
 
+		static readonly System.Collections.Generic.Dictionary<string, Type> types = new System.Collections.Generic.Dictionary<string, Type> ();
+
 		static Type FindType (string tag)
+		{
+			lock (types) {
+				if (!types.TryGetValue (tag, out var t))
+					types [tag] = t = Lookup (tag);
+				return t;
+			}
+		}
+
+		static Type Lookup (string tag)
 		{
 			var asms = new[] { typeof (View).Assembly, Host.AppAssembly }.Where (a => a != null).Distinct ();
 			if (tag.IndexOf ('.') < 0) {

@@ -125,16 +125,6 @@ namespace Java.IO {
 
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 
-		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
-
-		public bool Mkdirs ()
-		{
-			if (Exists ())
-				return false;
-			System.IO.Directory.CreateDirectory (Path);
-			return true;
-		}
-
 		public override string ToString () => Path;
 	}
 }

@@ -37,10 +37,6 @@ namespace Java.Lang {
 			this.runnable = runnable;
 		}
 
-		public Thread (Action action) : this (new Runnable (action))
-		{
-		}
-
 		public virtual void Run ()
 		{
 			runnable?.Run ();

@@ -42,8 +42,6 @@ namespace Java.Lang {
 			this.value = value;
 		}
 
-		public int IntValue () => value;
-
 		public static int ParseInt (string s)
 		{
 			if (s == null || !int.TryParse (s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out int v))
