@@ -1,5 +1,4 @@
 using TwinTechs;
-using Lorsalia.Core;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
 using Newtonsoft.Json;

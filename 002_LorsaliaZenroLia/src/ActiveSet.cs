@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using BELTEREX.AppCores;
 using Newtonsoft.Json;
 using XLabs.Forms.Controls;
 

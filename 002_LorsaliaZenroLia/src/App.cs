@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Lorsalia.ZenroLia.DbService.Model;
 using System.Collections.Generic;
-using Lorsalia.ZenroLia.DbService.Interface.Index;
 namespace Lorsalia.ZenroLia
 {
     public class App : Xamarin.Forms.Application

@@ -432,7 +432,7 @@ namespace Lorsalia.ZenroLia
 
 
 				}
-			}, null, 25));
+			}), null, 25);
 		}
 
 

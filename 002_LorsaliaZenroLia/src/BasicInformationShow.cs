@@ -1,8 +1,8 @@
 using System;
 
 using Xamarin.Forms;
-using ZYF;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 
 namespace Lorsalia.ZenroLia
 {
@@ -88,11 +88,11 @@ namespace Lorsalia.ZenroLia
                 {
                     // The number is trimmed before dialing, so stray spaces from the server do not
                     // reach the dialer.
-                    Common.callPhone(tlab.Text.Trim());
+                    AllInterface.Common.callPhone(tlab.Text.Trim());
                 }
                 else if (nameLab.Trim().Equals("电话"))
                 {
-                    Common.callPhone(tlab.Text.Trim());
+                    AllInterface.Common.callPhone(tlab.Text.Trim());
                 }
             };
             return outStocker;
@@ -242,9 +242,9 @@ namespace Lorsalia.ZenroLia
         private void getUserInfo()
         {
             User CurrUser = CurrentUser.GetUser();
-            AllInterface.HttpClient.PostAsync<UserInformation>
+            HttpClient.PostAsync<UserInformation>
                     (UrlBind.GetOtherUserInfo, "userId=" + userID,
-                    new CallView.Callback<UserInformation>
+                    new Callback<UserInformation>
                     (delegate(UserInformation mUser)
                     {
                         // A null reply adds nothing, so the page keeps only the heading. No error

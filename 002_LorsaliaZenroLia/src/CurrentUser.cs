@@ -1,4 +1,4 @@
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
 using Lorsalia.ZenroLia;
 
 namespace Lorsalia.ZenroLia

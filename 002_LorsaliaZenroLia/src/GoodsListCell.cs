@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using TwinTechs.Controls;
-using Lorsalia.ZenroLia.Klass;
 
 namespace Lorsalia.ZenroLia
 {

@@ -1,10 +1,11 @@
 using System;
 using Xamarin.Forms;
 using MR.Gestures;
+using StackLayout = Xamarin.Forms.StackLayout;
+using Label = Xamarin.Forms.Label;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Linq;
-using Com.OrangeLabs.Sources;
 
 namespace Lorsalia.ZenroLia
 {

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Linq;
 using MR.Gestures;
+using StackLayout = Xamarin.Forms.StackLayout;
+using Label = Xamarin.Forms.Label;
 using TwinTechsForms;
 using TwinTechsFormsDemo;
 using XLabs.Ioc;
@@ -106,7 +108,7 @@ namespace Lorsalia.ZenroLia
 				else idstr += ","+idlist[i].ToString();
 			}
 			try{
-				TwinTechsForms.HttpClient.PostAsync<PublicModel> (UrlBind.SubmitOrder, "idstr=" + idstr + "&token=" + user.Token+"&reMark="+commTxt, 
+				HttpClient.PostAsync<PublicModel> (UrlBind.SubmitOrder, "idstr=" + idstr + "&token=" + user.Token+"&reMark="+commTxt, 
 					new Callback<PublicModel> ((PublicModel model) => {
 						// The loading dialog is closed before either toast, so it never stays open
 						// after a reply.
@@ -129,7 +131,7 @@ namespace Lorsalia.ZenroLia
 		{
 			try
 			{
-				TwinTechsForms.HttpClient.PostAsync<List<GouWuCheModel>> (UrlBind.GouWuCheList, "page="+page+"&token=" + user.Token, 
+				HttpClient.PostAsync<List<GouWuCheModel>> (UrlBind.GouWuCheList, "page="+page+"&token=" + user.Token, 
 					new Callback<List<GouWuCheModel>> ((List<GouWuCheModel> model) => {
 						// A null or empty page ends paging. Only a page with items advances the
 						// page index.
@@ -258,7 +260,7 @@ namespace Lorsalia.ZenroLia
 			editBtn.Clicked += ((object sender, System.EventArgs e) => {
 			});
 			delLab.Clicked += ((object sender, System.EventArgs e) => {
-				TwinTechsForms.HttpClient.PostAsync<PublicModel> (UrlBind.DelGWCGood, "oid="+oid+"&token=" + user.Token, 
+				HttpClient.PostAsync<PublicModel> (UrlBind.DelGWCGood, "oid="+oid+"&token=" + user.Token, 
 					new Callback<PublicModel> ((PublicModel m) => {
 						if(m==null || m.status==0) AllInterface.Dialog.ToastError (m==null?"删除失败！":m.msg, 2.5);
 						else{
@@ -290,7 +292,7 @@ namespace Lorsalia.ZenroLia
 		{
 			if(num<=0) AllInterface.Dialog.Toast("数量不正确！",2.5);
 			else{
-				TwinTechsForms.HttpClient.PostAsync<PublicModel> (UrlBind.EditGWCGoodNum, "num="+num.ToString()+"&oid="+oid+"&token=" + user.Token, 
+				HttpClient.PostAsync<PublicModel> (UrlBind.EditGWCGoodNum, "num="+num.ToString()+"&oid="+oid+"&token=" + user.Token, 
 					new Callback<PublicModel> ((PublicModel m) => {
 						if(m==null || m.status==0) AllInterface.Dialog.ToastError (m==null?"修改数量失败！":m.msg, 2.5);
 						else{

@@ -68,10 +68,10 @@ namespace Lorsalia.ZenroLia
             System.Net.Http.StringContent typestring = new System.Net.Http.StringContent(query);
             // The stream is read when the request is sent, so it must stay open and positioned at
             // its start until then.
-            System.Net.Http.StreamContent imagestring = new System.Net.Http.StreamContent(image.stream);
+            System.Net.Http.StreamContent imagestring = new System.Net.Http.StreamContent(image.Filestream);
             // The image goes under the form field "file" with its own file name. The query text
             // goes under "type".
-            content.Add(imagestring, "file", image.filename);
+            content.Add(imagestring, "file", image.FileName);
             content.Add(typestring, "type");
             var responseMessage = await client.PostAsync(url, content);
             var s = await responseMessage.Content.ReadAsStringAsync();
@@ -116,10 +116,10 @@ namespace Lorsalia.ZenroLia
 
             foreach (var item in imglist)
             {
-                System.Net.Http.StreamContent imagestring = new System.Net.Http.StreamContent(item.stream);
+                System.Net.Http.StreamContent imagestring = new System.Net.Http.StreamContent(item.Filestream);
                 // Every image shares the field name "file". The server tells them apart only by
                 // their file names.
-                content.Add(imagestring, "file", item.filename);
+                content.Add(imagestring, "file", item.FileName);
             }
 
 

@@ -14,7 +14,7 @@ namespace Lorsalia.ZenroLia
 
 	public interface IDbFile
 	{
-		Task<bool> DownloadDbImage(string url, string imageName,DbDownloadImageType imageType, Action successCall, Action failCall);
+		Task<bool> DownloadDbImage(string url, string imageName,DbDownloadImageType imageType, Action successCall = null, Action failCall = null);
 
 		string GetDbFileImage(string image, DbDownloadImageType imageType);
 

@@ -7,6 +7,7 @@ namespace Lorsalia.ZenroLia
     {
          /// <summary>
          /// Callers pick this or Execute by IsAsync.
+         /// Lets callers await the command, which plain ICommand.Execute does not allow.
          /// </summary>
          Task ExecuteAsync(object parameter);
          bool IsAsync { get; set; }

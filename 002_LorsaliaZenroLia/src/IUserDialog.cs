@@ -11,7 +11,7 @@ namespace Lorsalia.ZenroLia
 		/// </summary>
 		void Alert(string text, string title = "提示", string ok = "确定");
 
-		void Confirm(string text, Action okAction, Action cannelAction, string title = "提示", string ok = "确定", string cannel = "取消");
+		void Confirm(string text, Action okAction, Action cannelAction = null, string title = "提示", string ok = "确定", string cannel = "取消");
 
 		void Toast(string message, double timeoutSeconds = 2.5);
 		void ToastSuccess(string message, double timeoutSeconds = 2.5);
@@ -28,7 +28,7 @@ namespace Lorsalia.ZenroLia
 		/// <summary>
 		/// The cancel action and colour array are optional and may be null.
 		/// </summary>
-		void ActionSheet (string title, string[] array,  Action<string> action, string cannelText = "取消",Action cannelAction = null,Color[] textColorArray=null);
+		void ActionSheet (string title, string[] array,  Action<string> action, string cannelText = "取消",Action cannelAction = null,params Color[] textColorArray);
 
 		void ActionSheet (string title, Dictionary<string,string> dic,  Action<string> action, string cannelText = "取消",Action cannelAction = null,Color[] textColorArray=null);
 

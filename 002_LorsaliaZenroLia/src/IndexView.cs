@@ -1,5 +1,6 @@
 using System;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using Lorsalia.ZenroLia.Components;
 using Newtonsoft.Json;
 using Xamarin.Forms;

@@ -79,7 +79,7 @@ namespace Lorsalia.ZenroLia
 				AllInterface.Dialog.Loadding ("提交中...");
 				// The phone number, the content and the token are placed into the form body
 				// exactly as entered.
-				TwinTechsForms.HttpClient.PostAsync<PublicModel> (UrlBind.YaoQing, "Phone="+nameEntry.Text+"&yContent=" + editer.Text + "&token=" + user.Token, 
+				HttpClient.PostAsync<PublicModel> (UrlBind.YaoQing, "Phone="+nameEntry.Text+"&yContent=" + editer.Text + "&token=" + user.Token, 
 					new Callback<PublicModel> ((PublicModel model) => {
 						// The loading dialog is closed first, so it is dismissed whether the reply
 						// succeeds or fails.

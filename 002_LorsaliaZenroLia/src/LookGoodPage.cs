@@ -3,7 +3,7 @@ using Xamarin.Forms;
 using TwinTechsForms;
 using System.Collections.Generic;
 using XLabs.Forms.Controls;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
 namespace Lorsalia.ZenroLia
 {
 	public class LookGoodPage : BasePage

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AllInterface.Async;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
 using Xamarin.Forms;

@@ -4,7 +4,6 @@ using System.Net.Http;
 using Xamarin.Forms;
 using XLabs.Forms;
 using StackLayout = Xamarin.Forms.StackLayout;
-using TapGestureRecognizer =MR.Gestures.TapGestureRecognizer; 
 namespace Lorsalia.ZenroLia
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lorsalia.ZenroLia.Model;
 using MR.Gestures;
 using Xamarin.Forms;
 using StackLayout = MR.Gestures.StackLayout;

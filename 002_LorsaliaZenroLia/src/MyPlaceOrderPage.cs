@@ -2,6 +2,9 @@ using System;
 using Xamarin.Forms;
 using System.Collections.Generic;
 using MR.Gestures;
+using StackLayout = Xamarin.Forms.StackLayout;
+using Label = Xamarin.Forms.Label;
+using Button = Xamarin.Forms.Button;
 using System.Linq;
 
 namespace Lorsalia.ZenroLia

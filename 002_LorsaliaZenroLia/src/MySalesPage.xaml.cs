@@ -9,7 +9,7 @@ using XLabs.Forms.Controls;
 using XLabs.Forms.Mvvm;
 using Newtonsoft.Json;
 using TwinTechs.Controls;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
 
 namespace Lorsalia.ZenroLia
 {

@@ -122,7 +122,7 @@ namespace Lorsalia.ZenroLia
 					AllInterface.Dialog.Toast(result.Error);
 				}
 			};
-			await HttpClient.GetAsyncTask(requestApi, callback, onError: error =>
+			await HttpClient.GetAsyncTask(requestApi, callback, error: error =>
 			{
                 AllInterface.Dialog.Toast("获取数据失败");
 			});

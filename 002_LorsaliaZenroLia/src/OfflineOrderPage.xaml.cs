@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using Lorsalia.ZenroLia.DbService.Model.Expand;
-using NavigationPage = AllInterface.NavigationPage;
 
 namespace Lorsalia.ZenroLia
 {
@@ -63,11 +63,11 @@ namespace Lorsalia.ZenroLia
             {
                 hzType = hzModel.HzType;
             }
-            bodySly.HeightRequest = Common.DeviceHeight;
-            bodySly.WidthRequest = Common.DeviceWidth;
-            bgSly.HeightRequest = Common.DeviceHeight;
-            bgSly.WidthRequest = Common.DeviceWidth;
-            sreachSly.WidthRequest = Common.DeviceWidth - 10;
+            bodySly.HeightRequest = AllInterface.Common.DeviceHeight;
+            bodySly.WidthRequest = AllInterface.Common.DeviceWidth;
+            bgSly.HeightRequest = AllInterface.Common.DeviceHeight;
+            bgSly.WidthRequest = AllInterface.Common.DeviceWidth;
+            sreachSly.WidthRequest = AllInterface.Common.DeviceWidth - 10;
             // iOS builds its rows from cells bound to ItemsSource. Android fills
             // listView.DataSource in Bind instead. Each platform path below depends on this split.
             if (Device.OS == TargetPlatform.iOS)
@@ -173,7 +173,7 @@ namespace Lorsalia.ZenroLia
                 HideSreachAm();
                 // The scanned code stays applied through brand changes and searches. Only picking
                 // a category clears it.
-                erweima = await Common.NewBarCode();
+                erweima = await AllInterface.Common.NewBarCode();
                 if (!string.IsNullOrWhiteSpace(erweima))
                 {
                     _page = 1;
@@ -198,7 +198,7 @@ namespace Lorsalia.ZenroLia
             if (hzModel == null)
             {
                 Dialog.Toast("无法下单", 2.5);
-                NavigationPage.PopPage();
+                AllInterface.NavigationPage.PopPage();
                 return;
             }
             var list = _goodsService.GetPinPaiList();
@@ -264,7 +264,7 @@ namespace Lorsalia.ZenroLia
             {
                 Dialog.Confirm("商品已购买,去结算吧!", () =>
                 {
-                    NavigationPage.PushPage(new OfflineCartPage(true));
+                    AllInterface.NavigationPage.PushPage(new OfflineCartPage(true));
                 }, () =>
                 {
 
@@ -274,7 +274,7 @@ namespace Lorsalia.ZenroLia
             {
                 Dialog.Confirm("商品" + str + "库存不足，未添加至购物车，其他商品均已添加至购物车！", () =>
                 {
-                    NavigationPage.PushPage(new OfflineCartPage(true));
+                    AllInterface.NavigationPage.PushPage(new OfflineCartPage(true));
                 }, () =>
                 {
 
@@ -513,7 +513,7 @@ namespace Lorsalia.ZenroLia
                     return;
                 if (ptype == -1)
                 {
-                    NavigationPage.PushPage(new UserMessagePage(0));
+                    AllInterface.NavigationPage.PushPage(new UserMessagePage(0));
                     return;
                 }
                 // Choosing a category resets search text and scanned code, so the category alone

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using XLabs.Forms.Controls;
 using Lorsalia.ZenroLia;
 
@@ -96,12 +97,12 @@ namespace Lorsalia.ZenroLia
                         {
                             // Checked before the Wifi test so an offline device gets an alert
                             // rather than a cellular-data confirmation.
-                            if (!Common.IsNetworking())//网络不通时
+                            if (!AllInterface.Common.IsNetworking())//网络不通时
                             {
                                 Dialog.Alert("请检查是否连接互联网！", "提示", "确定");
                                 return;
                             }
-                            if (!Common.IsWifi())
+                            if (!AllInterface.Common.IsWifi())
                             {
                                 // On a non-Wifi connection the download only starts after the user
                                 // confirms; cancelling does nothing.

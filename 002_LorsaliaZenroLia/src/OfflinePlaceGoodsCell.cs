@@ -1,4 +1,5 @@
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using Lorsalia.ZenroLia.DbService.Model.Expand;
 using TwinTechs.Controls;
 using Xamarin.Forms;
@@ -29,9 +30,9 @@ namespace Lorsalia.ZenroLia
 				int imgWid = 150;
 
 				GoodsServiceModel model = obj as GoodsServiceModel;
-				titleLab.WidthRequest = Common.DeviceWidth - 110;
+				titleLab.WidthRequest = AllInterface.Common.DeviceWidth - 110;
 				// The text column starts after the 150-wide image plus a 10 gap.
-				sly.WidthRequest = Common.DeviceWidth - imgWid - 10;
+				sly.WidthRequest = AllInterface.Common.DeviceWidth - imgWid - 10;
 				sly.Padding = new Thickness (imgWid + 10, 0, 0, 0);
 				goodsImg.WidthRequest = imgWid;
 				goodsImg.HeightRequest = 100;
@@ -107,7 +108,7 @@ namespace Lorsalia.ZenroLia
 					StackLayout unitSly = new StackLayout () {
 						Orientation = StackOrientation.Horizontal,
 						Padding = new Thickness(10,4,15,4),
-						WidthRequest = Common.DeviceWidth-25,
+						WidthRequest = AllInterface.Common.DeviceWidth-25,
 						HeightRequest = 26
 					};
 					unitSly.Children.Add (new Label () {

@@ -3,6 +3,9 @@ using Xamarin.Forms;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using MR.Gestures;
+using StackLayout = Xamarin.Forms.StackLayout;
+using Label = Xamarin.Forms.Label;
+using Button = Xamarin.Forms.Button;
 using System.Windows.Input;
 namespace Lorsalia.ZenroLia
 {

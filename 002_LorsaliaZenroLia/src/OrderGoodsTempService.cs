@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SQLite.Net.Attributes;
-using Lorsalia.ZenroLia.Service;
 using Lorsalia.ZenroLia.DbService.Model.Expand;
 
 namespace Lorsalia.ZenroLia

@@ -2,6 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MR.Gestures;
+using Label = Xamarin.Forms.Label;
 using TwinTechs;
 
 namespace Lorsalia.ZenroLia

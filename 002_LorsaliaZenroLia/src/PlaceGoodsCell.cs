@@ -1,4 +1,5 @@
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
@@ -25,8 +26,8 @@ namespace Lorsalia.ZenroLia
             int w = 150;
 
             // The 110 is taken off for the image and the left and right margins.
-            titleLab.WidthRequest = Common.DeviceWidth - 110;//减去图片文字偏移左和右边偏移
-            sly.WidthRequest = Common.DeviceWidth - w - 10;
+            titleLab.WidthRequest = AllInterface.Common.DeviceWidth - 110;//减去图片文字偏移左和右边偏移
+            sly.WidthRequest = AllInterface.Common.DeviceWidth - w - 10;
             // With w = 150, the text column starts at x = 160, right of the 150-wide image plus a
             // 10-point gap.
             sly.Padding = new Thickness(w + 10, 0, 0, 0);
@@ -102,7 +103,7 @@ namespace Lorsalia.ZenroLia
                 StackLayout unitSelectView = new StackLayout()
                 {
                     Padding = new Thickness(10, 4, 15, 4),
-                    WidthRequest = Common.DeviceWidth - 25,
+                    WidthRequest = AllInterface.Common.DeviceWidth - 25,
                     HeightRequest = 26,
                     Orientation = StackOrientation.Horizontal,
                     Children =

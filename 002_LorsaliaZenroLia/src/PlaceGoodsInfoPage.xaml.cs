@@ -4,7 +4,8 @@ using Xamarin.Forms;
 using XLabs.Forms.Controls;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 
 namespace Lorsalia.ZenroLia
 {

@@ -4,11 +4,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using XLabs.Forms.Controls;
-using NavigationPage = AllInterface.NavigationPage;
 
 #endregion
 
@@ -118,7 +118,7 @@ namespace Lorsalia.ZenroLia
                 HideSreachAm();
                 // A scanned barcode replaces any text search. If the scan returns nothing or only
                 // whitespace, the list and filters stay as they were.
-                erweima = await Common.NewBarCode();
+                erweima = await AllInterface.Common.NewBarCode();
                 if (!string.IsNullOrWhiteSpace(erweima))
                 {
                     _page = 1;
@@ -180,7 +180,7 @@ namespace Lorsalia.ZenroLia
                 // filter stay unchanged.
                 if (ptype == -1)
                 {
-                    NavigationPage.PushPage(new UserMessagePage(_selectUserId));
+                    AllInterface.NavigationPage.PushPage(new UserMessagePage(_selectUserId));
                     return;
                 }
                 baseView.SetTitle(text);
@@ -262,11 +262,11 @@ namespace Lorsalia.ZenroLia
             InitializeComponent();
             _selectUserId = selectUserId;
             baseView.SetTitle("全部商品");
-            bodySly.HeightRequest = Common.DeviceHeight;
-            bodySly.WidthRequest = Common.DeviceWidth;
-            bgSly.HeightRequest = Common.DeviceHeight;
-            bgSly.WidthRequest = Common.DeviceWidth;
-            sreachSly.WidthRequest = Common.DeviceWidth - 10;
+            bodySly.HeightRequest = AllInterface.Common.DeviceHeight;
+            bodySly.WidthRequest = AllInterface.Common.DeviceWidth;
+            bgSly.HeightRequest = AllInterface.Common.DeviceHeight;
+            bgSly.WidthRequest = AllInterface.Common.DeviceWidth;
+            sreachSly.WidthRequest = AllInterface.Common.DeviceWidth - 10;
             if (Device.OS == TargetPlatform.iOS)
             {
                 // Only iOS builds its cells from this template. Android gets the quantity and unit
@@ -378,7 +378,7 @@ namespace Lorsalia.ZenroLia
                 return;
             }
             // Sales staff with no connection are offered the offline cart instead of a request.
-            if (CurrentUser.User.IsSale&&!Common.IsNetworking())
+            if (CurrentUser.User.IsSale&&!AllInterface.Common.IsNetworking())
             {
                 Dialog.Confirm("未连接互联网，是否使用离线功能，提交至离线购物车？", () =>
                 {
@@ -442,7 +442,7 @@ namespace Lorsalia.ZenroLia
                 {
                     Dialog.Confirm(result.Error, () =>
                     {
-                        NavigationPage.PushPage(new MyCartTabPage());
+                        AllInterface.NavigationPage.PushPage(new MyCartTabPage());
                     }, () =>
                     {
                     }, "提示", "去结算", "继续购物");
@@ -451,7 +451,7 @@ namespace Lorsalia.ZenroLia
                 {
                     Dialog.Confirm("商品已加入购物车,去结算吧!", () =>
                     {
-                        NavigationPage.PushPage(new MyCartTabPage());
+                        AllInterface.NavigationPage.PushPage(new MyCartTabPage());
                     }, () =>
                     {
                     }, "提示", "去结算", "继续购物");
@@ -500,11 +500,11 @@ namespace Lorsalia.ZenroLia
         private async Task Bind(bool isPullRefresing)
         {
             // Offline sales staff are sent toward the offline page and no request is made.
-            if (CurrentUser.User.IsSale&&!Common.IsNetworking())
+            if (CurrentUser.User.IsSale&&!AllInterface.Common.IsNetworking())
             {
                 Dialog.Confirm("连接服务器超时，是否使用离线功能？", () =>
                 {
-                    NavigationPage.PushPage(new OfflinePage());
+                    AllInterface.NavigationPage.PushPage(new OfflinePage());
                 }, () =>
                 {
                 }, "提示", "确定", "取消");
@@ -598,7 +598,7 @@ namespace Lorsalia.ZenroLia
                     {
                         Dialog.Confirm("连接服务器超时，是否使用离线功能？", () =>
                         {
-                            NavigationPage.PushPage(new OfflinePage());
+                            AllInterface.NavigationPage.PushPage(new OfflinePage());
                         }, () =>
                         {
                         }, "提示", "确定", "取消");
@@ -658,7 +658,7 @@ namespace Lorsalia.ZenroLia
             }
             // The offline cart opens even when some goods were left out. The count of left-out
             // goods is shown afterwards.
-            NavigationPage.PushPage(new OfflineCartPage(true));
+            AllInterface.NavigationPage.PushPage(new OfflineCartPage(true));
             if (notExistCount > 0)
             {
                 Dialog.Alert("有个" + notExistCount + "商品不存在离线数据里，无法添加至离线购物车！", "提示", "确定");

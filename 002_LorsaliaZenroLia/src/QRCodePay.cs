@@ -2,7 +2,6 @@ using XLabs.Forms.Mvvm;
 using XLabs.Ioc;
 using Xamarin.Forms;
 using XLabs.Platform.Device;
-using Lorsalia.Core;
 using Newtonsoft.Json;
 using XLabs.Forms.Controls;
 using XLabs.Forms.Behaviors;

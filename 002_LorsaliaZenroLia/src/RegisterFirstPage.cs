@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
 using System.IO;
 using Device = Xamarin.Forms.Device;
-using NavigationPage = AllInterface.NavigationPage;
 
 namespace Lorsalia.ZenroLia
 {
@@ -94,10 +93,10 @@ namespace Lorsalia.ZenroLia
 					// the same buffer can be decoded more than once.
 					this.codeImage.Source = ImageSource.FromStream(() => new MemoryStream(result.Buffer));
 				}
-			}, (error) =>
+			}), (error) =>
 			{
 				isCodeFinished = false;
-			}, 15));
+			}, 15);
 		}
 
 		private void SendSmsCode_Clicked(object sender, EventArgs e)
@@ -143,9 +142,9 @@ namespace Lorsalia.ZenroLia
 			param.Add("phone", phoneEntry.Text);
 			param.Add("code", imgCodeEntry.Text);
 			param.Add("codeToken", this.codeToken);
-			param.Add("phoneModel", Common.GetPhoneModel());
-			param.Add("osName", os + Common.GetOsVersion());
-			param.Add("appVersion", Common.GetAppVersion());
+			param.Add("phoneModel", AllInterface.Common.GetPhoneModel());
+			param.Add("osName", os + AllInterface.Common.GetOsVersion());
+			param.Add("appVersion", AllInterface.Common.GetAppVersion());
 			param.Add("typeId", typeid);
 
 			// Disabled before the post so repeated taps cannot send several SMS requests; the
@@ -173,7 +172,7 @@ namespace Lorsalia.ZenroLia
 						Dialog.Toast(result.Error);
 					}
 				}
-			}, (error) =>
+			}), (error) =>
 			{
 				this.sendCodeBtn.IsEnabled = true;
 				if (Device.OS == TargetPlatform.iOS)
@@ -184,7 +183,7 @@ namespace Lorsalia.ZenroLia
 				{
 					Dialog.Toast("短信发送失败");
 				}
-			}, 25));
+			}, 25);
 		}
 
 		private void Next_Clicked(object sender, EventArgs args)
@@ -228,7 +227,7 @@ namespace Lorsalia.ZenroLia
 				{
 					// The phone and SMS code are captured before the post, so later edits to the
 					// entries do not change what the second page receives.
-					NavigationPage.PushPage(new RegisterSecondPage(phone, code));
+					AllInterface.NavigationPage.PushPage(new RegisterSecondPage(phone, code));
 				}
 				else
 				{
@@ -241,7 +240,7 @@ namespace Lorsalia.ZenroLia
 						Dialog.Toast(result.Error);
 					}
 				}
-			}, (error) =>
+			}), (error) =>
 			{
 				Dialog.HideBackLoading();
 				this.btnNext.IsEnabled = true;
@@ -253,7 +252,7 @@ namespace Lorsalia.ZenroLia
 				{
 					Dialog.Toast("短信发送失败");
 				}
-			}, 25));
+			}, 25);
 		}
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using LorsaliaTripartite;
 using TwinTechs.Controls;
 using Xamarin.Forms;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lorsalia.ZenroLia.UserStaffManager;
-using Lorsalia.ZenroLia.Utils;
 using Xamarin.Forms;
 
 namespace Lorsalia.ZenroLia

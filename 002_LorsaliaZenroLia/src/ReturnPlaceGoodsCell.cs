@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using Xamarin.Forms;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 
 namespace Lorsalia.ZenroLia
 {
@@ -27,10 +28,10 @@ namespace Lorsalia.ZenroLia
         private void Bind(GoodsPlaceModel model)
         {
             int imgWidth = 150;
-            titleLab.WidthRequest = Common.DeviceWidth - 110;
+            titleLab.WidthRequest = AllInterface.Common.DeviceWidth - 110;
             // The text column starts past the picture. With imgWidth = 150, it is padded 160 from
             // the left edge.
-            sly.WidthRequest = Common.DeviceWidth - imgWidth - 10;
+            sly.WidthRequest = AllInterface.Common.DeviceWidth - imgWidth - 10;
             sly.Padding = new Xamarin.Forms.Thickness(imgWidth + 10, 0, 0, 0);
             goodsImg.WidthRequest = imgWidth;
             goodsImg.HeightRequest = 100;
@@ -49,7 +50,7 @@ namespace Lorsalia.ZenroLia
                 // The height is raised to make room for the unit row, which sits at y = 110 below
                 // the 100-high picture.
                 aly.HeightRequest = 150;
-                StackLayout stck = new StackLayout() { Padding = new Thickness(10, 4, 15, 4), WidthRequest = Common.DeviceWidth - 25, HeightRequest = 26, Orientation = Xamarin.Forms.StackOrientation.Horizontal };
+                StackLayout stck = new StackLayout() { Padding = new Thickness(10, 4, 15, 4), WidthRequest = AllInterface.Common.DeviceWidth - 25, HeightRequest = 26, Orientation = Xamarin.Forms.StackOrientation.Horizontal };
                 stck.Children.Add(new Label() { TextColor=Color.Black,FontSize=14,Text="选择单位", VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.FillAndExpand });
                 stck.Children.Add(new Label() { Text = model.Unit + "/" + model.UnitNum + model.SmallUnit, TextColor = Color.FromHex("333"), FontSize = 14, VerticalOptions = LayoutOptions.Center });
                 var bigBtn = GetButton(model.DefaultUnit == 1 ? true : false, model.Unit);
@@ -147,7 +148,7 @@ namespace Lorsalia.ZenroLia
             pinPaiCodeLab.Html = "<font>" + model.PinPai + "</font>&nbsp;&nbsp;<font color=\"#969696\">" + model.BarCode + "</font>"; 
             guigeLab.Text = model.GuiGe + "  " + model.Attribute;
             LorsaliaExpand.OnClick(imgSly, () => {
-                NavigationPage.PushPage(new PlaceGoodsInfoPage(model.GoodId, _selectUserId));
+                AllInterface.NavigationPage.PushPage(new PlaceGoodsInfoPage(model.GoodId, _selectUserId));
             });
         }
 

@@ -14,7 +14,7 @@ namespace Lorsalia.ZenroLia
     /// Shared base for one table per model type; the table is created on construction if it does
     /// not exist.
     /// </summary>
-    public class SQLiteSimpleCache<T> where T :class 
+    public class SQLiteSimpleCache<T> where T :class, new()
     {
         protected SQLiteConnection conn;
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Lorsalia.ZenroLia
 		/// <summary>
 		/// Gives derived services read access to other tables on the same connection.
 		/// </summary>
-		protected TableQuery<TKey> GetTable<TKey>() where TKey :class 
+		protected TableQuery<TKey> GetTable<TKey>() where TKey :class, new()
 		{
 			return conn.Table<TKey> ();
 		}

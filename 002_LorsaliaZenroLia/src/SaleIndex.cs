@@ -51,7 +51,7 @@ namespace Lorsalia.ZenroLia
 			                            {
 				// The login page is pushed before App.Logout runs, opened as a new activity so the
 				// back stack is not returned to.
-				var p = new LoginPage(null,null) { OpenActivityMode = OpenActivityMode.NewActivity };
+				var p = new LoginPage(null,null) { OpenActivityMode = Lorsalia.ZenroLia.OpenActivityMode.NewActivity };
 				AllInterface.NavigationPage.PushPage(p);
 				App.Logout();
 			}));

@@ -130,7 +130,7 @@ namespace Lorsalia.ZenroLia
 
             // Tapping the search icon starts over from page 1, clears the old rows and hides the
             // search bar again.
-            this.OnClick (searchImg, () => {
+            searchImg.OnClick (() => {
                 // Page must be reset before Bind, because Bind reads page to build the request.
                 page = 1;
                 Bind(true);

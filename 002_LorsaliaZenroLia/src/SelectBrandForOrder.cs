@@ -3,6 +3,8 @@ using System.Collections.Generic;
 
 using Xamarin.Forms;
 using MR.Gestures;
+using Label = Xamarin.Forms.Label;
+using StackLayout = Xamarin.Forms.StackLayout;
 using XLabs.Ioc;
 namespace Lorsalia.ZenroLia
 {

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Linq;
-using AllInterface;
+using static Lorsalia.ZenroLia.AllInterface;
+using Device = Xamarin.Forms.Device;
 using Lorsalia.ZenroLia;
 namespace Lorsalia.ZenroLia
 {
@@ -29,7 +30,7 @@ namespace Lorsalia.ZenroLia
 
             // The list fills the screen height minus the 50-high header row and the 41 units above
             // the list (40 tab row plus 1 divider).
-            listView.HeightRequest = Common.DeviceHeight - 50 - 41 ;
+            listView.HeightRequest = AllInterface.Common.DeviceHeight - 50 - 41 ;
             MapLocation.Start();
 
             int size = Device.OS == TargetPlatform.iOS ? 25 : 55;
@@ -81,7 +82,7 @@ namespace Lorsalia.ZenroLia
                 if (kh != null)
                 {
                     string tt = kh.ProvinceName + kh.CityName + kh.AreaName + kh.CircleName + kh.ShouAddress;
-                    Common.CopyToClipboard(tt);
+                    AllInterface.Common.CopyToClipboard(tt);
                     Dialog.Toast("成功复制客户地址",2.5);
                 }
 

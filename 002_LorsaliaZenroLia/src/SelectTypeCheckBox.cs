@@ -117,7 +117,7 @@ namespace Lorsalia.ZenroLia
                                 i++;
                             }
                         }
-                    }), depth: 25);
+                    }), timeOut: 25);
         }
         /// <summary>
         /// Builds the tab bar, four tabs per row, each a quarter of the screen width, with the

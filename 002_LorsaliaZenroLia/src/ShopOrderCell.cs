@@ -26,7 +26,7 @@ namespace Lorsalia.ZenroLia
         /// state and isMerchant are fixed per cell instance, so one list uses a single state and
         /// role for every row.
         /// </summary>
-        public ShopOrderCell(short state, bool isMerchant)
+        public ShopOrderCell(short state, bool isMerchant = false)
         {
             this._state = state;
             this._isMerchant = isMerchant;

@@ -95,7 +95,7 @@ namespace Lorsalia.ZenroLia
             // unsettled (0), _page1 for completed (1); e.g. completed tab on its third page sends
             // page=3&typeId=1.
             string url = "?token={0}&page={1}&typeId={2}".FormatTo(CurrentUser.User.Token, _typeId == 0 ? _page : _page1, _typeId);
-            await HttpClient.GetAsyncTask<Api.ServiceBaseModel<ObservableCollectionFast<MyShopOrderModel>>>(UrlBind.ShopOrderApi + url, result =>
+            await HttpClient.GetAsyncTask<ServiceBaseModel<ObservableCollectionFast<MyShopOrderModel>>>(UrlBind.ShopOrderApi + url, result =>
             {
                 if (result.IsSuccess)
                 {

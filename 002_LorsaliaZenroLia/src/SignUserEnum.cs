@@ -26,6 +26,11 @@ namespace Lorsalia.ZenroLia
 		/// <summary>
 		/// 已经签到
 		/// </summary>
-		AlreadySign = 4
+		AlreadySign = 4,
+
+		/// <summary>
+		/// 未签到
+		/// </summary>
+		NotSign = 5
 	}
 }

@@ -153,7 +153,7 @@ namespace Lorsalia.ZenroLia
                     }
                     AllInterface.Dialog.Toast(u.msg, 2.5);
                 }
-            }),depth:25);
+            }),timeOut:25);
         }
     }
 }

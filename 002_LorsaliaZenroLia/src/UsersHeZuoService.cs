@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SQLite.Net;
-using Lorsalia.ZenroLia.Service;
 
 namespace Lorsalia.ZenroLia
 {

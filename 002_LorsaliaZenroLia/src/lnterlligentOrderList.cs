@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
-using NExtLib.ViewManager;
 
 namespace Lorsalia.ZenroLia
 {
