@@ -23,7 +23,7 @@ namespace Lorsalia.ZenroLia
         /// null, and string concatenation treats null as empty. Login would then be only
         /// "AccountApi/Login", a relative path with no scheme or server.
         /// </summary>
-        private static string host = "https://www.mall-service.example/";
+        private static string host = Environment.GetEnvironmentVariable("LORSALIA_HOST") ?? "https://www.mall-service.example/";
         /// <summary>
         /// Each address is joined once, when the class is first used. The fields are public, static
         /// and not readonly, so changing host later leaves every address built before it unchanged.
