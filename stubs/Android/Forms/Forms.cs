@@ -21,17 +21,6 @@ using ABundle = Android.OS.Bundle;
 
 namespace Xamarin.Forms {
 
-	/// <summary>Registers a renderer class for a Forms element type.</summary>
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public sealed class ExportRendererAttribute : HandlerAttribute {
-		public ExportRendererAttribute (Type handler, Type target) : base (handler, target)
-		{
-		}
-	}
-}
-
-namespace Xamarin.Forms.Platform.Android {
-
 	public static class Forms {
 		static bool initialized;
 
@@ -46,14 +35,25 @@ namespace Xamarin.Forms.Platform.Android {
 			if (initialized)
 				return;
 			initialized = true;
-			Device.PlatformServices = new HostPlatformServices ();
-			Device.Info = new HostDeviceInfo ();
+			Device.PlatformServices = new Platform.Android.HostPlatformServices ();
+			Device.Info = new Platform.Android.HostDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
-			DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider> ();
-			Platform.RegisterDefaultRenderers ();
+			DependencyService.Register<ISystemResourcesProvider, Platform.Android.SystemResourcesProvider> ();
+			global::Xamarin.Forms.Platform.Android.Platform.RegisterDefaultRenderers ();
 			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
 		}
 	}
+
+	/// <summary>Registers a renderer class for a Forms element type.</summary>
+	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
+	public sealed class ExportRendererAttribute : HandlerAttribute {
+		public ExportRendererAttribute (Type handler, Type target) : base (handler, target)
+		{
+		}
+	}
+}
+
+namespace Xamarin.Forms.Platform.Android {
 
 	sealed class SystemResourcesProvider : ISystemResourcesProvider {
 		public IResourceDictionary GetSystemResources () => new ResourceDictionary ();
