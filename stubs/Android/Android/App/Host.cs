@@ -41,6 +41,7 @@ namespace Android.App {
 		static readonly object gate = new object ();
 		static readonly List<Entry> queue = new List<Entry> ();
 		static long seq;
+		static long ran;
 		static bool busy;
 		static Thread mainThread;
 		static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew ();
@@ -51,6 +52,9 @@ namespace Android.App {
 		public static List<Exception> Crashes { get; } = new List<Exception> ();
 
 		public static bool IsMainThread => Thread.CurrentThread == mainThread;
+
+		/// <summary>How many messages the main loop has run (Screen waits until it stops rising).</summary>
+		internal static long Ran { get { lock (gate) return ran; } }
 
 		static void EnsureLoop ()
 		{
@@ -74,6 +78,7 @@ namespace Android.App {
 						if (next != null && next.Due <= now) {
 							queue.RemoveAt (0);
 							busy = true;
+							ran++;
 							break;
 						}
 						busy = false;

@@ -137,6 +137,9 @@ namespace Android.Views {
 
 		public event EventHandler Click;
 
+		/// <summary>Whether a Click handler is set (the screen lists such views as tappable).</summary>
+		internal bool HasClickHandler => Click != null;
+
 		public event EventHandler<TouchEventArgs> Touch;
 
 		public virtual void SetPadding (int left, int top, int right, int bottom)
