@@ -95,6 +95,7 @@ namespace Android.App {
 			Settle ();
 			Read (null);
 			output.Write (Text ());
+			output.WriteLine ();	// a blank line ends each screen
 			output.Flush ();
 		}
 
@@ -108,6 +109,7 @@ namespace Android.App {
 				if (!Execute (line))
 					break;
 				output.Write (Text ());
+				output.WriteLine ();
 				output.Flush ();
 			}
 		}
