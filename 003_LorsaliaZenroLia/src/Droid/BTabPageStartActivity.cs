@@ -18,7 +18,7 @@ using Xamarin.Forms.Platform.Android;
 namespace Lorsalia.ZenroLia.Droid
 {
 	/// <summary>
-	/// Bottom tab bar over a BViewPager whose pages come from BTabPage.TabPageList.
+	/// Bottom tab bar over a BViewPager whose pages come from LorsaliaTabPage.TabPageList.
 	/// </summary>
 	[Activity(Label = "BTabPageStartActivity", Theme = "@android:style/Theme.Black.NoTitleBar")]
 	public class BTabPageStartActivity : Android.Support.V4.App.FragmentActivity, ViewPager.IOnPageChangeListener
@@ -46,7 +46,7 @@ namespace Lorsalia.ZenroLia.Droid
 				var borderSize = (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, 1, this.Resources.DisplayMetrics);
 				var radius = 0;
 				var borderColor = new Android.Graphics.Color(Android.Graphics.Color.ParseColor("#D8D8D8"));
-				var bgcolor = new Android.Graphics.Color(Android.Graphics.Color.ParseColor(BTabPage.BarBackgroundColor));
+				var bgcolor = new Android.Graphics.Color(Android.Graphics.Color.ParseColor(LorsaliaTabPage.BarBackgroundColor));
 
 				var drawable = new Android.Graphics.Drawables.GradientDrawable();
 				drawable.SetColor(bgcolor);
@@ -54,10 +54,10 @@ namespace Lorsalia.ZenroLia.Droid
 				drawable.SetStroke(borderSize, borderColor);
 				linearLayout.Background = drawable;
 
-				for (int i = 0; i < BTabPage.TabPageList.Count; i++)
+				for (int i = 0; i < LorsaliaTabPage.TabPageList.Count; i++)
 				{
-					var p = BTabPage.TabPageList[i];
-					var button = new ChangeColorIconWithTextView(this, ResourceManager.GetDrawableByName(p.IcoSrc), BTabPage.ItemSelectedColor, p.Name, 20, p.MsgNum);
+					var p = LorsaliaTabPage.TabPageList[i];
+					var button = new ChangeColorIconWithTextView(this, ResourceManager.GetDrawableByName(p.IcoSrc), LorsaliaTabPage.ItemSelectedColor, p.Name, 20, p.MsgNum);
 					button.SetPadding(5, 5, 5, 5);
 					// The view Id is set to the tab index, so the click handler can find its
 					// indicator and page.
@@ -65,7 +65,7 @@ namespace Lorsalia.ZenroLia.Droid
 					linearLayout.AddView(button, new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, 1));
 					mTabIndicator.Add(button);
 					// 默认设置第一个tab为绿色
-					if (i == 0)
+					if (i == LorsaliaTabPage.CurrentItem)
 					{
 						button.setIconAlpha(1);
 					}
@@ -87,9 +87,9 @@ namespace Lorsalia.ZenroLia.Droid
 							mTabIndicator[clickbutton.Id].setIconAlpha(1.0f);
 							// 将viewpager与之设置在同一页
 							mViewPager.CurrentItem = clickbutton.Id;
-							if (BTabPage.TabSelected != null)
+							if (LorsaliaTabPage.TabSelected != null)
 							{
-								BTabPage.TabSelected(clickbutton.Id);
+								LorsaliaTabPage.TabSelected(clickbutton.Id);
 							}
 							//回归设置初始值，让下一次再次来到这个方法
 							isfirst = true;
@@ -103,9 +103,9 @@ namespace Lorsalia.ZenroLia.Droid
 			initDatas1();
 
 			// Lets shared code switch tabs by index; an index past the last tab throws.
-			BTabPage.ChangeTab = (i) =>
+			LorsaliaTabPage.ChangeTab = (i) =>
 			{
-				if (i <= BTabPage.TabPageList.Count - 1)
+				if (i <= LorsaliaTabPage.TabPageList.Count - 1)
 				{
 					resetOtherTabs();
 					mTabIndicator[i].setIconAlpha(1.0f);
@@ -119,6 +119,7 @@ namespace Lorsalia.ZenroLia.Droid
 			// built against the first FragmentManager.
 			BTabPageStartActivity.m_objRef = this;
 			mViewPager.Adapter = mAdapter;
+			mViewPager.CurrentItem = LorsaliaTabPage.CurrentItem;
 			mViewPager.SetOnPageChangeListener(this);
 		}
 
@@ -148,7 +149,7 @@ namespace Lorsalia.ZenroLia.Droid
 		{
 			if (mTabs.Count == 0)
 			{
-				for (int i = 0; i < BTabPage.TabPageList.Count; i++)
+				for (int i = 0; i < LorsaliaTabPage.TabPageList.Count; i++)
 				{
 					var t = new TabFragment(i);
 					mTabs.Add(t);

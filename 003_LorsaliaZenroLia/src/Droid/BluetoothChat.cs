@@ -220,6 +220,24 @@ namespace Lorsalia.ZenroLia.Droid
         }
         
 
+        /// <summary>
+        /// Prints one receipt for the orders: per order the buyer as title, the goods table, the
+        /// total and the salesperson.
+        /// </summary>
+        public void ConnectPrinter(BluetoothModel bluetooth, List<OrderTjModel> orders, string saleName)
+        {
+            var text = new System.Text.StringBuilder();
+            foreach (var order in orders)
+            {
+                text.Append(BluetoothPrintFormatUtil.PrintTitle(order.UserNike) + "\n");
+                var goods = (order.UsersOrderGoods ?? new List<UsersOrderGood>()).Select(g => Tuple.Create(g.GoodTitle, g.GoodNum.ToString(), g.GoodPrice.ToString("G0"))).ToList();
+                text.Append(BluetoothPrintFormatUtil.printMenuMSG(goods));
+                text.Append("总价：" + order.Price.ToString("F2") + "\n");
+                text.Append("业务员：" + saleName + "\n\n\n\n\n");
+            }
+            ConnectPrinter(bluetooth, text.ToString());
+        }
+
         public void ConnectPrinter(BluetoothModel bluetooth,string printText)
         {
             if (bluetoothAdapter == null)

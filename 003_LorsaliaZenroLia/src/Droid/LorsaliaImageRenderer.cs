@@ -20,6 +20,7 @@ using Com.Nostra13.Universalimageloader.Core;
 using Com.Nostra13.Universalimageloader.Cache.Disc.Naming;
 using Com.Nostra13.Universalimageloader.Core.Assist;
 using Math = System.Math;
+using Rect = Android.Graphics.Rect;
 
 namespace Lorsalia.ZenroLia.Droid
 {

@@ -15,6 +15,7 @@ using Android.Util;
 using PerpetualEngine.Storage;
 using Com.Alipay.Sdk.App;
 using Lorsalia.ZenroLia.Pay;
+using Result = Lorsalia.ZenroLia.Pay.Result;
 using System.Threading;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
@@ -126,7 +127,7 @@ namespace Lorsalia.ZenroLia.Droid
 
             // This activity is only a launcher: it hands off to the tab screen and finishes, so
             // pressing back there does not return here.
-            StartActivity(new Intent(ApplicationContext, typeof(TabPageStartActivity)));
+            StartActivity(new Intent(ApplicationContext, typeof(BTabPageStartActivity)));
             Finish();
         }
         /// <summary>

@@ -14,6 +14,7 @@ using Com.Nostra13.Universalimageloader.Core.Listener;
 using Android.Text;
 using Com.Nostra13.Universalimageloader.Core;
 using System.IO;
+using Path = System.IO.Path;
 
 namespace Lorsalia.ZenroLia.Droid
 {

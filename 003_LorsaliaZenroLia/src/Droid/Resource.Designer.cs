@@ -272,6 +272,24 @@ namespace Lorsalia.ZenroLia.Droid
 			// aapt resource value: 0x7f030056
 			public const int zxingscannerfragmentlayout = 2130903126;
 			
+			// aapt resource value: 0x7f030057
+			public const int PlaceOrderItemView = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int back_loadding = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int flist = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int imagegallery_layout = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int tabpagestart = 2130903131;
+			
+			// aapt resource value: 0x7f03005c
+			public const int view_viewdialog = 2130903132;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -420,6 +438,25 @@ namespace Lorsalia.ZenroLia.Droid
 			}
 			
 			private String()
+			{
+			}
+		}
+		
+		public class Style
+		{
+			
+			// aapt resource value: 0x7f080000
+			public const int ActionSheetDialogStyle = 2131230720;
+			
+			// aapt resource value: 0x7f080001
+			public const int AlertDialogStyle = 2131230721;
+			
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style()
 			{
 			}
 		}

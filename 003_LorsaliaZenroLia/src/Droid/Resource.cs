@@ -466,6 +466,14 @@ namespace Lorsalia.ZenroLia.Droid
 			public const int y_lb = 2130837799;
 			public const int yewu_index = 2130837800;
 			public const int yiqiandao = 2130837801;
+			public const int btn_style_a_blue = 2130837803;
+			public const int btn_style_a_white = 2130837804;
+			public const int dotnormalcolor = 2130837805;
+			public const int dotselectcolor = 2130837806;
+			public const int gallery_load = 2130837807;
+			public const int input_txt_bg = 2130837808;
+			public const int transparent_small = 2130837809;
+			public const int transparent_small_19 = 2130837810;
 			
 			/// <summary>
 			/// As with Dimension, this runs only on first use of a non-const static member. The
@@ -715,6 +723,25 @@ namespace Lorsalia.ZenroLia.Droid
 			public const int view_offset_helper = 2131099649;
 			public const int withText = 2131099703;
 			public const int wrap_content = 2131099704;
+			public const int flist_info = 2131099862;
+			public const int flist_progress = 2131099863;
+			public const int linearlayout = 2131099864;
+			public const int place_order_Item_num = 2131099865;
+			public const int place_order_item_attr = 2131099866;
+			public const int place_order_item_bigunit = 2131099867;
+			public const int place_order_item_image = 2131099868;
+			public const int place_order_item_kucun = 2131099869;
+			public const int place_order_item_pinpai = 2131099870;
+			public const int place_order_item_price = 2131099871;
+			public const int place_order_item_quehuo = 2131099872;
+			public const int place_order_item_smallunit = 2131099873;
+			public const int place_order_item_title = 2131099874;
+			public const int place_order_item_unit_ly = 2131099875;
+			public const int place_order_item_unit_str = 2131099876;
+			public const int relativeLayout = 2131099877;
+			public const int tv_label = 2131099878;
+			public const int viewPager = 2131099879;
+			public const int viewpager = 2131099880;
 			
 			/// <summary>
 			/// Like the other nested classes, this initializer is not triggered by reading the

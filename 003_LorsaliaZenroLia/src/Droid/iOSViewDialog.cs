@@ -47,7 +47,7 @@ namespace Lorsalia.ZenroLia.Droid
 			var pages = AllInterface.NavigationPage.PageList.Last();
 			Activity activity = null;
 
-			if(pages.NavigationPushType==NavigationPushType.Content)
+			if(pages.NavigationPushType==NavigationPushType.ContentPage)
 				activity = (Activity)pages.ContentPage.Activity;
 			else
 				activity = (Activity)pages.TabbedPage.Activity;

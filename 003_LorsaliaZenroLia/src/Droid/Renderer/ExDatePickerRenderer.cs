@@ -4,7 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.Content;
 using Android.Text;
-using SimpleStorage;
+using PerpetualEngine.Storage;
 using Lorsalia.ZenroLia;
 using XLabs.Ioc;
 using XLabs.Platform.Device;

@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Android.Content.Res;
 using Android.Graphics;
 using System.ComponentModel;
+using Rect = Android.Graphics.Rect;
 
 namespace Lorsalia.ZenroLia.Droid.Renderer
 {

@@ -54,6 +54,9 @@ namespace Android.Webkit {
 
 		public virtual void LoadUrl (string url)
 		{
+			// A "javascript:" URL runs in the page shown; no script runs here.
+			if (url != null && url.StartsWith ("javascript:", StringComparison.Ordinal))
+				return;
 			if (client.ShouldOverrideUrlLoading (this, url))
 				return;
 			Url = url;
