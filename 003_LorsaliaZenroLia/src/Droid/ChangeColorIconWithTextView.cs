@@ -1,18 +1,22 @@
 using Android.Content;
 using Android.Graphics;
-using Android.Util;
 using Android.Views;
-using Android.Widget;
 
 namespace Lorsalia.ZenroLia.Droid
 {
 	/// <summary>
-	/// One button of the bottom tab bar: an icon over its name, with a count of new messages. The
-	/// icon alpha (0 normal, 1 selected) takes the name from grey to the selected colour.
+	/// One button of the bottom tab bar, a view that draws itself: its icon over its name, with
+	/// the count of new messages. The icon alpha is 0 for a tab not selected, 1 for the selected
+	/// one, drawn in the selected colour.
 	/// </summary>
-	public class ChangeColorIconWithTextView : TextView
+	public class ChangeColorIconWithTextView : View
 	{
-		private static readonly Color normalColor = Color.ParseColor("#555555");
+		private string text;
+		private int iconResId;
+		private Color color;
+		private int textSize;
+		private int msgNum;
+		private float iconAlpha;
 
 		/// <param name="iconResId">drawable id of the icon</param>
 		/// <param name="color">selected colour, hex like "#4ca2ea"</param>
@@ -22,31 +26,16 @@ namespace Lorsalia.ZenroLia.Droid
 		public ChangeColorIconWithTextView(Context context, int iconResId, string color, string text, int textSize, int msgNum)
 			: base(context)
 		{
-			IconResId = iconResId;
-			SelectedColor = Color.ParseColor(color);
-			MsgNum = msgNum;
-			Text = text;
-			Gravity = GravityFlags.Center;
-			SetTextSize(ComplexUnitType.Sp, textSize);
-			setIconAlpha(0);
+			this.text = text;
+			this.iconResId = iconResId;
+			this.color = Color.ParseColor(color);
+			this.textSize = textSize;
+			this.msgNum = msgNum;
 		}
-
-		public int IconResId { get; private set; }
-
-		public Color SelectedColor { get; private set; }
-
-		public int MsgNum { get; set; }
-
-		public float IconAlpha { get; private set; }
 
 		public void setIconAlpha(float alpha)
 		{
-			IconAlpha = alpha;
-			int Mix(int from, int to)
-			{
-				return (int)(from + (to - from) * alpha);
-			}
-			SetTextColor(new Color(Mix(normalColor.R, SelectedColor.R), Mix(normalColor.G, SelectedColor.G), Mix(normalColor.B, SelectedColor.B)));
+			iconAlpha = alpha;
 			Invalidate();
 		}
 	}

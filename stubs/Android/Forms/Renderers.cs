@@ -119,8 +119,9 @@ namespace Xamarin.Forms.Platform.Android {
 			}
 			element = newElement;
 			if (element != null) {
-				element.PropertyChanged += OnPropertyChanged;
+				// The renderer is set first: its own change is no property the renderer follows.
 				Platform.SetRenderer (element, renderer);
+				element.PropertyChanged += OnPropertyChanged;
 			}
 			return old;
 		}
