@@ -95,7 +95,6 @@ namespace Android.App {
 			Settle ();
 			Read (null);
 			output.Write (Text ());
-			output.WriteLine ();	// a blank line ends each screen
 			output.Flush ();
 		}
 
@@ -109,7 +108,6 @@ namespace Android.App {
 				if (!Execute (line))
 					break;
 				output.Write (Text ());
-				output.WriteLine ();
 				output.Flush ();
 			}
 		}
