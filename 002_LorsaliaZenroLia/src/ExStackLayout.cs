@@ -7,5 +7,10 @@ namespace Lorsalia.ZenroLia
     {
         public Action ClickAction { get; set; }
 
+        public ExStackLayout()
+        {
+            // A tap on the row runs ClickAction.
+            GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => ClickAction?.Invoke()) });
+        }
     }
 }

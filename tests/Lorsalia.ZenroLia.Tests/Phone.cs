@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Lorsalia.ZenroLia.Tests
+{
+	// Starts the program as README's start command does: the stub server on a free loopback port,
+	// then examples/Launch (the host stand-in on SetActivity) with a data folder of its own and
+	// UrlBind's host pointed at the server. Then it acts as a person at the screen: each command
+	// goes to standard input, and the screen printed after it (ended by a blank line) is read back.
+	public sealed class Phone : IDisposable
+	{
+		static readonly string root = FindRoot ();
+		static readonly string config = new DirectoryInfo (AppContext.BaseDirectory.TrimEnd ('/')).Parent.Name;
+		readonly Process server, app;
+		readonly List<string> serverLog = new List<string> ();
+		readonly string dataDir = Path.Combine (Path.GetTempPath (), "zenrolia-phone-" + Guid.NewGuid ().ToString ("N"));
+
+		public string Host { get; }
+		public string Screen { get; private set; }
+
+		public Phone ()
+		{
+			server = Start ("stubs/Server", "StubServer", "--port 0", null);
+			var ready = new TaskCompletionSource<string> ();
+			server.OutputDataReceived += (s, e) => {
+				if (e.Data == null) return;
+				lock (serverLog) serverLog.Add (e.Data);
+				var m = Regex.Match (e.Data, @"listening on (http://\S+)");
+				if (m.Success) ready.TrySetResult (m.Groups [1].Value.TrimEnd (',') + "/");
+			};
+			server.BeginOutputReadLine ();
+			Assert.True (ready.Task.Wait (TimeSpan.FromSeconds (60)), "the stub server did not start");
+			Host = ready.Task.Result;
+			app = Start ("examples/Launch", "Launch", "", new Dictionary<string, string> {
+				["LORSALIA_HOST"] = Host, ["LORSALIA_DATA_DIR"] = dataDir });
+			app.ErrorDataReceived += (s, e) => { };
+			app.BeginErrorReadLine ();
+			Screen = Read ();
+		}
+
+		static string FindRoot ()
+		{
+			var d = new DirectoryInfo (AppContext.BaseDirectory);
+			while (!File.Exists (Path.Combine (d.FullName, "Lorsalia.ZenroLia.slnx")))
+				d = d.Parent;
+			return d.FullName;
+		}
+
+		Process Start (string project, string name, string args, Dictionary<string, string> env)
+		{
+			var dll = Path.Combine (root, project, "bin", config, "net10.0", name + ".dll");
+			var info = new ProcessStartInfo ("dotnet", "\"" + dll + "\" " + args) {
+				RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+				UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8,
+			};
+			foreach (var kv in env ?? new Dictionary<string, string> ())
+				info.Environment [kv.Key] = kv.Value;
+			return Process.Start (info);
+		}
+
+		string Read ()
+		{
+			var screen = Task.Run (() => {
+				var sb = new StringBuilder ();
+				string line;
+				while ((line = app.StandardOutput.ReadLine ()) != null && line.Length > 0)
+					sb.AppendLine (line);
+				return sb.ToString ();
+			});
+			Assert.True (screen.Wait (TimeSpan.FromSeconds (90)), "no screen came back");
+			return screen.Result;
+		}
+
+		/// <summary>Types one screen command (tap N, type N text, select N, tab N, back).</summary>
+		public string Do (string command)
+		{
+			app.StandardInput.WriteLine (command);
+			return Screen = Read ();
+		}
+
+		/// <summary>The number of the first element on the screen whose line holds the text.</summary>
+		public int Number (string text)
+		{
+			var line = Screen.Split ('\n').FirstOrDefault (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ "));
+			Assert.True (line != null, "no '" + text + "' on the screen:\n" + Screen);
+			return int.Parse (line.Trim ().Split (' ') [0]);
+		}
+
+		public string Tap (string text) => Do ("tap " + Number (text));
+
+		public string Type (string field, string text) => Do ("type " + Number (field) + " " + text);
+
+		/// <summary>The server's log lines that hold the text (the codes it 'sends' are logged).</summary>
+		public string[] ServerLog (string text)
+		{
+			lock (serverLog) return serverLog.Where (l => l.Contains (text)).ToArray ();
+		}
+
+		public void Dispose ()
+		{
+			foreach (var p in new [] { app, server }) {
+				try { p.Kill (true); p.WaitForExit (5000); } catch (Exception) { }
+			}
+			try { Directory.Delete (dataDir, true); } catch (Exception) { }
+		}
+	}
+}
