@@ -97,10 +97,18 @@ namespace Lorsalia.ZenroLia.Tests
 
 		public string Type (string field, string text) => Do ("type " + Number (field) + " " + text);
 
-		/// <summary>The server's log lines that hold the text (the codes it 'sends' are logged).</summary>
-		public string[] ServerLog (string text)
+		/// <summary>The code in the server's last log line that holds the text (the image and SMS
+		/// codes it 'sends' are logged as "TEXT ...: CODE").</summary>
+		public string LoggedCode (string text)
 		{
-			lock (serverLog) return serverLog.Where (l => l.Contains (text)).ToArray ();
+			for (int i = 0; i < 50; i++, System.Threading.Thread.Sleep (100)) {
+				lock (serverLog) {
+					var line = serverLog.LastOrDefault (l => l.Contains (text));
+					if (line != null)
+						return line.Substring (line.LastIndexOf (": ") + 2).Trim ();
+				}
+			}
+			throw new Xunit.Sdk.XunitException ("the server logged no '" + text + "'");
 		}
 
 		public void Dispose ()

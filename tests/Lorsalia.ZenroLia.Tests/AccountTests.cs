@@ -1,0 +1,85 @@
+using Xunit;
+
+namespace Lorsalia.ZenroLia.Tests
+{
+	// Account jobs from the start, through the screen, against the stub server's seeded accounts.
+	public class AccountTests
+	{
+		static void LogIn (Phone phone, string name, string password)
+		{
+			phone.Do ("tab 3");
+			phone.Tap ("点击登录");
+			phone.Type ("用户名", name);
+			phone.Type ("密码", password);
+			phone.Tap ("登 录");
+		}
+
+		[Fact]
+		public void ASeededUserLogsInAndTheManagementTabShowsThem ()
+		{
+			using (var phone = new Phone ()) {
+				LogIn (phone, "13800000001", "123456");
+				phone.Do ("tab 3");
+				Assert.Contains ("page UserInfoView", phone.Screen);
+				Assert.Contains ("昵称：张三", phone.Screen);
+				Assert.DoesNotContain ("点击登录", phone.Screen);
+			}
+		}
+
+		[Fact]
+		public void ASalespersonLogsInWithTheirEmployersName ()
+		{
+			using (var phone = new Phone ()) {
+				phone.Do ("tab 3");
+				phone.Tap ("点击登录");
+				phone.Tap ("tap \"用户\"");
+				phone.Tap ("业务员");
+				phone.Type ("用户名", "xs001");
+				phone.Type ("密码", "123456");
+				phone.Type ("商户名称", "成都优品商贸");
+				phone.Tap ("登 录");
+				phone.Do ("tab 3");
+				Assert.Contains ("姓名：李业务", phone.Screen);
+				Assert.Contains ("添加下线客户", phone.Screen);
+			}
+		}
+
+		[Fact]
+		public void AWrongPasswordShowsTheServersMessageAndStaysOnTheLoginPage ()
+		{
+			using (var phone = new Phone ()) {
+				LogIn (phone, "13800000001", "654321");
+				Assert.Contains ("page LoginPage", phone.Screen);
+				Assert.Contains ("用户名或密码错误", phone.Screen);
+			}
+		}
+
+		[Fact]
+		public void ANewAccountRegistersAndCanThenLogIn ()
+		{
+			using (var phone = new Phone ()) {
+				phone.Do ("tab 3");
+				phone.Tap ("点击登录");
+				phone.Tap ("注册账号");
+				phone.Type ("请输入您的手机号", "13912345670");
+				phone.Type ("请输入图片验证码", phone.LoggedCode ("Image code"));
+				phone.Tap ("获取验证码");
+				phone.Type ("请输入手机验证码", phone.LoggedCode ("SMS code for 13912345670"));
+				phone.Tap ("下一步");
+				Assert.Contains ("page RegisterSecondPage", phone.Screen);
+				phone.Type ("请输入密码", "abc12345");
+				phone.Tap ("button \"注册\"");
+
+				phone.Do ("tab 4");
+				phone.Tap ("退出登录");
+				phone.Tap ("button \"确定\"");
+				Assert.Contains ("page LoginPage", phone.Screen);
+				phone.Type ("用户名", "13912345670");
+				phone.Type ("密码", "abc12345");
+				phone.Tap ("登 录");
+				phone.Do ("tab 3");
+				Assert.Contains ("昵称：13912345670", phone.Screen);
+			}
+		}
+	}
+}
