@@ -39,7 +39,7 @@ namespace Lorsalia.ZenroLia.Tests
 			Assert.True (ready.Task.Wait (TimeSpan.FromSeconds (60)), "the stub server did not start");
 			Host = ready.Task.Result;
 			app = Start ("examples/Launch", "Launch", "", new Dictionary<string, string> {
-				["LORSALIA_HOST"] = Host, ["LORSALIA_DATA_DIR"] = dataDir });
+				["LORSALIA_HOST"] = Host, ["LORSALIA_SMTP_HOST"] = "127.0.0.1", ["LORSALIA_DATA_DIR"] = dataDir });
 			app.ErrorDataReceived += (s, e) => { };
 			app.BeginErrorReadLine ();
 			Screen = Read ();

@@ -580,7 +580,7 @@ namespace Lorsalia.ZenroLia.Droid
                 mailObj.Body = e.ExceptionObject.ToString();
                 // The body is plain exception text but is sent marked as HTML.
                 mailObj.IsBodyHtml = true;
-                SmtpServer.Host = "smtp.qq.com";
+                SmtpServer.Host = Environment.GetEnvironmentVariable("LORSALIA_SMTP_HOST") ?? "smtp.qq.com";
                 SmtpServer.Port = 25;
                 SmtpServer.Credentials = new System.Net.NetworkCredential("crash-sender@mail.example", "YOUR_SMTP_PASSWORD");
                 SmtpServer.EnableSsl = true;
