@@ -20,7 +20,6 @@ namespace MR.Gestures
 
     public class TapEventArgs : BaseGestureEventArgs
     {
-        public int NumberOfTaps { get; set; }
     }
 
     public class LongPressEventArgs : BaseGestureEventArgs

@@ -58,8 +58,8 @@ namespace MR.Gestures
             var touches = Center();
             Down?.Invoke(view, new DownUpEventArgs { Touches = touches, ViewPosition = view.Bounds });
             Up?.Invoke(view, new DownUpEventArgs { Touches = touches, ViewPosition = view.Bounds });
-            Tapping?.Invoke(view, new TapEventArgs { Touches = touches, ViewPosition = view.Bounds, NumberOfTaps = 1 });
-            Tapped?.Invoke(view, new TapEventArgs { Touches = touches, ViewPosition = view.Bounds, NumberOfTaps = 1 });
+            Tapping?.Invoke(view, new TapEventArgs { Touches = touches, ViewPosition = view.Bounds });
+            Tapped?.Invoke(view, new TapEventArgs { Touches = touches, ViewPosition = view.Bounds });
             if (TappedCommand != null && TappedCommand.CanExecute(view.BindingContext))
             {
                 TappedCommand.Execute(view.BindingContext);

@@ -51,8 +51,6 @@ namespace MR.Gestures
             Clicked += (sender, e) => g.OnTap();
         }
 
-        public event EventHandler<TapEventArgs> Tapped { add { g.Tapped += value; } remove { g.Tapped -= value; } }
-
         public ICommand TappedCommand { get { return g.TappedCommand; } set { g.TappedCommand = value; } }
     }
 }

@@ -5,19 +5,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using SQLite.Net.Interop;
-
-namespace SQLite.Net.Interop
-{
-    /// <summary>The platform a connection runs on; sqlite-net brings its own engine on every platform.</summary>
-    public interface ISQLitePlatform
-    {
-    }
-}
+using SQLite.Net.Platform.XamarinAndroid;
 
 namespace SQLite.Net.Platform.XamarinAndroid
 {
-    public class SQLitePlatformAndroid : ISQLitePlatform
+    /// <summary>The platform a connection runs on; sqlite-net brings its own engine on every platform.</summary>
+    public class SQLitePlatformAndroid
     {
     }
 }
@@ -32,7 +25,7 @@ namespace SQLite.Net
 {
     public class SQLiteConnection : SQLite.SQLiteConnection
     {
-        public SQLiteConnection(ISQLitePlatform platform, string databasePath)
+        public SQLiteConnection(SQLitePlatformAndroid platform, string databasePath)
             : base(databasePath)
         {
         }
@@ -67,15 +60,11 @@ namespace SQLite.Net
             return base.Find<T>(predicate);
         }
 
-        /// <summary>Deletes the given row, or the row with the given primary key.</summary>
-        public new int Delete<T>(object objectOrPrimaryKey)
+        /// <summary>Deletes the given row (002 passes the row itself).</summary>
+        public new int Delete<T>(object objectToDelete)
         {
             Map(typeof(T));
-            if (objectOrPrimaryKey is T)
-            {
-                return Delete(objectOrPrimaryKey);
-            }
-            return base.Delete<T>(objectOrPrimaryKey);
+            return Delete(objectToDelete);
         }
 
         /// <summary>

@@ -18,9 +18,6 @@ namespace XLabs.Platform.Device
         /// <summary>Screen width in pixels.</summary>
         int Width { get; }
 
-        /// <summary>Screen height in pixels.</summary>
-        int Height { get; }
-
         double ScreenWidthInches();
 
         double ScreenHeightInches();

@@ -27,11 +27,8 @@ namespace XLabs.Platform.Services.Media
 
         public MediaFile(string path, Func<Stream> open)
         {
-            Path = path;
             this.open = open;
         }
-
-        public string Path { get; private set; }
 
         public Stream Source
         {
