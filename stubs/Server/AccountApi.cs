@@ -58,47 +58,25 @@ namespace StubServer
             };
         }
 
-        /// <summary>The app's UserInformation of an account (no password).</summary>
-        public static object Info(Call c, Account u)
+        /// <summary>The app's UserInformation of an account: the fields BasicInformation shows.</summary>
+        static object Info(Call c, Account u)
         {
             var st = c.Store;
             return new
             {
-                u.Id,
-                u.UserAccount,
-                UserPwd = string.Empty,
                 u.UserType,
                 u.Phone,
                 u.Tel,
                 u.Nike,
                 u.ShouAddress,
-                ContactPeple = u.ContactPeople,
-                Avatar = c.Image(u.Avatar),
                 u.QQ,
-                u.YouHuiJin,
-                LeVIP = u.VipEndTime > DateTime.Now ? 1 : 0,
                 u.CompInfo,
-                CompAvt = string.Empty,
-                ProxyType = st.MainCate(u),
-                ServiceType = string.Join(",", u.Cates),
-                u.IsComyz,
-                u.StatusId,
-                u.ProvinceId,
                 ProvinceName = st.Region(u.ProvinceId)?.Name,
-                u.CityId,
                 CityName = st.Region(u.CityId)?.Name,
-                u.AreaId,
                 AreaName = st.Region(u.AreaId)?.Name,
                 u.CircleId,
                 CircleName = st.Region(u.CircleId)?.Name,
-                Point = FormattableString.Invariant($"{u.Longitude},{u.Latitude}"),
                 u.PeiSong,
-                SignTime = string.Empty,
-                SignImages = new string[0],
-                u.Latitude,
-                u.Longitude,
-                IsSign = false,
-                SignId = 0,
             };
         }
 
@@ -117,8 +95,7 @@ namespace StubServer
             if (c.Int("typeId", 1) == 2)
             {
                 var parent = c["parentName"].Trim();
-                var employer = st.Users.FirstOrDefault(u => u.StatusId == 0 && u.UserType > 2
-                    && (u.Nike == parent || u.UserAccount == parent));
+                var employer = st.Users.FirstOrDefault(u => u.UserType > 2 && (u.Nike == parent || u.UserAccount == parent));
                 if (employer == null)
                 {
                     return Reply.Fail("商户不存在");
@@ -128,54 +105,41 @@ namespace StubServer
                 {
                     return Reply.Fail("用户名或密码错误");
                 }
-                if (sale.StatusId != 0)
-                {
-                    return Reply.Fail("该业务员已停用");
-                }
-                return Reply.Ok(UserModel(c, employer, sale, st.NewSession(employer.Id, sale.Id).Token));
+                return Reply.Ok(UserModel(c, employer, sale, st.NewSession(employer.Id).Token));
             }
             var user = st.Users.FirstOrDefault(u => u.UserAccount == name || u.Phone == name);
             if (user == null || user.Pwd != pwd)
             {
                 return Reply.Fail("用户名或密码错误");
             }
-            if (user.StatusId != 0)
-            {
-                return Reply.Fail("该账号已停用");
-            }
-            return Reply.Ok(UserModel(c, user, null, st.NewSession(user.Id, 0).Token));
+            return Reply.Ok(UserModel(c, user, null, st.NewSession(user.Id).Token));
         }
 
         /// <summary>
         /// UserLogin: status 2 with the server's copy of the user once the company verification is
-        /// decided (passed or rejected), 1 while it is not, -1 for an unknown token.
+        /// decided (passed or rejected), 1 while it is not, -1 for an unknown token. Only users
+        /// (not salespeople) ask.
         /// </summary>
         static object CheckUserCom(Call c)
         {
             var u = c.User;
             if (u == null)
             {
-                return new { status = -1, msg = "请重新登录", User = (object)null };
+                return new { status = -1 };
             }
             var decided = u.ComyzInfo == 2 || u.ComyzInfo == -1;
-            return new
-            {
-                status = decided ? 2 : 1,
-                msg = u.ComyzInfo == 2 ? "认证已通过" : u.ComyzInfo == -1 ? "认证未通过" : u.ComyzInfo == 1 ? "已提交认证" : "未提交认证",
-                User = UserModel(c, u, c.Sale, c.Session.Token),
-            };
+            return new { status = decided ? 2 : 1, User = UserModel(c, u, null, c.Session.Token) };
         }
 
         /// <summary>CheckUpdateModel: status 1 when localVersion is the latest for appType, else 0.</summary>
         static object GetVersion(Call c)
         {
-            var type = c["appType"].ToLowerInvariant() == "ios" ? "ios" : "android";
+            var type = c["appType"];
             var latest = c.Store.Versions.TryGetValue(type, out var v) ? v : "0";
             var current = CompareVersions(c["localVersion"], latest) >= 0;
             return new
             {
                 status = current ? 1 : 0,
-                msg = current ? "当前版本已是最新版本" : "发现最新版本 " + latest,
                 DownloadUrl = current ? string.Empty : c.Base + "download/" + type,
             };
         }
@@ -295,16 +259,14 @@ namespace StubServer
                 Cates = cates,
                 Longitude = c.Double("lng"),
                 Latitude = c.Double("lat"),
-                CreateTime = DateTime.Now,
-                UpdateTime = DateTime.Now,
             };
             st.Users.Add(user);
-            return Reply.Ok(UserModel(c, user, null, st.NewSession(user.Id, 0).Token));
+            return Reply.Ok(UserModel(c, user, null, st.NewSession(user.Id).Token));
         }
 
         /// <summary>
-        /// typeId 1 Tel, 2 QQ, 3 address, 4 introduction, 5 delivery terms, 6 name, with value;
-        /// 7 region from provinceId/cityId/areaId (the deepest known one counts).
+        /// typeId 1 Tel, 2 QQ, 3 address, 4 introduction, 6 name, with value; 7 region from
+        /// provinceId/cityId/areaId (the deepest known one counts).
         /// </summary>
         static object EditUserInfo(Call c)
         {
@@ -313,10 +275,6 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请重新登录");
             }
-            if (c.Sale != null)
-            {
-                return Reply.Pm(0, "业务员不能修改商户资料");
-            }
             var value = c["value"];
             switch (c.Int("typeId"))
             {
@@ -324,13 +282,12 @@ namespace StubServer
                 case 2: u.QQ = value; break;
                 case 3: u.ShouAddress = value; break;
                 case 4: u.CompInfo = value; break;
-                case 5: u.PeiSong = value; break;
                 case 6:
                     if (string.IsNullOrWhiteSpace(value)) return Reply.Pm(0, "名称不能为空");
                     u.Nike = value;
                     break;
                 case 7:
-                    var region = new[] { "circleId", "areaId", "cityId", "provinceId" }
+                    var region = new[] { "areaId", "cityId", "provinceId" }
                         .Select(k => c.Store.Region(c.Int(k))).FirstOrDefault(r => r != null);
                     if (region == null) return Reply.Pm(0, "地区不存在");
                     c.Store.SetRegion(u, region);
@@ -338,19 +295,17 @@ namespace StubServer
                 default:
                     return Reply.Pm(0, "参数错误");
             }
-            u.UpdateTime = DateTime.Now;
             return Reply.Pm(1, "修改成功");
         }
 
-        /// <summary>ypwd (old), xpwd (new); a salesperson changes his own password.</summary>
+        /// <summary>ypwd (old), xpwd (new).</summary>
         static object EditPwd(Call c)
         {
             if (c.User == null)
             {
                 return Reply.Pm(0, "请重新登录");
             }
-            var sale = c.Sale;
-            if ((sale != null ? sale.Pwd : c.User.Pwd) != c["ypwd"])
+            if (c.User.Pwd != c["ypwd"])
             {
                 return Reply.Pm(0, "原密码错误");
             }
@@ -359,16 +314,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "密码为6-30位字符");
             }
-            if (sale != null)
-            {
-                sale.Pwd = pwd;
-                sale.UpdateTime = DateTime.Now;
-            }
-            else
-            {
-                c.User.Pwd = pwd;
-                c.User.UpdateTime = DateTime.Now;
-            }
+            c.User.Pwd = pwd;
             return Reply.Pm(1, "密码修改成功");
         }
 
@@ -383,15 +329,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "反馈内容不能为空！");
             }
-            var st = c.Store;
-            st.Feedbacks.Add(new Feedback
-            {
-                Id = Store.NextId(st.Feedbacks, f => f.Id),
-                UserId = c.Session.UserId,
-                SaleId = c.Session.SaleId,
-                Content = content,
-                CreateTime = DateTime.Now,
-            });
+            c.Store.Feedbacks.Add(new Feedback { UserId = c.User.Id, Content = content });
             return Reply.Pm(1, "感谢您的反馈");
         }
     }

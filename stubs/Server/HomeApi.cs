@@ -24,16 +24,16 @@ namespace StubServer
             routes["MerchantApi/GetMerchantTop"] = GetMerchantTop;
         }
 
-        /// <summary>The app's Region: Id, Name, ParentName, ParentId.</summary>
-        public static object RegionModel(Store st, Region r)
+        /// <summary>The app's Region: Id, Name, ParentId.</summary>
+        static object RegionModel(Region r)
         {
-            return new { r.Id, r.Name, ParentName = st.Region(r.ParentId)?.Name ?? string.Empty, r.ParentId };
+            return new { r.Id, r.Name, r.ParentId };
         }
 
         static List<object> Children(Store st, int parentId)
         {
             return st.Regions.Where(r => parentId == 0 ? r.Level == 1 : r.ParentId == parentId)
-                .OrderBy(r => r.Id).Select(r => RegionModel(st, r)).ToList();
+                .OrderBy(r => r.Id).Select(RegionModel).ToList();
         }
 
         /// <summary>The city named cityName (as the location service gives it, "成都市" or "成都").</summary>
@@ -41,27 +41,26 @@ namespace StubServer
         {
             var name = c["cityName"].Trim().TrimEnd('市');
             var city = c.Store.Regions.FirstOrDefault(r => r.Level == 2 && r.Name.TrimEnd('市') == name);
-            return city == null ? Reply.Fail("暂未开通该城市") : Reply.Ok(RegionModel(c.Store, city));
+            return city == null ? Reply.Fail("暂未开通该城市") : Reply.Ok(RegionModel(city));
         }
 
         /// <summary>Cities grouped by initial letter, letters in order.</summary>
         static object GetCityList(Call c)
         {
-            var st = c.Store;
-            return st.Regions.Where(r => r.Level == 2).OrderBy(r => r.Letter).ThenBy(r => r.Id)
+            return c.Store.Regions.Where(r => r.Level == 2).OrderBy(r => r.Letter).ThenBy(r => r.Id)
                 .GroupBy(r => (r.Letter ?? "#").ToUpperInvariant())
-                .ToDictionary(g => g.Key, g => g.Select(r => RegionModel(st, r)).ToList());
+                .ToDictionary(g => g.Key, g => g.Select(RegionModel).ToList());
         }
 
-        /// <summary>Open shops (merchants, type 2) of a city.</summary>
+        /// <summary>Shops (merchants, type 2) of a city.</summary>
         static IEnumerable<Account> Shops(Store st, int cityId)
         {
-            return st.Users.Where(u => u.UserType == 2 && u.StatusId == 0 && u.CityId == cityId);
+            return st.Users.Where(u => u.UserType == 2 && u.CityId == cityId);
         }
 
         /// <summary>
         /// IndexShowList: banners, the eight first-level categories, and per category the newest
-        /// goods on sale in the city's shops, at the shop price, with the distance from lng/lat.
+        /// goods (highest ids) of the city's shops, at the shop price, with the distance from lng/lat.
         /// </summary>
         static object Index(Call c)
         {
@@ -73,8 +72,8 @@ namespace StubServer
             foreach (var cate in st.Categories.Keys)
             {
                 goods.AddRange(st.Goods
-                    .Where(g => g.CateName == cate && g.StatusId == 0 && shops.ContainsKey(g.UserId))
-                    .OrderByDescending(g => g.UpdateTime).ThenByDescending(g => g.Id)
+                    .Where(g => g.CateName == cate && shops.ContainsKey(g.UserId))
+                    .OrderByDescending(g => g.Id)
                     .Take(PerCate)
                     .Select(g =>
                     {
@@ -85,20 +84,16 @@ namespace StubServer
                             Price = "￥" + g.Price.ToString("0.##", CultureInfo.InvariantCulture),
                             g.Title,
                             Distance = Distance(shop, lng, lat),
-                            CouponName = string.Empty,
-                            DmName = string.Empty,
                             GImage = c.Image(g.Images.FirstOrDefault()),
                             Address = shop.ShouAddress,
                             OrderNum = "销量(" + g.SoldNum + ")",
-                            ReplyNum = "评论(0)",
                             g.CateName,
-                            g.IsDelivery,
                             g.IsQueHuo,
                         };
                     }));
             }
             var ads = st.Ads.Where(a => a.CityId == 0 || a.CityId == city)
-                .Select(a => new { Url = c.Image(a.Image), a.TypeId, a.Id }).ToList();
+                .Select(a => new { Url = c.Image(a.Image) }).ToList();
             return Reply.Ok(new { GoodList = goods, AdInfo = ads, CateList = st.Categories.Keys.ToList(), BindTime = DateTime.Now });
         }
 
@@ -115,7 +110,6 @@ namespace StubServer
                     u.Id,
                     Nick = u.Nike,
                     u.MinDeliveryPrice,
-                    u.ServicePrice,
                     u.DeliveryRange,
                     CateName = st.MainCate(u),
                     Avatar = c.Image(u.Avatar),

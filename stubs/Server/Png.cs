@@ -57,8 +57,9 @@ namespace StubServer
         /// <summary>
         /// A plain picture whose shade follows the name, so different names look different.
         /// </summary>
-        public static byte[] Plain(string name, int width = 160, int height = 120)
+        public static byte[] Plain(string name)
         {
+            const int width = 160, height = 120;
             int shade = 120;
             foreach (char c in name ?? string.Empty)
             {

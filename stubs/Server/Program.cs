@@ -2,28 +2,25 @@
 // MerchantApi, ...): an ASP.NET Core minimal API on 127.0.0.1 that does the work with the data of
 // Store, seeded from seed.json.
 //
-//   dotnet run --project stubs/Server -- --port 5080 [--seed path/to/seed.json]
+//   dotnet run --project stubs/Server -- --port 5080
 //
-// The port comes from --port, else the STUB_PORT environment variable, else 5080 (0 picks a free
-// one). The first line written is "StubServer listening on http://127.0.0.1:PORT".
-// Requests are read the way the app sends them: the query string, plus a form (urlencoded or
-// multipart) or a text body "a=1&b=2" taken as it is (nothing is URL-decoded, '+' stays '+').
+// The port comes from --port, else 5080 (0 picks a free one). The first line written is
+// "StubServer listening on http://127.0.0.1:PORT".
+// Requests are read the way the app sends them: the query string, plus a form or a text body
+// "a=1&b=2" taken as it is (nothing is URL-decoded, '+' stays '+').
 // Paths match case-insensitively; every handled call answers HTTP 200 (JSON, or plain text where
 // the app shows the reply as it is). Unknown paths answer 404 and are logged.
-// For tests only (served on loopback): GET /stub/sms?phone=... gives the last SMS code sent to that
-// phone, GET /stub/imagecode[?token=...] the text of the last (or that) captcha; each code is also
-// logged as "SMS code for PHONE: CODE" / "Image code TOKEN: CODE". Nothing is really sent.
+// Registration codes are not sent: each is logged as "Image code TOKEN: CODE" / "SMS code for
+// PHONE: CODE".
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 
 namespace StubServer
@@ -61,11 +58,6 @@ namespace StubServer
             get { return Session == null ? null : Store.User(Session.UserId); }
         }
 
-        public Sales Sale
-        {
-            get { return Session == null || Session.SaleId == 0 ? null : Store.Sales.FirstOrDefault(s => s.Id == Session.SaleId); }
-        }
-
         public string Image(string file)
         {
             return string.IsNullOrEmpty(file) ? string.Empty : Base + "images/" + file;
@@ -80,21 +72,21 @@ namespace StubServer
 
     public static class Reply
     {
-        /// <summary>ServiceBaseModel: IsSuccess, Error, StatusCode, Data.</summary>
-        public static object Ok(object data = null, int statusCode = 0)
+        /// <summary>ServiceBaseModel: IsSuccess, Error, Data.</summary>
+        public static object Ok(object data = null)
         {
-            return new { IsSuccess = true, Error = string.Empty, StatusCode = statusCode, Data = data };
+            return new { IsSuccess = true, Error = string.Empty, Data = data };
         }
 
-        public static object Fail(string error, int statusCode = 0)
+        public static object Fail(string error)
         {
-            return new { IsSuccess = false, Error = error, StatusCode = statusCode, Data = (object)null };
+            return new { IsSuccess = false, Error = error };
         }
 
-        /// <summary>PublicModel: status, msg, payInfo, totalprice.</summary>
-        public static object Pm(int status, string msg, decimal totalprice = 0, string payInfo = "")
+        /// <summary>PublicModel: status, msg.</summary>
+        public static object Pm(int status, string msg)
         {
-            return new { status, msg, payInfo, totalprice };
+            return new { status, msg };
         }
     }
 
@@ -107,16 +99,15 @@ namespace StubServer
         };
 
         /// <summary>
-        /// Builds the server (not started): routes of every endpoint file, the picture and test
-        /// routes, data from the seed file.
+        /// Builds the server (not started): routes of every endpoint file, the picture route, data
+        /// from the seed file.
         /// </summary>
         public static WebApplication Build(string[] args)
         {
             var builder = WebApplication.CreateBuilder(args);
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
-            var port = builder.Configuration["port"] ?? Environment.GetEnvironmentVariable("STUB_PORT") ?? "5080";
-            var seed = builder.Configuration["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
-            var store = Store.Load(seed);
+            var port = builder.Configuration["port"] ?? "5080";
+            var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
 
             var routes = new Dictionary<string, Func<Call, object>>(StringComparer.OrdinalIgnoreCase);
             AccountApi.Map(routes);
@@ -128,24 +119,6 @@ namespace StubServer
                 Console.WriteLine("StubServer listening on " + string.Join(", ", app.Urls)));
 
             app.MapGet("/images/{file}", (string file) => Results.Bytes(Png.Plain(file), "image/png"));
-            app.MapGet("/stub/sms", (HttpContext ctx, string phone) =>
-            {
-                if (!System.Net.IPAddress.IsLoopback(ctx.Connection.RemoteIpAddress)) return Results.NotFound();
-                lock (store)
-                {
-                    var c = store.SmsCodes.LastOrDefault(s => s.Key == phone);
-                    return Results.Text(c == null ? string.Empty : c.Code);
-                }
-            });
-            app.MapGet("/stub/imagecode", (HttpContext ctx, string token) =>
-            {
-                if (!System.Net.IPAddress.IsLoopback(ctx.Connection.RemoteIpAddress)) return Results.NotFound();
-                lock (store)
-                {
-                    var c = store.ImageCodes.LastOrDefault(s => string.IsNullOrEmpty(token) || s.Key == token);
-                    return Results.Text(c == null ? string.Empty : c.Code);
-                }
-            });
 
             app.Map("/{**path}", async ctx =>
             {
@@ -183,8 +156,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// Query string plus body. A form is read as a form; a body starting with '{' as a JSON
-        /// object; any other body as "a=1&b=2" pairs, raw (empty pairs skipped, later keys win).
+        /// Query string plus body. A form is read as a form; any other body as "a=1&b=2" pairs,
+        /// raw (empty pairs skipped, later keys win).
         /// </summary>
         static async Task<Dictionary<string, string>> ReadParams(HttpRequest request)
         {
@@ -203,15 +176,6 @@ namespace StubServer
                 return p;
             }
             var body = await new StreamReader(request.Body, Encoding.UTF8).ReadToEndAsync();
-            if (body.TrimStart().StartsWith("{"))
-            {
-                using var doc = JsonDocument.Parse(body);
-                foreach (var prop in doc.RootElement.EnumerateObject())
-                {
-                    p[prop.Name] = prop.Value.ValueKind == JsonValueKind.String ? prop.Value.GetString() : prop.Value.GetRawText();
-                }
-                return p;
-            }
             foreach (var pair in body.Split('&'))
             {
                 int eq = pair.IndexOf('=');

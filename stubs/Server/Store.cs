@@ -58,20 +58,14 @@ namespace StubServer
         /// <summary>Company verification: -1 rejected, 0 not submitted, 1 submitted, 2 passed.</summary>
         public int ComyzInfo { get; set; }
         public string CompanyName { get; set; }
-        /// <summary>0 active; anything else is closed.</summary>
-        public short StatusId { get; set; }
-        /// <summary>Coins (recharged balance) and the part of them held by unpaid orders.</summary>
+        /// <summary>Coins (recharged balance).</summary>
         public decimal LeBi { get; set; }
-        public decimal FreezeLeBi { get; set; }
         /// <summary>Discount money a consumer can spend in shops.</summary>
         public decimal YouHuiJin { get; set; }
-        public DateTime? VipEndTime { get; set; }
         public decimal MinDeliveryPrice { get; set; }
         public decimal ServicePrice { get; set; }
         /// <summary>Delivery range in metres; 0 means no delivery.</summary>
         public int DeliveryRange { get; set; }
-        public DateTime CreateTime { get; set; }
-        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>
@@ -90,15 +84,12 @@ namespace StubServer
         public string Address { get; set; }
         /// <summary>Whether the salesperson keeps stock (sells from the van).</summary>
         public bool IsInvoicing { get; set; }
-        public short StatusId { get; set; }
-        public DateTime CreateTime { get; set; }
-        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>
     /// Goods of one seller (UserId). Price is the shop price a consumer pays; Price1..Price3 are
-    /// the tier prices a partner pays by its partnership's HzType (1 platform, 2 dealer,
-    /// 3 retail); Price4 the suggested retail price; CostPrice what the seller paid.
+    /// the tier prices a partner pays (1 platform, 2 dealer, 3 retail); Price4 the suggested
+    /// retail price; CostPrice what the seller paid.
     /// Prices are per Unit; one Unit holds UnitNum SmallUnits; DefaultUnit 1 = Unit, 2 = SmallUnit.
     /// </summary>
     public class Goods
@@ -111,7 +102,6 @@ namespace StubServer
         public string CateName2 { get; set; }
         /// <summary>Picture file names, served under /images/.</summary>
         public List<string> Images { get; set; } = new List<string>();
-        public string GContent { get; set; }
         public string GuiGe { get; set; }
         public string PinPai { get; set; }
         public string BarCode { get; set; }
@@ -133,45 +123,20 @@ namespace StubServer
         public bool IsFeatured { get; set; }
         public bool IsDelivery { get; set; }
         public int SoldNum { get; set; }
-        /// <summary>0 on sale; anything else is off the shelf.</summary>
-        public short StatusId { get; set; }
-        public DateTime CreateTime { get; set; }
-        public DateTime UpdateTime { get; set; }
-    }
-
-    /// <summary>
-    /// A partnership: UserId buys from UpUserId at tier HzType (1-3, picks Price1..Price3).
-    /// Balance is the customer's money held by the supplier (IsBalance: paying from it is on).
-    /// </summary>
-    public class Partnership
-    {
-        public int Id { get; set; }
-        public int UpUserId { get; set; }
-        public int UserId { get; set; }
-        public short HzType { get; set; }
-        public short StatusId { get; set; }
-        public decimal Balance { get; set; }
-        public bool IsBalance { get; set; }
-        public DateTime CreateTime { get; set; }
-        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>A home-page banner; CityId 0 shows in every city.</summary>
     public class Ad
     {
-        public int Id { get; set; }
         public string Image { get; set; }
-        public short TypeId { get; set; }
         public int CityId { get; set; }
     }
 
-    /// <summary>A login: the token the app sends, for a user or for a salesperson (SaleId > 0).</summary>
+    /// <summary>A login: the token the app sends; for a salesperson it names the employer.</summary>
     public class Session
     {
         public string Token { get; set; }
         public int UserId { get; set; }
-        public int SaleId { get; set; }
-        public DateTime CreateTime { get; set; }
     }
 
     /// <summary>A code sent out during registration: the captcha (Key = its token) or SMS (Key = phone).</summary>
@@ -185,11 +150,8 @@ namespace StubServer
 
     public class Feedback
     {
-        public int Id { get; set; }
         public int UserId { get; set; }
-        public int SaleId { get; set; }
         public string Content { get; set; }
-        public DateTime CreateTime { get; set; }
     }
 
     /// <summary>
@@ -203,11 +165,10 @@ namespace StubServer
         public List<Account> Users { get; set; } = new List<Account>();
         public List<Sales> Sales { get; set; } = new List<Sales>();
         public List<Goods> Goods { get; set; } = new List<Goods>();
-        public List<Partnership> Partnerships { get; set; } = new List<Partnership>();
         public List<Ad> Ads { get; set; } = new List<Ad>();
         /// <summary>CMS texts by id: gywm about us, zsjm join us, swhz business, fwxy service terms.</summary>
         public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
-        /// <summary>Latest app version by appType ("android", "ios").</summary>
+        /// <summary>Latest app version by appType ("android").</summary>
         public Dictionary<string, string> Versions { get; set; } = new Dictionary<string, string>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
@@ -218,19 +179,7 @@ namespace StubServer
 
         public static Store Load(string path)
         {
-            var options = new JsonSerializerOptions
-            {
-                PropertyNameCaseInsensitive = true,
-                ReadCommentHandling = JsonCommentHandling.Skip,
-                AllowTrailingCommas = true,
-            };
-            var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
-            var now = DateTime.Now;
-            foreach (var u in store.Users) { if (u.CreateTime == default) u.CreateTime = u.UpdateTime = now; }
-            foreach (var s in store.Sales) { if (s.CreateTime == default) s.CreateTime = s.UpdateTime = now; }
-            foreach (var g in store.Goods) { if (g.CreateTime == default) g.CreateTime = g.UpdateTime = now; }
-            foreach (var p in store.Partnerships) { if (p.CreateTime == default) p.CreateTime = p.UpdateTime = now; }
-            return store;
+            return JsonSerializer.Deserialize<Store>(File.ReadAllText(path));
         }
 
         public static int NextId<T>(List<T> list, Func<T, int> id)
@@ -281,15 +230,13 @@ namespace StubServer
             return string.Empty;
         }
 
-        public Session NewSession(int userId, int saleId)
+        public Session NewSession(int userId)
         {
             var s = new Session
             {
                 // Letters first, so the app never takes it for a number (it logs those out).
                 Token = "tk" + Guid.NewGuid().ToString("N"),
                 UserId = userId,
-                SaleId = saleId,
-                CreateTime = DateTime.Now,
             };
             Sessions[s.Token] = s;
             return s;
