@@ -179,7 +179,8 @@ namespace StubServer
 
         public static Store Load(string path)
         {
-            return JsonSerializer.Deserialize<Store>(File.ReadAllText(path));
+            var options = new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip };
+            return JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
         }
 
         public static int NextId<T>(List<T> list, Func<T, int> id)
