@@ -7,17 +7,11 @@ using System.Collections.Generic;
 namespace Android.Runtime {
 
 	public class JavaList<T> : List<T> {
-		public JavaList () { }
-		public JavaList (IEnumerable<T> items) : base (items) { }
-
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (IList<T> list) => IntPtr.Zero;
 	}
 
 	public class JavaDictionary<K, V> : Dictionary<K, V> {
-		public JavaDictionary () { }
-		public JavaDictionary (IDictionary<K, V> items) : base (items) { }
-
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => IntPtr.Zero;
 		/// <summary>Copies the Java map's entries back into the managed one; a zero handle has none.</summary>
@@ -25,14 +19,6 @@ namespace Android.Runtime {
 	}
 
 	public class JavaSet<T> : HashSet<T> {
-		public JavaSet () { }
-		public JavaSet (IEnumerable<T> items) : base (items) { }
-
-		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (ICollection<T> items) => IntPtr.Zero;
-	}
-
-	public class JavaCollection<T> : List<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => IntPtr.Zero;
 	}

@@ -12,27 +12,18 @@ namespace Android.Runtime {
 
 		public RegisterAttribute (string name)
 		{
-			Name = name;
 		}
 
 		public RegisterAttribute (string name, string signature, string connector)
-			: this (name)
 		{
-			Signature = signature;
-			Connector = connector;
 		}
 
-		public string Name { get; set; }
-		public string Signature { get; set; }
-		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 16,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -45,13 +36,8 @@ namespace Android.Runtime {
 		IntPtr handle;
 
 		public JValue (bool value) : this () { this.value = value ? 1 : 0; }
-		public JValue (sbyte value) : this () { this.value = value; }
-		public JValue (byte value) : this () { this.value = value; }
-		public JValue (char value) : this () { this.value = value; }
-		public JValue (short value) : this () { this.value = value; }
 		public JValue (int value) : this () { this.value = value; }
 		public JValue (long value) : this () { this.value = value; }
-		public JValue (float value) : this () { this.value = BitConverter.SingleToInt32Bits (value); }
 		public JValue (double value) : this () { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) : this () { handle = value; }
 		public JValue (IJavaObject value) : this () { handle = value == null ? IntPtr.Zero : value.Handle; }
@@ -68,8 +54,6 @@ namespace Android.Runtime {
 	}
 
 	public static unsafe class JNIEnv {
-
-		public static IntPtr Handle => IntPtr.Zero;
 
 		// Classes, members, references
 
@@ -118,19 +102,8 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => '\0';
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => '\0';
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
 
@@ -139,19 +112,8 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => false;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => '\0';
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => '\0';
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 
@@ -159,13 +121,7 @@ namespace Android.Runtime {
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => false;
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => 0;
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 
 		// Construction
@@ -185,7 +141,6 @@ namespace Android.Runtime {
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
 		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => IntPtr.Zero;
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
@@ -197,12 +152,6 @@ namespace Android.Runtime {
 	}
 
 	public class RaiseThrowableEventArgs : EventArgs {
-		public RaiseThrowableEventArgs (Exception exception)
-		{
-			Exception = exception;
-		}
-
-		public Exception Exception { get; private set; }
 		public bool Handled { get; set; }
 	}
 
@@ -216,7 +165,7 @@ namespace Android.Runtime {
 			var handler = UnhandledExceptionRaiser;
 			if (handler == null)
 				return false;
-			var args = new RaiseThrowableEventArgs (e);
+			var args = new RaiseThrowableEventArgs ();
 			handler (null, args);
 			return args.Handled;
 		}

@@ -8,7 +8,6 @@ namespace Android.Runtime {
 
 	public static class InputStreamInvoker {
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (Stream stream) => IntPtr.Zero;
 	}
 
 	public static class OutputStreamInvoker {
