@@ -1,5 +1,6 @@
 // Stand-in for Android / Xamarin.Android: namespaces that project files name in a using
 // directive but take no type from. An internal class makes each namespace exist.
+namespace Java.Nio { internal static class NamespacePlaceholder { } }
 namespace Java.Text { internal static class NamespacePlaceholder { } }
 namespace Java.Security.Cert { internal static class NamespacePlaceholder { } }
 namespace Javax.Net.Ssl { internal static class NamespacePlaceholder { } }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Android's java.util, java.util.zip, java.net, java.nio and org.json types
+// Stand-in for Xamarin.Android's java.util, java.util.zip, java.net and org.json types
 // the project names (Mono.Android).
 using System;
 using System.Collections.Generic;
@@ -21,7 +21,6 @@ namespace Java.Util.Zip {
 
 	[Register ("java/util/zip/InflaterInputStream", DoNotGenerateAcw = true)]
 	public class InflaterInputStream : Java.IO.FilterInputStream {
-		public InflaterInputStream (Java.IO.InputStream @in) : base (@in) { }
 		protected InflaterInputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -103,13 +102,6 @@ namespace Java.Net {
 				return items [next++];
 			}
 		}
-	}
-}
-
-namespace Java.Nio {
-
-	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
-	public abstract class ByteBuffer : Java.Lang.Object {
 	}
 }
 

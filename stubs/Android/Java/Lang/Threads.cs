@@ -28,10 +28,6 @@ namespace Java.Lang {
 	public class Thread : Object, IRunnable {
 		readonly IRunnable runnable;
 
-		public Thread ()
-		{
-		}
-
 		public Thread (IRunnable runnable)
 		{
 			this.runnable = runnable;

@@ -9,10 +9,6 @@ namespace Java.Lang {
 	public class Throwable : System.Exception, IJavaObject {
 		IntPtr handle;
 
-		public Throwable ()
-		{
-		}
-
 		public Throwable (string message) : base (message)
 		{
 		}
@@ -52,16 +48,13 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public class Exception : Throwable {
-		public Exception () { }
 		public Exception (string message) : base (message) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public class RuntimeException : Exception {
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
@@ -91,7 +84,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/OutOfMemoryError", DoNotGenerateAcw = true)]
 	public class OutOfMemoryError : Throwable {
-		public OutOfMemoryError () { }
 		public OutOfMemoryError (string message) : base (message) { }
 	}
 }

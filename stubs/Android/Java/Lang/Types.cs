@@ -35,11 +35,8 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Object {
-		readonly int value;
-
-		public Integer (int value)
+		Integer ()
 		{
-			this.value = value;
 		}
 
 		public static int ParseInt (string s)
@@ -48,10 +45,6 @@ namespace Java.Lang {
 				throw new NumberFormatException ("For input string: \"" + s + "\"");
 			return v;
 		}
-
-		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
-		public override bool Equals (object obj) => obj is Integer i && i.value == value;
-		public override int GetHashCode () => value;
 	}
 
 	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
