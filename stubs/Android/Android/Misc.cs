@@ -27,10 +27,10 @@ namespace Android.Util {
 	/// <summary>The screen: 1080 x 1920 pixels at density 3 (360 x 640 dp).</summary>
 	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
 	public class DisplayMetrics : Java.Lang.Object {
-		public int WidthPixels { get; set; } = 1080;
-		public int HeightPixels { get; set; } = 1920;
-		public float Density { get; set; } = 3;
-		public float ScaledDensity { get; set; } = 3;
+		public int WidthPixels { get; } = 1080;
+		public int HeightPixels { get; } = 1920;
+		public float Density { get; } = 3;
+		public float ScaledDensity { get; } = 3;
 	}
 
 	public enum ComplexUnitType {
@@ -80,7 +80,6 @@ namespace Android.Text {
 	[Flags]
 	public enum InputTypes {
 		ClassText = 1,
-		ClassNumber = 2,
 		NumberFlagSigned = 4096,
 		TextVariationPassword = 128,
 		TextVariationVisiblePassword = 144,
@@ -88,24 +87,10 @@ namespace Android.Text {
 	}
 
 	public class TextChangedEventArgs : EventArgs {
-		public TextChangedEventArgs (IEnumerable<char> text, int start, int before, int after)
-		{
-			Text = text;
-			Start = start;
-			BeforeCount = before;
-			AfterCount = after;
-		}
-
-		public IEnumerable<char> Text { get; }
-		public int Start { get; }
-		public int BeforeCount { get; }
-		public int AfterCount { get; }
 	}
 
 	public static class TextUtils {
 		public enum TruncateAt {
-			Start = 0,
-			Middle = 1,
 			End = 2,
 		}
 	}
@@ -154,7 +139,6 @@ namespace Android.Net {
 	}
 
 	public enum ConnectivityType {
-		Mobile = 0,
 		Wifi = 1,
 	}
 
@@ -192,7 +176,6 @@ namespace Android.Provider {
 namespace Android.Media {
 
 	public enum Orientation {
-		Undefined = 0,
 		Normal = 1,
 		Rotate180 = 3,
 		Rotate90 = 6,

@@ -22,16 +22,13 @@ namespace Android.App {
 	public sealed class IntentFilterAttribute : Attribute {
 		public IntentFilterAttribute (string[] actions)
 		{
-			Actions = actions;
 		}
 
-		public string[] Actions { get; }
 		public string[] Categories { get; set; }
 	}
 
 	public enum Result {
 		Canceled = 0,
-		FirstUser = 1,
 		Ok = -1,
 	}
 
@@ -57,22 +54,14 @@ namespace Android.App {
 		{
 		}
 
-		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
 		public Intent Intent { get; set; }
 
 		public Window Window => window ?? (window = new Window (this));
-
-		public bool IsFinishing { get; private set; }
 
 		public bool IsResumed { get; private set; }
 
 		internal Activity Caller { get; private set; }
 		internal int RequestCode { get; private set; } = -1;
-		internal Result ResultCode { get; private set; } = Result.Canceled;
-		internal Intent ResultData { get; private set; }
 
 		internal void Attach (Intent intent, Activity caller, int requestCode)
 		{
@@ -152,29 +141,9 @@ namespace Android.App {
 			Host.StartActivity (intent, this, requestCode);
 		}
 
-		public void SetResult (Result resultCode)
-		{
-			SetResult (resultCode, null);
-		}
-
-		public void SetResult (Result resultCode, Intent data)
-		{
-			ResultCode = resultCode;
-			ResultData = data;
-		}
-
 		public virtual void Finish ()
 		{
-			IsFinishing = true;
 			Host.Finish (this);
-		}
-
-		public void RunOnUiThread (Action action)
-		{
-			if (Host.IsMainThread)
-				action ();
-			else
-				Host.Post (action);
 		}
 
 		public virtual void SetContentView (int layoutResID)
@@ -194,8 +163,6 @@ namespace Android.App {
 		}
 
 		public View FindViewById (int id) => Window.DecorView.FindViewById (id);
-
-		public T FindViewById<T> (int id) where T : View => Window.DecorView.FindViewById<T> (id);
 	}
 
 	/// <summary>Runs activities embedded in another one (not on the host's stack): StartActivity

@@ -1,8 +1,8 @@
 // Stand-in for Android's android.app dialogs (Mono.Android): Dialog and AlertDialog with its
 // Builder. A shown dialog is in Host.Dialogs until dismissed; its Window's DecorView holds its
 // views. An AlertDialog builds its title, message, item list and buttons as views, so a tap on a
-// button (GetButton(...).PerformClick()) or an item (ListView.PerformItemClick) runs the app's
-// handler as on a phone.
+// button (PerformClick) or an item (ListView.PerformItemClick) runs the app's handler as on a
+// phone.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -25,24 +25,15 @@ namespace Android.App {
 		public Dialog (Context context, int themeResId)
 		{
 			Context = context;
-			ThemeResId = themeResId;
 		}
 
 		public Context Context { get; }
-
-		public int ThemeResId { get; }
 
 		public Window Window => window ?? (window = new Window (Context));
 
 		public bool IsShowing { get; private set; }
 
 		public bool Cancelable { get; private set; } = true;
-
-		public bool CanceledOnTouchOutside { get; private set; } = true;
-
-		public event EventHandler DismissEvent;
-
-		public event EventHandler CancelEvent;
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
 
@@ -56,11 +47,12 @@ namespace Android.App {
 			Cancelable = flag;
 		}
 
+		/// <summary>There is no touch outside a dialog here; setting it makes the dialog
+		/// cancelable, as on a phone.</summary>
 		public void SetCanceledOnTouchOutside (bool cancel)
 		{
 			if (cancel)
 				Cancelable = true;
-			CanceledOnTouchOutside = cancel;
 		}
 
 		public virtual void Show ()
@@ -83,12 +75,10 @@ namespace Android.App {
 			IsShowing = false;
 			Host.DialogDismissed (this);
 			Window.DecorView.DispatchDetached ();
-			DismissEvent?.Invoke (this, EventArgs.Empty);
 		}
 
 		public virtual void Cancel ()
 		{
-			CancelEvent?.Invoke (this, EventArgs.Empty);
 			Dismiss ();
 		}
 	}
@@ -103,12 +93,9 @@ namespace Android.App {
 	}
 
 	public class DialogMultiChoiceClickEventArgs : DialogClickEventArgs {
-		public DialogMultiChoiceClickEventArgs (int which, bool isChecked) : base (which)
+		public DialogMultiChoiceClickEventArgs (int which) : base (which)
 		{
-			IsChecked = isChecked;
 		}
-
-		public bool IsChecked { get; }
 	}
 
 	public enum DialogButtonType {
@@ -119,24 +106,16 @@ namespace Android.App {
 
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
 	public class AlertDialog : Dialog {
-		readonly Dictionary<int, Button> buttons = new Dictionary<int, Button> ();
-
 		AlertDialog (Context context) : base (context)
 		{
 		}
 
-		public string Title { get; private set; }
-
-		public string Message { get; private set; }
-
 		/// <summary>The list of items (SetItems, SetMultiChoiceItems); null without items.</summary>
 		public ListView ListView { get; private set; }
 
-		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
-
 		internal static AlertDialog Build (Builder b)
 		{
-			var d = new AlertDialog (b.Context) { Title = b.title, Message = b.message };
+			var d = new AlertDialog (b.Context);
 			d.SetCancelable (b.cancelable);
 			var root = new LinearLayout (b.Context) { Orientation = Orientation.Vertical };
 			if (b.title != null)
@@ -153,7 +132,7 @@ namespace Android.App {
 					list.Adapter = new ArrayAdapter (b.Context, b.items);
 					for (int i = 0; i < b.items.Length; i++)
 						list.SetItemChecked (i, b.checkedItems != null && i < b.checkedItems.Length && b.checkedItems [i]);
-					list.ItemClick += (s, e) => b.multiChoice (d, new DialogMultiChoiceClickEventArgs (e.Position, list.IsItemChecked (e.Position)));
+					list.ItemClick += (s, e) => b.multiChoice (d, new DialogMultiChoiceClickEventArgs (e.Position));
 				} else {
 					list.Adapter = new ArrayAdapter (b.Context, b.items);
 					list.ItemClick += (s, e) => {
@@ -171,7 +150,6 @@ namespace Android.App {
 					handler?.Invoke (d, new DialogClickEventArgs (which));
 					d.Dismiss ();
 				};
-				d.buttons [which] = button;
 				root.AddView (button);
 			}
 			d.SetContentView (root);

@@ -20,7 +20,7 @@ namespace Android.App {
 
 		/// <summary>The app's data folder (FilesDir is its "files" subfolder). Setting: env
 		/// LORSALIA_DATA_DIR; default a folder "lorsalia-zenrolia" under the temp dir.</summary>
-		public static string DataDir { get; set; } = Env ("LORSALIA_DATA_DIR") ?? Path.Combine (Path.GetTempPath (), "lorsalia-zenrolia");
+		public static string DataDir { get; } = Env ("LORSALIA_DATA_DIR") ?? Path.Combine (Path.GetTempPath (), "lorsalia-zenrolia");
 
 		static string Env (string name)
 		{
@@ -293,8 +293,9 @@ namespace Android.App {
 				if (wasTop)
 					activity.DispatchPause ();
 				var top = TopActivity;
+				// No activity of the app sets a result: the caller gets RESULT_CANCELED.
 				if (activity.Caller != null && activity.RequestCode >= 0)
-					activity.Caller.DeliverResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
+					activity.Caller.DeliverResult (activity.RequestCode, Result.Canceled, null);
 				if (wasTop && top != null)
 					top.DispatchRestart ();
 				activity.DispatchDestroy ();

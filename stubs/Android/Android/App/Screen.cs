@@ -44,9 +44,9 @@ namespace Android.App {
 
 	public static class Screen {
 
-		public static TimeSpan Quiet { get; set; } = Millis ("LORSALIA_SCREEN_QUIET_MS", 150);
+		public static TimeSpan Quiet { get; } = Millis ("LORSALIA_SCREEN_QUIET_MS", 150);
 
-		public static TimeSpan MaxWait { get; set; } = Millis ("LORSALIA_SCREEN_WAIT_MS", 10000);
+		public static TimeSpan MaxWait { get; } = Millis ("LORSALIA_SCREEN_WAIT_MS", 10000);
 
 		static TimeSpan Millis (string name, int fallback)
 		{
@@ -55,14 +55,12 @@ namespace Android.App {
 
 		/// <summary>One numbered thing on the screen, and what a finger reaches through it.</summary>
 		sealed class Item {
-			public string Text;
 			public F.Element Element;
 			public View Native;
 			public F.ListView List;
 			public int Row = -1;
 			public F.Cell Cell;
 			public Action Tab;
-			public int Layer;
 		}
 
 		static readonly object gate = new object ();
@@ -77,16 +75,6 @@ namespace Android.App {
 		{
 			lock (gate)
 				return text;
-		}
-
-		/// <summary>The number of the first element on the last screen whose text contains the
-		/// given text, looking in the newest dialog first; -1 if none.</summary>
-		public static int Find (string part)
-		{
-			lock (gate) {
-				var found = items.Where (it => it.Text.Contains (part)).OrderByDescending (it => it.Layer).FirstOrDefault ();
-				return found == null ? -1 : items.IndexOf (found) + 1;
-			}
 		}
 
 		/// <summary>Waits for the screen to settle, reads it and writes it out.</summary>
@@ -366,7 +354,7 @@ namespace Android.App {
 			public readonly List<Item> Tabs = new List<Item> ();
 			public readonly StringBuilder Output = new StringBuilder ();
 			readonly List<string> tabLines = new List<string> ();
-			int layer, depth;
+			int depth;
 
 			public void ReadAll ()
 			{
@@ -378,7 +366,6 @@ namespace Android.App {
 				foreach (var t in tabLines)
 					Output.Append (t).Append ('\n');
 				for (int i = 0; i < dialogs.Count; i++) {
-					layer = i + 1;
 					var type = dialogs [i].GetType ();
 					Output.Append ("-- dialog").Append (type == typeof (Dialog) || type == typeof (AlertDialog) ? "" : " " + type.Name).Append ('\n');
 					depth = 0;
@@ -402,8 +389,6 @@ namespace Android.App {
 
 			Item Add (string kind, string shown, string extra, Item it)
 			{
-				it.Text = shown ?? "";
-				it.Layer = layer;
 				Items.Add (it);
 				Output.Append (Items.Count.ToString ().PadLeft (3) + " ").Append (' ', depth * 2).Append (kind).Append (' ').Append (Q (shown)).Append (extra).Append ('\n');
 				return it;
@@ -413,7 +398,7 @@ namespace Android.App {
 
 			void Tab (string shown, bool current, Action tap)
 			{
-				Tabs.Add (new Item { Text = shown ?? "", Tab = tap });
+				Tabs.Add (new Item { Tab = tap });
 				tabLines.Add ("tab " + Tabs.Count + " " + Q (shown) + (current ? " (current)" : ""));
 			}
 

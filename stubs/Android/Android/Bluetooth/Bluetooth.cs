@@ -16,7 +16,6 @@ namespace Android.Bluetooth {
 
 	public enum Bond {
 		None = 10,
-		Bonding = 11,
 		Bonded = 12,
 	}
 
@@ -28,7 +27,7 @@ namespace Android.Bluetooth {
 		static readonly BluetoothAdapter adapter = new BluetoothAdapter ();
 
 		/// <summary>"Name=Address" pairs separated by ';'.</summary>
-		public static string PairedSetting { get; set; } = Environment.GetEnvironmentVariable ("LORSALIA_BT_PAIRED");
+		public static string PairedSetting { get; } = Environment.GetEnvironmentVariable ("LORSALIA_BT_PAIRED");
 
 		BluetoothAdapter ()
 		{
@@ -110,13 +109,7 @@ namespace Android.Bluetooth {
 			this.device = device;
 		}
 
-		public bool IsConnected => output != null;
-
-		public BluetoothDevice RemoteDevice => device;
-
 		public Stream OutputStream => output ?? throw new Java.IO.IOException ("socket not connected");
-
-		public Stream InputStream => IsConnected ? Stream.Null : throw new Java.IO.IOException ("socket not connected");
 
 		/// <summary>Connects to a paired device; any other fails as out of range.</summary>
 		public void Connect ()

@@ -23,10 +23,6 @@ namespace Android.Content {
 		{
 		}
 
-		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
 		public virtual Res.Resources Resources => resources ?? (resources = new Res.Resources ());
 
 		public virtual Context ApplicationContext => Host.Application;
@@ -81,10 +77,6 @@ namespace Android.Content {
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionDial = "android.intent.action.DIAL";
 
-		public Intent ()
-		{
-		}
-
 		public Intent (Context packageContext, Type type)
 		{
 			ComponentType = type;
@@ -118,13 +110,6 @@ namespace Android.Content {
 			return this;
 		}
 
-		public Intent AddFlags (ActivityFlags flags)
-		{
-			Flags |= flags;
-			return this;
-		}
-
-		public Intent PutExtra (string name, string value) => Put (name, value);
 		public Intent PutExtra (string name, string[] value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, IParcelable value) => Put (name, value);
@@ -135,8 +120,6 @@ namespace Android.Content {
 			return this;
 		}
 
-		public string GetStringExtra (string name) => Extras.Values.TryGetValue (name, out var v) ? v as string : null;
-
 		public string[] GetStringArrayExtra (string name) => Extras.Values.TryGetValue (name, out var v) ? v as string[] : null;
 
 		public int GetIntExtra (string name, int defaultValue) => Extras.Values.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
@@ -146,10 +129,7 @@ namespace Android.Content {
 
 	[Flags]
 	public enum ActivityFlags {
-		ClearTop = 0x04000000,
 		NewTask = 0x10000000,
-		SingleTop = 0x20000000,
-		NoHistory = 0x40000000,
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
@@ -160,8 +140,6 @@ namespace Android.Content {
 		{
 			actions.Add (action);
 		}
-
-		public void AddAction (string action) => actions.Add (action);
 
 		public bool HasAction (string action) => actions.Contains (action);
 	}
@@ -208,14 +186,11 @@ namespace Android.Content.PM {
 	}
 
 	public enum ScreenOrientation {
-		Unspecified = -1,
-		Landscape = 0,
 		Portrait = 1,
 	}
 
 	[Flags]
 	public enum PackageInfoFlags {
-		Activities = 1,
 	}
 
 	[Register ("android/content/pm/ApplicationInfo", DoNotGenerateAcw = true)]
@@ -230,7 +205,6 @@ namespace Android.Content.PM {
 
 	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public class PackageInfo : Java.Lang.Object {
-		public string PackageName { get; set; }
 		public string VersionName { get; set; }
 	}
 
@@ -249,7 +223,7 @@ namespace Android.Content.PM {
 			var name = Host.AppAssembly?.GetName ();
 			if (name == null || name.Name != packageName)
 				throw new NameNotFoundException (packageName);
-			return new PackageInfo { PackageName = packageName, VersionName = name.Version?.ToString (3) };
+			return new PackageInfo { VersionName = name.Version?.ToString (3) };
 		}
 
 		public bool HasSystemFeature (string name) => Array.IndexOf (features, name) >= 0;

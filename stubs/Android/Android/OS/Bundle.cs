@@ -27,13 +27,11 @@ namespace Android.OS {
 	public sealed class Message : Java.Lang.Object {
 		public int What { get; set; }
 		public int Arg1 { get; set; }
-		public int Arg2 { get; set; }
 		public Java.Lang.Object Obj { get; set; }
-		public Handler Target { get; set; }
 
 		public static Message Obtain (Handler h, int what, int arg1, int arg2)
 		{
-			return new Message { Target = h, What = what, Arg1 = arg1, Arg2 = arg2 };
+			return new Message { What = what, Arg1 = arg1 };
 		}
 	}
 
@@ -67,7 +65,6 @@ namespace Android.OS {
 
 		public bool SendMessageDelayed (Message msg, long delayMillis)
 		{
-			msg.Target = this;
 			Host.Send (this, msg, delayMillis);
 			return true;
 		}

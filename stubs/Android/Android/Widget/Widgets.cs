@@ -55,7 +55,7 @@ namespace Android.Widget {
 				var old = text;
 				text = value ?? "";
 				if (old != text)
-					TextChanged?.Invoke (this, new TextChangedEventArgs (text, 0, old.Length, text.Length));
+					TextChanged?.Invoke (this, new TextChangedEventArgs ());
 			}
 		}
 
