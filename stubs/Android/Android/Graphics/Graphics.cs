@@ -16,27 +16,15 @@ namespace Android.Graphics {
 			this.argb = argb;
 		}
 
-		public Color (int r, int g, int b) : this (r, g, b, 255)
-		{
-		}
-
 		public Color (int r, int g, int b, int a)
 		{
 			argb = (a & 0xff) << 24 | (r & 0xff) << 16 | (g & 0xff) << 8 | (b & 0xff);
 		}
 
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-
-		public int ToArgb () => argb;
-
 		public static implicit operator int (Color c) => c.argb;
 
 		public static Color Black => new Color (unchecked ((int) 0xff000000));
 		public static Color White => new Color (unchecked ((int) 0xffffffff));
-		public static Color Transparent => new Color (0);
 		public static Color LightGray => new Color (unchecked ((int) 0xffcccccc));
 
 		/// <summary>"#RRGGBB" or "#AARRGGBB".</summary>
@@ -57,14 +45,10 @@ namespace Android.Graphics {
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
 	public class Point : Java.Lang.Object {
+		// Nothing reads a point back here.
 		public Point (int x, int y)
 		{
-			X = x;
-			Y = y;
 		}
-
-		public int X { get; set; }
-		public int Y { get; set; }
 	}
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
@@ -136,10 +120,6 @@ namespace Android.Graphics {
 
 	public static class PorterDuff {
 		public enum Mode {
-			Clear = 0,
-			Src = 1,
-			Dst = 2,
-			SrcOver = 3,
 			SrcIn = 5,
 			Add = 16,
 		}
@@ -164,7 +144,6 @@ namespace Android.Graphics {
 		public bool AntiAlias { get; set; }
 		public Color Color { get; set; } = Color.Black;
 		public float StrokeWidth { get; set; }
-		internal Style PaintStyle { get; private set; } = Style.Fill;
 		internal Xfermode Xfermode { get; private set; }
 
 		public Xfermode SetXfermode (Xfermode xfermode)
@@ -173,7 +152,10 @@ namespace Android.Graphics {
 			return xfermode;
 		}
 
-		public void SetStyle (Style style) => PaintStyle = style;
+		/// <summary>Shapes are filled here (stroking is not drawn).</summary>
+		public void SetStyle (Style style)
+		{
+		}
 
 		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
 		public sealed class Style : Java.Lang.Object {
@@ -474,10 +456,12 @@ namespace Android.Graphics {
 namespace Android.Graphics.Drawables {
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	/// <summary>Drawables are not drawn here: their colours, filters and strokes change
+	/// nothing.</summary>
 	public abstract class Drawable : Java.Lang.Object {
-		public Color? ColorFilter { get; private set; }
-
-		public void SetColorFilter (Color color, PorterDuff.Mode mode) => ColorFilter = color;
+		public void SetColorFilter (Color color, PorterDuff.Mode mode)
+		{
+		}
 	}
 
 	[Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
@@ -498,27 +482,21 @@ namespace Android.Graphics.Drawables {
 	public class ColorDrawable : Drawable {
 		public ColorDrawable (Color color)
 		{
-			Color = color;
 		}
-
-		public Color Color { get; set; }
 	}
 
 	[Register ("android/graphics/drawable/GradientDrawable", DoNotGenerateAcw = true)]
 	public class GradientDrawable : Drawable {
-		public Color Color { get; private set; }
-		public float CornerRadius { get; private set; }
-		public int StrokeWidth { get; private set; }
-		public Color StrokeColor { get; private set; }
+		public void SetColor (int argb)
+		{
+		}
 
-		public void SetColor (int argb) => Color = new Color (argb);
-
-		public void SetCornerRadius (float radius) => CornerRadius = radius;
+		public void SetCornerRadius (float radius)
+		{
+		}
 
 		public void SetStroke (int width, Color color)
 		{
-			StrokeWidth = width;
-			StrokeColor = color;
 		}
 	}
 }

@@ -32,8 +32,6 @@ namespace Android.Support.V4.App {
 	public class Fragment : Java.Lang.Object {
 		public Android.App.Activity Activity { get; private set; }
 
-		public Context Context => Activity;
-
 		public global::Android.Views.View View { get; private set; }
 
 		public virtual void OnCreate (Bundle savedInstanceState) { }

@@ -5,7 +5,7 @@
 // class, a dotted name (android.support.v4.view.ViewPager, lorsalia.zenrolia.droid.BViewPager)
 // the class of that full name in any case. Attributes read: android:id="@+id/NAME" (the value of
 // Resource.Id.NAME), text, hint, visibility, orientation, layout_width, layout_height,
-// layout_weight, background and src ("@drawable/NAME").
+// background and src ("@drawable/NAME").
 using System;
 using System.Globalization;
 using System.Linq;
@@ -134,10 +134,9 @@ namespace Android.Views {
 			if (A ("layout_width") != null || A ("layout_height") != null) {
 				int w = Size (A ("layout_width")), h = Size (A ("layout_height"));
 				ViewGroup.LayoutParams lp;
-				if (parent is LinearLayout) {
-					float.TryParse (A ("layout_weight") ?? "0", NumberStyles.Float, CultureInfo.InvariantCulture, out var weight);
-					lp = new LinearLayout.LayoutParams (w, h, weight);
-				} else if (parent is RelativeLayout)
+				if (parent is LinearLayout)
+					lp = new LinearLayout.LayoutParams (w, h);
+				else if (parent is RelativeLayout)
 					lp = new RelativeLayout.LayoutParams (w, h);
 				else if (parent is FrameLayout)
 					lp = new FrameLayout.LayoutParams (w, h);

@@ -53,19 +53,16 @@ namespace Android.Views {
 	}
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	/// <summary>A touch. The screen here taps through Click handlers, so no touch is ever made:
+	/// the type is there for the app's touch handlers.</summary>
 	public sealed class MotionEvent : Java.Lang.Object {
 		MotionEvent ()
 		{
 		}
 
-		public MotionEventActions Action { get; private set; }
-		public float RawX { get; private set; }
-		public float RawY { get; private set; }
-
-		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
-		{
-			return new MotionEvent { Action = action, RawX = x, RawY = y };
-		}
+		public MotionEventActions Action { get; }
+		public float RawX { get; }
+		public float RawY { get; }
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
@@ -82,10 +79,6 @@ namespace Android.Views {
 		}
 
 		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context)
-		{
-		}
-
-		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 
@@ -112,7 +105,6 @@ namespace Android.Views {
 
 		public IViewParent Parent { get; internal set; }
 
-		public int PaddingLeft { get; private set; }
 		public int PaddingTop { get; private set; }
 		public int PaddingRight { get; private set; }
 		public int PaddingBottom { get; private set; }
@@ -123,10 +115,11 @@ namespace Android.Views {
 		public bool HorizontalScrollBarEnabled { get; set; } = true;
 		public bool VerticalScrollBarEnabled { get; set; } = true;
 
-		public int Left { get; private set; }
-		public int Top { get; private set; }
-		public int Width { get; private set; }
-		public int Height { get; private set; }
+		// No layout pass runs here: every view is at 0,0 with no size.
+		public int Left { get; }
+		public int Top { get; }
+		public int Width { get; }
+		public int Height { get; }
 		public int MeasuredWidth => Width;
 		public int MeasuredHeight => Height;
 
@@ -144,7 +137,6 @@ namespace Android.Views {
 
 		public virtual void SetPadding (int left, int top, int right, int bottom)
 		{
-			PaddingLeft = left;
 			PaddingTop = top;
 			PaddingRight = right;
 			PaddingBottom = bottom;
@@ -156,16 +148,7 @@ namespace Android.Views {
 
 		public virtual void SetBackgroundResource (int resid)
 		{
-			Background = resid == 0 ? null : new ResourceDrawable (resid);
-		}
-
-		/// <summary>Places the view; the host calls it for the sizes it knows.</summary>
-		public void Layout (int l, int t, int r, int b)
-		{
-			Left = l;
-			Top = t;
-			Width = r - l;
-			Height = b - t;
+			Background = resid == 0 ? null : new ResourceDrawable ();
 		}
 
 		public virtual void ScrollTo (int x, int y)
@@ -290,16 +273,6 @@ namespace Android.Views {
 		{
 		}
 
-		protected ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
-		{
-		}
-
-		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		IViewParent IViewParent.Parent => Parent;
-
 		public int ChildCount => children.Count;
 
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
@@ -401,7 +374,6 @@ namespace Android.Views {
 			public int LeftMargin { get; set; }
 			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
 		}
 	}
 
@@ -423,11 +395,12 @@ namespace Android.Views {
 			set => attributes = value;
 		}
 
-		public SoftInput SoftInputMode { get; private set; }
-
 		public void SetGravity (GravityFlags gravity) => attributes.Gravity = gravity;
 
-		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
+		/// <summary>There is no soft keyboard here.</summary>
+		public void SetSoftInputMode (SoftInput mode)
+		{
+		}
 
 		internal void SetContentView (View view)
 		{
@@ -460,11 +433,5 @@ namespace Android.Views {
 
 	/// <summary>The drawable a view shows from a resource id (nothing is drawn here).</summary>
 	sealed class ResourceDrawable : Drawable {
-		public ResourceDrawable (int id)
-		{
-			ResourceId = id;
-		}
-
-		public int ResourceId { get; }
 	}
 }

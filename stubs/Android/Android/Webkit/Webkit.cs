@@ -1,6 +1,6 @@
-// Stand-in for Android's android.webkit package (Mono.Android): a WebView keeps the URL or HTML
-// it was given and tells its WebViewClient that the page started and finished loading. No page
-// is fetched or run.
+// Stand-in for Android's android.webkit package (Mono.Android): a WebView keeps the URL it was
+// given (an HTML string's base URL) and tells its WebViewClient that the page started and
+// finished loading. No page is fetched or run.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -43,8 +43,6 @@ namespace Android.Webkit {
 
 		public string Url { get; private set; }
 
-		public string Data { get; private set; }
-
 		/// <summary>Objects scripts may call, by the name they see.</summary>
 		public IDictionary<string, Java.Lang.Object> JavascriptInterfaces { get; } = new Dictionary<string, Java.Lang.Object> ();
 
@@ -60,14 +58,12 @@ namespace Android.Webkit {
 			if (client.ShouldOverrideUrlLoading (this, url))
 				return;
 			Url = url;
-			Data = null;
 			Loaded ();
 		}
 
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
 		{
 			Url = baseUrl;
-			Data = data;
 			Loaded ();
 		}
 
@@ -87,15 +83,8 @@ namespace Java.Interop {
 	/// <summary>Exports a managed method to Java under a name (scripts of a WebView call it).</summary>
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor)]
 	public sealed class ExportAttribute : Attribute {
-		public ExportAttribute ()
-		{
-		}
-
 		public ExportAttribute (string name)
 		{
-			Name = name;
 		}
-
-		public string Name { get; }
 	}
 }

@@ -25,18 +25,13 @@ namespace Android.Widget {
 
 	public enum ToastLength {
 		Short = 0,
-		Long = 1,
 	}
 
 	public enum ScrollState {
 		Idle = 0,
-		TouchScroll = 1,
-		Fling = 2,
 	}
 
 	public enum ChoiceMode {
-		None = 0,
-		Single = 1,
 		Multiple = 2,
 	}
 
@@ -46,7 +41,6 @@ namespace Android.Widget {
 
 		public TextView (Context context) : base (context) { }
 		public TextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		/// <summary>The text; setting it raises TextChanged.</summary>
 		public string Text {
@@ -67,16 +61,6 @@ namespace Android.Widget {
 
 		public float TextSize { get; private set; } = 14;
 
-		public Color CurrentTextColor { get; private set; } = Color.Black;
-
-		public bool SingleLine { get; private set; }
-
-		public int MaxLines { get; private set; } = int.MaxValue;
-
-		public int MinLines { get; private set; }
-
-		public int MaxHeight { get; private set; } = int.MaxValue;
-
 		public TextUtils.TruncateAt Ellipsize { get; set; }
 
 		public TextPaint Paint { get; } = new TextPaint ();
@@ -96,35 +80,22 @@ namespace Android.Widget {
 			TextSize = TypedValue.ApplyDimension (unit, size, m) / m.ScaledDensity;
 		}
 
-		public void SetTextColor (Color color) => CurrentTextColor = color;
+		// How the text is drawn (colour, lines, spacing): nothing is drawn here, and nothing
+		// reads it back.
+		public void SetTextColor (Color color) { }
 
-		public void SetSingleLine (bool singleLine)
-		{
-			SingleLine = singleLine;
-			if (singleLine)
-				MaxLines = 1;
-		}
+		public void SetSingleLine (bool singleLine) { }
 
-		public void SetMaxLines (int maxLines) => MaxLines = maxLines;
+		public void SetMaxLines (int maxLines) { }
 
-		public void SetMinLines (int minLines) => MinLines = minLines;
+		public void SetMinLines (int minLines) { }
 
-		public void SetMaxHeight (int maxHeight) => MaxHeight = maxHeight;
+		public void SetMaxHeight (int maxHeight) { }
 
-		public void SetLineSpacing (float add, float mult)
-		{
-			LineSpacingExtra = add;
-			LineSpacingMultiplier = mult;
-		}
-
-		public float LineSpacingExtra { get; private set; }
-
-		public float LineSpacingMultiplier { get; private set; } = 1;
+		public void SetLineSpacing (float add, float mult) { }
 
 		public enum BufferType {
 			Normal = 0,
-			Spannable = 1,
-			Editable = 2,
 		}
 	}
 
@@ -148,8 +119,6 @@ namespace Android.Widget {
 
 		public Drawable Drawable { get; private set; }
 
-		public ScaleType CurrentScaleType { get; private set; } = ScaleType.FitCenter;
-
 		public virtual void SetImageBitmap (Bitmap bm)
 		{
 			Drawable = bm == null ? null : new BitmapDrawable (bm);
@@ -158,17 +127,12 @@ namespace Android.Widget {
 
 		public virtual void SetImageResource (int resId)
 		{
-			Drawable = resId == 0 ? null : new ResourceDrawable (resId);
+			Drawable = resId == 0 ? null : new ResourceDrawable ();
 			Invalidate ();
 		}
 
-		public virtual void SetImageDrawable (Drawable drawable)
-		{
-			Drawable = drawable;
-			Invalidate ();
-		}
-
-		public void SetScaleType (ScaleType scaleType) => CurrentScaleType = scaleType;
+		/// <summary>Nothing is drawn here, so the scale changes nothing.</summary>
+		public void SetScaleType (ScaleType scaleType) { }
 
 		[Register ("android/widget/ImageView$ScaleType", DoNotGenerateAcw = true)]
 		public sealed class ScaleType : Java.Lang.Object {
@@ -211,10 +175,7 @@ namespace Android.Widget {
 
 			public LayoutParams (int width, int height, float weight) : base (width, height)
 			{
-				Weight = weight;
 			}
-
-			public float Weight { get; set; }
 		}
 	}
 
@@ -263,25 +224,21 @@ namespace Android.Widget {
 		public int Width { get; set; }
 		public int Height { get; set; }
 		public View ContentView { get; set; }
-		public Drawable BackgroundDrawable { get; private set; }
 		public bool Focusable { get; set; }
 		public bool OutsideTouchable { get; set; }
-		public bool IsShowing { get; private set; }
-		public View Anchor { get; private set; }
 
-		public void SetBackgroundDrawable (Drawable background) => BackgroundDrawable = background;
+		public void SetBackgroundDrawable (Drawable background)
+		{
+		}
 
+		/// <summary>The screen stand-in lists activities and dialogs only: a popup is not shown.</summary>
 		public void ShowAsDropDown (View anchor)
 		{
-			Anchor = anchor;
-			IsShowing = true;
 		}
 
 		public void Update ()
 		{
 		}
-
-		public void Dismiss () => IsShowing = false;
 	}
 
 	/// <summary>Shown toasts go to Host.Toasts.</summary>
@@ -346,30 +303,21 @@ namespace Android.Widget {
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
 	public abstract class AdapterView : ViewGroup {
 		protected AdapterView (Context context) : base (context) { }
-		protected AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public class ItemClickEventArgs : EventArgs {
-			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
+			public ItemClickEventArgs (int position)
 			{
-				Parent = parent;
-				View = view;
 				Position = position;
-				Id = id;
 			}
 
-			public AdapterView Parent { get; }
-			public View View { get; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 
+		/// <summary>No long press reaches a list here (the screen stand-in taps only).</summary>
 		public class ItemLongClickEventArgs : ItemClickEventArgs {
-			public ItemLongClickEventArgs (bool handled, AdapterView parent, View view, int position, long id) : base (parent, view, position, id)
+			ItemLongClickEventArgs (int position) : base (position)
 			{
-				Handled = handled;
 			}
-
-			public bool Handled { get; set; }
 		}
 	}
 
@@ -381,7 +329,6 @@ namespace Android.Widget {
 		readonly SparseBooleanArray checkedPositions = new SparseBooleanArray ();
 
 		protected AbsListView (Context context) : base (context) { }
-		protected AbsListView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public virtual IListAdapter Adapter {
 			get => adapter;
@@ -449,19 +396,8 @@ namespace Android.Widget {
 			var click = ItemClick;
 			if (click == null)
 				return ChoiceMode == ChoiceMode.Multiple;
-			click (this, new ItemClickEventArgs (this, view, position, id));
+			click (this, new ItemClickEventArgs (position));
 			return true;
-		}
-
-		/// <summary>A long press on row position.</summary>
-		public bool PerformItemLongClick (View view, int position, long id)
-		{
-			var click = ItemLongClick;
-			if (click == null)
-				return false;
-			var e = new ItemLongClickEventArgs (true, this, view, position, id);
-			click (this, e);
-			return e.Handled;
 		}
 
 		[Register ("android/widget/AbsListView$OnScrollListener", "", "Android.Widget.AbsListView/IOnScrollListenerInvoker")]
@@ -486,8 +422,9 @@ namespace Android.Widget {
 
 		public int DividerHeight { get; set; } = 1;
 
-		public int SelectorResource { get; private set; }
-
-		public void SetSelector (int resID) => SelectorResource = resID;
+		/// <summary>Nothing is drawn here, so the selector changes nothing.</summary>
+		public void SetSelector (int resID)
+		{
+		}
 	}
 }
