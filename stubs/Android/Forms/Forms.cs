@@ -27,8 +27,6 @@ namespace Xamarin.Forms {
 		/// <summary>The activity that called Init.</summary>
 		public static AContext Context { get; private set; }
 
-		public static bool IsInitialized => initialized;
-
 		public static void Init (AContext activity, ABundle bundle)
 		{
 			Context = activity;

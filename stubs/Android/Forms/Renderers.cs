@@ -46,7 +46,6 @@ namespace Xamarin.Forms.Platform.Android {
 		VisualElement Element { get; }
 		AViewGroup ViewGroup { get; }
 		AView View { get; }
-		event EventHandler<VisualElementChangedEventArgs> ElementChanged;
 		void SetElement (VisualElement element);
 		void UpdateLayout ();
 	}
@@ -211,8 +210,6 @@ namespace Xamarin.Forms.Platform.Android {
 
 		protected bool AutoPackage { get; set; } = true;
 
-		public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		void IVisualElementRenderer.SetElement (VisualElement element) => SetElement ((TElement) element);
 
 		public void SetElement (TElement element)
@@ -226,7 +223,6 @@ namespace Xamarin.Forms.Platform.Android {
 
 		protected virtual void OnElementChanged (ElementChangedEventArgs<TElement> e)
 		{
-			ElementChanged?.Invoke (this, new VisualElementChangedEventArgs (e.OldElement, e.NewElement));
 		}
 
 		protected virtual void OnElementPropertyChanged (object sender, PropertyChangedEventArgs e)
@@ -249,7 +245,6 @@ namespace Xamarin.Forms.Platform.Android {
 	/// children's renderers.</summary>
 	public class DefaultRenderer : VisualElementRenderer<View> {
 		public DefaultRenderer (AContext context) : base (context) { }
-		public DefaultRenderer () { }
 	}
 
 	public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView {
@@ -602,8 +597,6 @@ namespace Xamarin.Forms.Platform.Android {
 
 		public AView View => this;
 
-		public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-
 		public void SetElement (VisualElement element)
 		{
 			var old = core.Swap (element, this);
@@ -614,7 +607,6 @@ namespace Xamarin.Forms.Platform.Android {
 
 		protected virtual void OnElementChanged (VisualElementChangedEventArgs e)
 		{
-			ElementChanged?.Invoke (this, e);
 		}
 
 		public void UpdateLayout ()

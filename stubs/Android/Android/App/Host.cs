@@ -354,9 +354,7 @@ namespace Android.App {
 		}
 
 		static readonly Dictionary<string, string> kinds = new Dictionary<string, string> {
-			{ "layout", "Layout" }, { "id", "Id" }, { "drawable", "Drawable" }, { "style", "Style" },
-			{ "string", "String" }, { "dimen", "Dimension" }, { "bool", "Boolean" }, { "color", "Color" },
-			{ "integer", "Integer" }, { "attr", "Attribute" },
+			{ "layout", "Layout" }, { "id", "Id" }, { "drawable", "Drawable" },
 		};
 
 		static Type resource;

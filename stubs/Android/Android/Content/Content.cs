@@ -100,15 +100,10 @@ namespace Android.Content {
 
 		public Android.Net.Uri Data { get; set; }
 
-		public ActivityFlags Flags { get; set; }
-
 		public Bundle Extras { get; } = new Bundle ();
 
-		public Intent SetFlags (ActivityFlags flags)
-		{
-			Flags = flags;
-			return this;
-		}
+		/// <summary>The host runs one task: NEW_TASK changes nothing.</summary>
+		public Intent SetFlags (ActivityFlags flags) => this;
 
 		public Intent PutExtra (string name, string[] value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);

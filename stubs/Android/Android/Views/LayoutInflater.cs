@@ -58,7 +58,7 @@ namespace Android.Views {
 			var type = FindType (e.Name.LocalName);
 			if (type == null)
 				throw new InvalidOperationException ("Binary XML: Error inflating class " + e.Name.LocalName);
-			var attrs = new XmlAttributeSet (e);
+			var attrs = new XmlAttributeSet ();
 			var ctor = type.GetConstructor (new[] { typeof (Context), typeof (IAttributeSet) });
 			var view = (View) (ctor != null ? ctor.Invoke (new object[] { context, attrs }) : Activator.CreateInstance (type, context));
 			Apply (view, e, parent);
@@ -170,16 +170,9 @@ namespace Android.Views {
 			return (int) TypedValue.ApplyDimension (unit, n, m);
 		}
 
-		/// <summary>The attributes of one layout element.</summary>
+		/// <summary>The attributes a view's constructor gets; the views read none (Apply sets what
+		/// the element names).</summary>
 		sealed class XmlAttributeSet : Java.Lang.Object, IAttributeSet {
-			readonly XElement element;
-
-			public XmlAttributeSet (XElement element)
-			{
-				this.element = element;
-			}
-
-			public string GetAttributeValue (string ns, string name) => (string) element.Attribute (XNamespace.Get (ns) + name);
 		}
 	}
 }

@@ -19,10 +19,7 @@ namespace Android.Views {
 
 	[Flags]
 	public enum GravityFlags {
-		NoGravity = 0,
-		CenterHorizontal = 1,
 		Left = 3,
-		Right = 5,
 		CenterVertical = 16,
 		Top = 48,
 		Bottom = 80,
@@ -31,7 +28,6 @@ namespace Android.Views {
 
 	[Flags]
 	public enum SoftInput {
-		StateUnspecified = 0,
 		StateVisible = 4,
 	}
 
@@ -44,7 +40,6 @@ namespace Android.Views {
 
 	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
 	public interface IViewParent : IJavaObject {
-		IViewParent Parent { get; }
 		void RequestDisallowInterceptTouchEvent (bool disallowIntercept);
 	}
 
@@ -395,7 +390,10 @@ namespace Android.Views {
 			set => attributes = value;
 		}
 
-		public void SetGravity (GravityFlags gravity) => attributes.Gravity = gravity;
+		/// <summary>Where the window sits on the screen: nothing is placed here.</summary>
+		public void SetGravity (GravityFlags gravity)
+		{
+		}
 
 		/// <summary>There is no soft keyboard here.</summary>
 		public void SetSoftInputMode (SoftInput mode)
@@ -417,7 +415,6 @@ namespace Android.Views {
 
 		public int X { get; set; }
 		public int Y { get; set; }
-		public GravityFlags Gravity { get; set; }
 	}
 
 	[Register ("android/view/ViewConfiguration", DoNotGenerateAcw = true)]

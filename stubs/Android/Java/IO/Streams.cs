@@ -10,11 +10,6 @@ namespace Java.IO {
 	public interface ISerializable : IJavaObject {
 	}
 
-	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
-	public interface ICloseable : IJavaObject {
-		void Close ();
-	}
-
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
 	public class IOException : Java.Lang.Exception {
 		public IOException (string message) : base (message) { }
