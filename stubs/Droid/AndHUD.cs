@@ -1,7 +1,7 @@
 // Stands in for AndHUD (AndroidHUD.AndHUD): the progress / message HUD the app shows over the
 // screen while it loads, and its short success message. The HUD is an Android dialog (it is in
-// the Android stand-in's open dialogs while shown) holding a text view with the message; Status,
-// Progress and CurrentDialog tell what it shows now.
+// the Android stand-in's open dialogs while shown) holding a text view with the message;
+// CurrentDialog is the HUD shown now.
 using System;
 using Android.App;
 using Android.Content;
@@ -24,7 +24,6 @@ namespace AndroidHUD
     public enum MaskType
     {
         None = 1,
-        Clear = 2,
         Black = 3
     }
 
@@ -41,17 +40,6 @@ namespace AndroidHUD
 
         /// <summary>The HUD shown now, null when none.</summary>
         public Dialog CurrentDialog { get; private set; }
-
-        /// <summary>The message of the HUD shown now.</summary>
-        public string Status { get; private set; }
-
-        /// <summary>The percentage shown, -1 for a spinner (and for a success message).</summary>
-        public int Progress { get; private set; }
-
-        public MaskType MaskType { get; private set; }
-
-        /// <summary>Whether the HUD shown now is a success message.</summary>
-        public bool IsSuccess { get; private set; }
 
         /// <summary>Shows the message with a spinner (progress -1) or a percentage; a HUD already
         /// shown takes the new message instead. With a timeout it goes away after that time;
@@ -75,9 +63,6 @@ namespace AndroidHUD
             {
                 dialog = CurrentDialog;
                 CurrentDialog = null;
-                Status = null;
-                Progress = -1;
-                IsSuccess = false;
             }
             if (dialog != null)
             {
@@ -114,10 +99,6 @@ namespace AndroidHUD
                     CurrentDialog = dialog;
                     isNew = true;
                 }
-                Status = status;
-                Progress = progress;
-                MaskType = maskType;
-                IsSuccess = success;
                 click = clickCallback;
                 shown = ++generation;
                 var statusText = statusView;

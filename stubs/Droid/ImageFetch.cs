@@ -1,4 +1,4 @@
-// Shared by the Universal Image Loader and Glide stand-ins (UniversalImageLoader.cs, Glide.cs):
+// Part of the stand-ins for Universal Image Loader and Glide (UniversalImageLoader.cs, Glide.cs):
 // fetching an image by its address and handing results to Android's main thread.
 using System;
 using System.IO;

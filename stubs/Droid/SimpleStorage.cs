@@ -1,7 +1,7 @@
 // Stands in for PerpetualEngine's SimpleStorage (PerpetualEngine.Storage.SimpleStorage): a
 // key-value store of strings kept in a file. SetContext (once, at start) points it at the app's
 // files folder; EditGroup(name) opens the group kept in files/simplestorage/<name>.json there.
-// 003 calls only SetContext; Get, Put, HasKey and Delete are the store itself.
+// 003's StorageCache keeps its values in the group "StorageCache".
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -135,16 +135,16 @@ namespace Com.Nostra13.Universalimageloader.Core
                 }
                 if (bitmap == null)
                 {
-                    fail = new FailReason(FailReason.FailType.DecodingError, null);
+                    fail = new FailReason();
                 }
                 else if (options.bitmapConfig != null && options.bitmapConfig != bitmap.BitmapConfig)
                 {
                     bitmap = bitmap.Copy(options.bitmapConfig, false);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                fail = new FailReason(FailReason.FailType.IoError, e);
+                fail = new FailReason();
             }
             if (bitmap != null && options.cacheInMemory)
             {
@@ -324,23 +324,11 @@ namespace Com.Nostra13.Universalimageloader.Core.Assist
         Lifo
     }
 
-    /// <summary>Why an image could not be shown.</summary>
+    /// <summary>Why an image could not be shown (the app's listeners read nothing from it).</summary>
     public class FailReason
     {
-        internal FailReason(FailType type, Exception cause)
+        internal FailReason()
         {
-            Type = type;
-            Cause = cause;
-        }
-
-        public FailType Type { get; private set; }
-
-        public Exception Cause { get; private set; }
-
-        public enum FailType
-        {
-            IoError,
-            DecodingError
         }
     }
 }

@@ -13,8 +13,6 @@ namespace XLabs.Ioc
         IDependencyContainer Register<T, TImpl>() where T : class where TImpl : class, T, new();
 
         IDependencyContainer Register<T>(Func<IResolver, T> func) where T : class;
-
-        IResolver GetResolver();
     }
 
     /// <summary>One registration per service type, the last one wins. An instance is handed out
