@@ -1,6 +1,6 @@
 // Stand-in for Android's android.widget package (Mono.Android): text views keep their text and
-// raise TextChanged, lists show their adapter's rows as child views and raise ItemClick /
-// ItemLongClick, toasts go to Host.Toasts. Nothing is drawn.
+// raise TextChanged, lists show their adapter's rows as child views and raise ItemClick, toasts
+// go to Host.Toasts. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using Android.App;
