@@ -105,7 +105,7 @@ namespace StubServer
                 {
                     return Reply.Fail("用户名或密码错误");
                 }
-                return Reply.Ok(UserModel(c, employer, sale, st.NewSession(employer.Id).Token));
+                return Reply.Ok(UserModel(c, employer, sale, st.NewSession(employer.Id, sale.Id).Token));
             }
             var user = st.Users.FirstOrDefault(u => u.UserAccount == name || u.Phone == name);
             if (user == null || user.Pwd != pwd)

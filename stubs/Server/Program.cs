@@ -6,6 +6,7 @@
 //
 // The port comes from --port, else 5080 (0 picks a free one). The first line written is
 // "StubServer listening on http://127.0.0.1:PORT".
+// Pictures the app uploads are kept in Store and served back under /images/.
 // Requests are read the way the app sends them: the query string, plus a form or a text body
 // "a=1&b=2" taken as it is (nothing is URL-decoded, '+' stays '+').
 // Paths match case-insensitively; every handled call answers HTTP 200 (JSON, or plain text where
@@ -15,6 +16,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -32,6 +34,8 @@ namespace StubServer
     public class Call
     {
         public Dictionary<string, string> P;
+        /// <summary>The files of a multipart body, in order.</summary>
+        public List<byte[]> Files = new List<byte[]>();
         public Session Session;
         public Store Store;
         public string Base;
@@ -56,6 +60,12 @@ namespace StubServer
         public Account User
         {
             get { return Session == null ? null : Store.User(Session.UserId); }
+        }
+
+        /// <summary>The logged-in salesperson, null for a user.</summary>
+        public Sales Sale
+        {
+            get { return Session == null ? null : Store.Sales.FirstOrDefault(s => s.Id == Session.SalesId); }
         }
 
         public string Image(string file)
@@ -118,7 +128,14 @@ namespace StubServer
             app.Lifetime.ApplicationStarted.Register(() =>
                 Console.WriteLine("StubServer listening on " + string.Join(", ", app.Urls)));
 
-            app.MapGet("/images/{file}", (string file) => Results.Bytes(Png.Plain(file), "image/png"));
+            app.MapGet("/images/{file}", (string file) =>
+            {
+                lock (store)
+                {
+                    return store.Uploads.TryGetValue(file, out var picture)
+                        ? Results.Bytes(picture, "image/jpeg") : Results.Bytes(Png.Plain(file), "image/png");
+                }
+            });
 
             app.Map("/{**path}", async ctx =>
             {
@@ -132,6 +149,7 @@ namespace StubServer
                 var call = new Call
                 {
                     P = await ReadParams(ctx.Request),
+                    Files = await ReadFiles(ctx.Request),
                     Store = store,
                     Base = "http://" + ctx.Request.Host + "/",
                 };
@@ -153,6 +171,21 @@ namespace StubServer
                 }
             });
             return app;
+        }
+
+        static async Task<List<byte[]>> ReadFiles(HttpRequest request)
+        {
+            var files = new List<byte[]>();
+            if (request.HasFormContentType)
+            {
+                foreach (var f in (await request.ReadFormAsync()).Files)
+                {
+                    var data = new MemoryStream();
+                    await f.CopyToAsync(data);
+                    files.Add(data.ToArray());
+                }
+            }
+            return files;
         }
 
         /// <summary>

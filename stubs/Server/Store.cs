@@ -132,11 +132,12 @@ namespace StubServer
         public int CityId { get; set; }
     }
 
-    /// <summary>A login: the token the app sends; for a salesperson it names the employer.</summary>
+    /// <summary>A login: the token the app sends; for a salesperson it names the employer and SalesId him.</summary>
     public class Session
     {
         public string Token { get; set; }
         public int UserId { get; set; }
+        public int SalesId { get; set; }
     }
 
     /// <summary>A code sent out during registration: the captcha (Key = its token) or SMS (Key = phone).</summary>
@@ -175,6 +176,8 @@ namespace StubServer
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
         public List<SentCode> SmsCodes { get; } = new List<SentCode>();
         public List<Feedback> Feedbacks { get; } = new List<Feedback>();
+        /// <summary>Pictures the app uploaded, by the file name they are served under in /images/.</summary>
+        public Dictionary<string, byte[]> Uploads { get; } = new Dictionary<string, byte[]>();
         public Random Random { get; } = new Random();
 
         public static Store Load(string path)
@@ -231,16 +234,25 @@ namespace StubServer
             return string.Empty;
         }
 
-        public Session NewSession(int userId)
+        public Session NewSession(int userId, int salesId = 0)
         {
             var s = new Session
             {
                 // Letters first, so the app never takes it for a number (it logs those out).
                 Token = "tk" + Guid.NewGuid().ToString("N"),
                 UserId = userId,
+                SalesId = salesId,
             };
             Sessions[s.Token] = s;
             return s;
+        }
+
+        /// <summary>Keeps an uploaded picture; returns the file name it is served under.</summary>
+        public string Keep(byte[] picture)
+        {
+            var name = "up" + Guid.NewGuid().ToString("N") + ".jpg";
+            Uploads[name] = picture;
+            return name;
         }
 
         /// <summary>A code of the given number of digits.</summary>

@@ -5,20 +5,11 @@ namespace Lorsalia.ZenroLia.Tests
 	// Account jobs from the start, through the screen, against the stub server's seeded accounts.
 	public class AccountTests
 	{
-		static void LogIn (Phone phone, string name, string password)
-		{
-			phone.Do ("tab 3");
-			phone.Tap ("点击登录");
-			phone.Type ("用户名", name);
-			phone.Type ("密码", password);
-			phone.Tap ("登 录");
-		}
-
 		[Fact]
 		public void ASeededUserLogsInAndTheManagementTabShowsThem ()
 		{
 			using (var phone = new Phone ()) {
-				LogIn (phone, "13800000001", "123456");
+				phone.LogIn ("13800000001");
 				phone.Do ("tab 3");
 				Assert.Contains ("page UserInfoView", phone.Screen);
 				Assert.Contains ("昵称：张三", phone.Screen);
@@ -30,14 +21,7 @@ namespace Lorsalia.ZenroLia.Tests
 		public void ASalespersonLogsInWithTheirEmployersName ()
 		{
 			using (var phone = new Phone ()) {
-				phone.Do ("tab 3");
-				phone.Tap ("点击登录");
-				phone.Tap ("tap \"用户\"");
-				phone.Tap ("业务员");
-				phone.Type ("用户名", "xs001");
-				phone.Type ("密码", "123456");
-				phone.Type ("商户名称", "成都优品商贸");
-				phone.Tap ("登 录");
+				phone.LogInSales ("xs001", "成都优品商贸");
 				phone.Do ("tab 3");
 				Assert.Contains ("姓名：李业务", phone.Screen);
 				Assert.Contains ("添加下线客户", phone.Screen);
@@ -48,7 +32,7 @@ namespace Lorsalia.ZenroLia.Tests
 		public void AWrongPasswordShowsTheServersMessageAndStaysOnTheLoginPage ()
 		{
 			using (var phone = new Phone ()) {
-				LogIn (phone, "13800000001", "654321");
+				phone.LogIn ("13800000001", "654321");
 				Assert.Contains ("page LoginPage", phone.Screen);
 				Assert.Contains ("用户名或密码错误", phone.Screen);
 			}

@@ -97,6 +97,29 @@ namespace Lorsalia.ZenroLia.Tests
 
 		public string Type (string field, string text) => Do ("type " + Number (field) + " " + text);
 
+		/// <summary>Logs a user in from the management tab (seed password 123456).</summary>
+		public string LogIn (string name, string password = "123456")
+		{
+			Do ("tab 3");
+			Tap ("点击登录");
+			Type ("用户名", name);
+			Type ("密码", password);
+			return Tap ("登 录");
+		}
+
+		/// <summary>Logs a salesperson in with his employer's name.</summary>
+		public string LogInSales (string name, string employer, string password = "123456")
+		{
+			Do ("tab 3");
+			Tap ("点击登录");
+			Tap ("tap \"用户\"");
+			Tap ("业务员");
+			Type ("用户名", name);
+			Type ("密码", password);
+			Type ("商户名称", employer);
+			return Tap ("登 录");
+		}
+
 		/// <summary>The code in the server's last log line that holds the text (the image and SMS
 		/// codes it 'sends' are logged as "TEXT ...: CODE").</summary>
 		public string LoggedCode (string text)
