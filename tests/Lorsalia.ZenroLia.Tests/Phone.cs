@@ -78,7 +78,7 @@ namespace Lorsalia.ZenroLia.Tests
 			return screen.Result;
 		}
 
-		/// <summary>Types one screen command (tap N, type N text, select N, tab N, back).</summary>
+		/// <summary>Types one screen command (tap N, press N, type N text, select N, tab N, back).</summary>
 		public string Do (string command)
 		{
 			app.StandardInput.WriteLine (command);
@@ -94,6 +94,9 @@ namespace Lorsalia.ZenroLia.Tests
 		}
 
 		public string Tap (string text) => Do ("tap " + Number (text));
+
+		/// <summary>Long-presses the first element whose line holds the text.</summary>
+		public string Press (string text) => Do ("press " + Number (text));
 
 		public string Type (string field, string text) => Do ("type " + Number (field) + " " + text);
 

@@ -2,7 +2,7 @@
 // reads what the top activity shows, numbered: the Forms page's title, its visible labels,
 // entries, buttons, list rows and tappable views; native views with a Click handler; the tab bar;
 // the open dialog (an AlertDialog, a HUD ...); new toasts. It delivers what a finger does to the
-// element's own handlers: a tap, typed text, a list row selected, Back.
+// element's own handlers: a tap, a long press, typed text, a list row selected, Back.
 //
 // Rules:
 // - Visible: IsVisible on a Forms element and its ancestors, Visibility Visible on a native view
@@ -17,6 +17,8 @@
 //   there), else the list row (ListView.NotifyRowTapped, as Forms does: SelectedItem, the cell's
 //   Tapped and command, ItemTapped); natively the nearest view with a Click handler
 //   (PerformClick) or the list row (PerformItemClick). Disabled elements take nothing.
+// - A long press (press N) goes to the nearest Forms view at or above the one pressed with a
+//   ClickGestureRecognizer for the secondary button (MR.Gestures' views hang theirs there).
 // - Open dialogs print after the activity, newest last, their numbers going on; the screen below
 //   keeps its numbers (nothing stops a deliberate finger here). Then the toasts, the intents
 //   another app would take, and the crashes that came since the last screen.
@@ -100,9 +102,9 @@ namespace Android.App {
 			}
 		}
 
-		/// <summary>Runs one command on the screen last read (tap N, type N text, select N, back,
-		/// tab N, quit; empty: look again), lets the app settle and reads the screen again. False
-		/// for quit.</summary>
+		/// <summary>Runs one command on the screen last read (tap N, press N, type N text, select N,
+		/// back, tab N, quit; empty: look again), lets the app settle and reads the screen again.
+		/// False for quit.</summary>
 		public static bool Execute (string command)
 		{
 			command = (command ?? "").Trim ();
@@ -132,8 +134,8 @@ namespace Android.App {
 				Host.Post (Host.Back);
 				return null;
 			}
-			if (verb != "tap" && verb != "type" && verb != "select" && verb != "tab")
-				return "commands: tap N | type N text | select N | tab N | back | quit";
+			if (verb != "tap" && verb != "press" && verb != "type" && verb != "select" && verb != "tab")
+				return "commands: tap N | press N | type N text | select N | tab N | back | quit";
 			if (args.Length < 2 || !int.TryParse (args [1], out var n))
 				return verb + " needs a number";
 			var list = verb == "tab" ? tabs : items;
@@ -152,6 +154,9 @@ namespace Android.App {
 				break;
 			case "select":
 				note = Row (it, out action) ? null : n + " is not a list row";
+				break;
+			case "press":
+				note = Press (it, out action);
 				break;
 			default:
 				note = Tap (it, out action);
@@ -199,6 +204,26 @@ namespace Android.App {
 					break;
 			}
 			return Row (it, out action) ? null : "nothing there takes a tap";
+		}
+
+		static string Press (Item it, out Action action)
+		{
+			action = null;
+			for (var e = it.Element; e != null && !(e is F.Cell) && !(e is F.Page); e = e.Parent) {
+				if (e is F.VisualElement ve && !ve.IsEnabled)
+					return "disabled";
+				if (e is F.View v) {
+					var presses = v.GestureRecognizers.OfType<F.ClickGestureRecognizer> ().Where (c => (c.Buttons & F.ButtonsMask.Secondary) != 0).ToArray ();
+					if (presses.Length > 0) {
+						action = () => {
+							foreach (var c in presses)
+								c.SendClicked (v, F.ButtonsMask.Secondary);
+						};
+						return null;
+					}
+				}
+			}
+			return "nothing there takes a long press";
 		}
 
 		/// <summary>The list row the item is in: Forms' NotifyRowTapped, or the native list's
