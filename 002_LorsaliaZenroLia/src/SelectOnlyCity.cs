@@ -97,12 +97,12 @@ namespace Lorsalia.ZenroLia
                         // first page under the new region. Only one model is rebound, and
                         // myAgentModel wins when both are given.
                         myAgentModel.page = 1;
-                        myAgentModel.Bind();
+                        myAgentModel.Bind(true);
                     }
                     else if (searchAgentModel != null)
                     {
                         searchAgentModel.page = 1;
-                        searchAgentModel.Bind();
+                        searchAgentModel.Bind(true);
                     }
                     // The page closes only after the caller's label and list have been updated.
                     AllInterface.NavigationPage.PopPage();
