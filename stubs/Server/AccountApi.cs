@@ -59,7 +59,7 @@ namespace StubServer
         }
 
         /// <summary>The app's UserInformation of an account: the fields BasicInformation shows.</summary>
-        static object Info(Call c, Account u)
+        public static object Info(Call c, Account u)
         {
             var st = c.Store;
             return new

@@ -149,6 +149,44 @@ namespace StubServer
         public bool Used { get; set; }
     }
 
+    /// <summary>
+    /// A partnership in the circle: BuyerId (a merchant or agent) buys from SellerId, its upstream
+    /// (an agent or factory). HzType, the tier 1-3 the seller gave the buyer, chooses the goods'
+    /// Price1-3 the buyer pays; Balance is the buyer's balance with this seller. Status 1 active,
+    /// 0 ended.
+    /// </summary>
+    public class Partnership
+    {
+        public int Id { get; set; }
+        public int SellerId { get; set; }
+        public int BuyerId { get; set; }
+        public int HzType { get; set; }
+        public decimal Balance { get; set; }
+        public int Status { get; set; }
+
+        /// <summary>The goods' price at this partnership's tier (Price1, Price2 or Price3).</summary>
+        public decimal Price(Goods g)
+        {
+            return HzType == 1 ? g.Price1 : HzType == 2 ? g.Price2 : g.Price3;
+        }
+    }
+
+    /// <summary>
+    /// A circle application from FromId to ToId. TypeId 1: the sender asks to become the
+    /// receiver's customer (the receiver picks the tier on accepting); 2: the sender invites the
+    /// receiver to become its customer at tier HzType. Status 0 pending, 1 accepted, 2 rejected.
+    /// </summary>
+    public class PartnerApplication
+    {
+        public int Id { get; set; }
+        public int FromId { get; set; }
+        public int ToId { get; set; }
+        public int TypeId { get; set; }
+        public int HzType { get; set; }
+        public int Status { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
     public class Feedback
     {
         public int UserId { get; set; }
@@ -156,7 +194,7 @@ namespace StubServer
     }
 
     /// <summary>
-    /// All the data. The seed file fills the lists down to Versions; the rest starts empty.
+    /// All the data. The seed file fills the settable lists; the rest start empty.
     /// </summary>
     public class Store
     {
@@ -171,6 +209,8 @@ namespace StubServer
         public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
         /// <summary>Latest app version by appType ("android").</summary>
         public Dictionary<string, string> Versions { get; set; } = new Dictionary<string, string>();
+        public List<Partnership> Partnerships { get; set; } = new List<Partnership>();
+        public List<PartnerApplication> Applications { get; set; } = new List<PartnerApplication>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
@@ -199,6 +239,15 @@ namespace StubServer
         public Account User(int id)
         {
             return Users.FirstOrDefault(u => u.Id == id);
+        }
+
+        /// <summary>
+        /// The buyer's active partnership with the seller, or null; its Price(goods) is the tier
+        /// price the buyer pays for the seller's goods.
+        /// </summary>
+        public Partnership Partner(int buyerId, int sellerId)
+        {
+            return Partnerships.FirstOrDefault(p => p.BuyerId == buyerId && p.SellerId == sellerId && p.Status == 1);
         }
 
         /// <summary>
