@@ -60,6 +60,14 @@ namespace StubServer
         public string CompanyName { get; set; }
         /// <summary>Coins (recharged balance).</summary>
         public decimal LeBi { get; set; }
+        /// <summary>Coins held back from spending.</summary>
+        public decimal FreezeLeBi { get; set; }
+        /// <summary>The last day of the VIP plan; null when never bought.</summary>
+        public DateTime? VipTime { get; set; }
+        /// <summary>Verification pictures (file names under /images/): business licence, ID card, premises.</summary>
+        public string LicenseImage { get; set; }
+        public string IdImage { get; set; }
+        public string PlaceImage { get; set; }
         /// <summary>Discount money a consumer can spend in shops.</summary>
         public decimal YouHuiJin { get; set; }
         public decimal MinDeliveryPrice { get; set; }
@@ -156,7 +164,64 @@ namespace StubServer
     }
 
     /// <summary>
-    /// All the data. The seed file fills the lists down to Versions; the rest starts empty.
+    /// What the shop charges: the plans by Alipay (BaoYue a month of VIP, BaoNian a year,
+    /// Invoicing and FinancialLink per day, Year10 the ten-year bundle) and the coins a daily
+    /// check-in gives (QianDao).
+    /// </summary>
+    public class Prices
+    {
+        public decimal BaoYue { get; set; }
+        public decimal BaoNian { get; set; }
+        public decimal Invoicing { get; set; }
+        public decimal FinancialLink { get; set; }
+        public decimal Year10 { get; set; }
+        public decimal QianDao { get; set; }
+    }
+
+    /// <summary>A change of an account's coins, with what it was for; ids grow with time.</summary>
+    public class LeBiLog
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public string Content { get; set; }
+        public decimal Amount { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A day an account checked in on.</summary>
+    public class CheckIn
+    {
+        public int UserId { get; set; }
+        public DateTime Day { get; set; }
+    }
+
+    /// <summary>
+    /// A payment asked of Alipay (PayType 0 coins, 1 VIP month, 2 VIP year, 3 invoicing days,
+    /// 4 finance days, 5 ten-year bundle; Num the days). Alipay never answers paid here, so each
+    /// stays pending.
+    /// </summary>
+    public class Payment
+    {
+        public int Id { get; set; }
+        public string TradeNo { get; set; }
+        public int UserId { get; set; }
+        public int PayType { get; set; }
+        public int Num { get; set; }
+        public decimal Amount { get; set; }
+        public string Subject { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A friend an account invited (logged, not sent).</summary>
+    public class Invitation
+    {
+        public int UserId { get; set; }
+        public string Phone { get; set; }
+        public string Content { get; set; }
+    }
+
+    /// <summary>
+    /// All the data. The seed file fills what has a setter; the rest starts empty.
     /// </summary>
     public class Store
     {
@@ -171,11 +236,16 @@ namespace StubServer
         public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
         /// <summary>Latest app version by appType ("android").</summary>
         public Dictionary<string, string> Versions { get; set; } = new Dictionary<string, string>();
+        public Prices Prices { get; set; } = new Prices();
+        public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
         public List<SentCode> SmsCodes { get; } = new List<SentCode>();
         public List<Feedback> Feedbacks { get; } = new List<Feedback>();
+        public List<CheckIn> CheckIns { get; } = new List<CheckIn>();
+        public List<Payment> Payments { get; } = new List<Payment>();
+        public List<Invitation> Invitations { get; } = new List<Invitation>();
         /// <summary>Pictures the app uploaded, by the file name they are served under in /images/.</summary>
         public Dictionary<string, byte[]> Uploads { get; } = new Dictionary<string, byte[]>();
         public Random Random { get; } = new Random();
@@ -245,6 +315,20 @@ namespace StubServer
             };
             Sessions[s.Token] = s;
             return s;
+        }
+
+        /// <summary>Adds amount (negative: takes it) to the account's coins and logs why.</summary>
+        public void AddLeBi(Account a, decimal amount, string content)
+        {
+            a.LeBi += amount;
+            LeBiLogs.Add(new LeBiLog
+            {
+                Id = NextId(LeBiLogs, l => l.Id),
+                UserId = a.Id,
+                Content = content,
+                Amount = amount,
+                CreateTime = DateTime.Now,
+            });
         }
 
         /// <summary>Keeps an uploaded picture; returns the file name it is served under.</summary>

@@ -25,7 +25,8 @@ namespace Lorsalia.ZenroLia.Tests
 		public string Host { get; }
 		public string Screen { get; private set; }
 
-		public Phone ()
+		/// <param name="settings">More settings for the app (LORSALIA_PHOTO ...).</param>
+		public Phone (Dictionary<string, string> settings = null)
 		{
 			server = Start ("stubs/Server", "StubServer", "--port 0", null);
 			var ready = new TaskCompletionSource<string> ();
@@ -38,8 +39,9 @@ namespace Lorsalia.ZenroLia.Tests
 			server.BeginOutputReadLine ();
 			Assert.True (ready.Task.Wait (TimeSpan.FromSeconds (60)), "the stub server did not start");
 			Host = ready.Task.Result;
-			app = Start ("examples/Launch", "Launch", "", new Dictionary<string, string> {
-				["LORSALIA_HOST"] = Host, ["LORSALIA_SMTP_HOST"] = "127.0.0.1", ["LORSALIA_DATA_DIR"] = dataDir });
+			var env = new Dictionary<string, string> (settings ?? new Dictionary<string, string> ()) {
+				["LORSALIA_HOST"] = Host, ["LORSALIA_SMTP_HOST"] = "127.0.0.1", ["LORSALIA_DATA_DIR"] = dataDir };
+			app = Start ("examples/Launch", "Launch", "", env);
 			app.ErrorDataReceived += (s, e) => { };
 			app.BeginErrorReadLine ();
 			Screen = Read ();
