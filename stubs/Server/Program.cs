@@ -123,6 +123,7 @@ namespace StubServer
             AccountApi.Map(routes);
             HomeApi.Map(routes);
             CircleApi.Map(routes);
+            UserApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);
