@@ -3,10 +3,12 @@
 // for the phone's GPS and Baidu's location service: once started it tells its listeners, on the
 // main thread, the position in the setting LORSALIA_LOCATION, "latitude,longitude,province,city"
 // (default "30.6598,104.0657,四川省,成都市"; "off" gives no position, like a phone with location
-// off); again every ScanSpan milliseconds while started when ScanSpan is 1000 or more.
+// off; "@FILE" the position written in that file, read at each fix, so writing it moves the
+// phone); again every ScanSpan milliseconds while started when ScanSpan is 1000 or more.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using Android.Content;
 using Android.OS;
 
@@ -175,6 +177,10 @@ namespace Com.Baidu.Location
             if (string.IsNullOrWhiteSpace(setting))
             {
                 setting = DefaultLocation;
+            }
+            else if (setting.StartsWith("@"))
+            {
+                setting = File.Exists(setting.Substring(1)) ? File.ReadAllText(setting.Substring(1)).Trim() : "off";
             }
             var parts = setting.Split(',');
             double latitude, longitude;

@@ -124,6 +124,7 @@ namespace StubServer
             HomeApi.Map(routes);
             CircleApi.Map(routes);
             UserApi.Map(routes);
+            SalesApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);
@@ -175,12 +176,28 @@ namespace StubServer
             return app;
         }
 
+        /// <summary>
+        /// The form of the body. HttpClient sends a multipart body without any part as one empty
+        /// section, which ASP.NET refuses; it is read as an empty form.
+        /// </summary>
+        static async Task<IFormCollection> ReadForm(HttpRequest request)
+        {
+            try
+            {
+                return await request.ReadFormAsync();
+            }
+            catch (InvalidDataException)
+            {
+                return FormCollection.Empty;
+            }
+        }
+
         static async Task<List<byte[]>> ReadFiles(HttpRequest request)
         {
             var files = new List<byte[]>();
             if (request.HasFormContentType)
             {
-                foreach (var f in (await request.ReadFormAsync()).Files)
+                foreach (var f in (await ReadForm(request)).Files)
                 {
                     var data = new MemoryStream();
                     await f.CopyToAsync(data);
@@ -203,7 +220,7 @@ namespace StubServer
             }
             if (request.HasFormContentType)
             {
-                var form = await request.ReadFormAsync();
+                var form = await ReadForm(request);
                 foreach (var f in form)
                 {
                     p[f.Key] = f.Value.ToString();

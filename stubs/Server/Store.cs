@@ -259,6 +259,31 @@ namespace StubServer
     }
 
     /// <summary>
+    /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
+    /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
+    /// without a position), Seconds the countdown waited before signing, Latitude/Longitude the
+    /// position the app sent. StayTime is the last time the phone reported being in range,
+    /// LeaveTime when it reported leaving; the stay runs from SignTime to the later of them.
+    /// </summary>
+    public class SignIn
+    {
+        public int Id { get; set; }
+        public int SalesId { get; set; }
+        public int CustomerId { get; set; }
+        public int TypeId { get; set; }
+        public string Content { get; set; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
+        public int Distance { get; set; }
+        public int Seconds { get; set; }
+        /// <summary>Photo file names, served under /images/.</summary>
+        public List<string> Images { get; set; } = new List<string>();
+        public DateTime SignTime { get; set; }
+        public DateTime? StayTime { get; set; }
+        public DateTime? LeaveTime { get; set; }
+    }
+
+    /// <summary>
     /// All the data. The seed file fills what has a setter; the rest starts empty.
     /// </summary>
     public class Store
@@ -278,6 +303,9 @@ namespace StubServer
         public List<PartnerApplication> Applications { get; set; } = new List<PartnerApplication>();
         public Prices Prices { get; set; } = new Prices();
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
+        public List<SignIn> SignIns { get; set; } = new List<SignIn>();
+        /// <summary>Metres from a customer within which a salesperson may sign in by location.</summary>
+        public int SignDistance { get; set; } = 100;
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
