@@ -123,6 +123,55 @@ namespace StubServer
         public bool IsFeatured { get; set; }
         public bool IsDelivery { get; set; }
         public int SoldNum { get; set; }
+        /// <summary>
+        /// The DM advert the owner booked (paid in LeBi): 0 none, 1 新品, 2 促销, 3 热卖, 4 抢购
+        /// (the names goods lists show as DmName).
+        /// </summary>
+        public short DmTypeId { get; set; }
+        /// <summary>
+        /// A coupon the owner offers on this goods: QuanPrice yuan off, QuanNum coupons left
+        /// (each paid for in LeBi when set).
+        /// </summary>
+        public bool IsQuan { get; set; }
+        public decimal QuanPrice { get; set; }
+        public int QuanNum { get; set; }
+        /// <summary>Activities the owner set for buyers of a price tier, at most one per tier.</summary>
+        public List<Activity> Activities { get; set; } = new List<Activity>();
+
+        /// <summary>The price a partner of tier 1-3 pays (Price1..Price3); Price for any other tier.</summary>
+        public decimal TierPrice(int tier)
+        {
+            switch (tier)
+            {
+                case 1: return Price1;
+                case 2: return Price2;
+                case 3: return Price3;
+                default: return Price;
+            }
+        }
+
+        /// <summary>The tier's activity still in force on the given day, null if none.</summary>
+        public Activity ActivityFor(int tier, DateTime day)
+        {
+            return Activities.FirstOrDefault(a => a.Tier == tier && a.EndDate.Date >= day.Date);
+        }
+    }
+
+    /// <summary>
+    /// An activity (promotion) set by a supplier on one of its goods (ActiveSet) for the buyers
+    /// whose partnership with the supplier has price tier Tier (1-3, the tier that picks Price1..
+    /// Price3; ActiveSet shows them as 直营 / 一级代理 / 二级代理 for a factory, 分销 / 商超 / 流通 for an
+    /// agent). Kind 1 特价: a buyer of that tier pays Price instead of the tier price; Kind 2 优惠:
+    /// Text is shown beside the tier price, which stays. It runs through the end of EndDate; after
+    /// that it counts as none (ActivityFor). The app names these IsHuoDong, HPrice, Htext, HEndTime.
+    /// </summary>
+    public class Activity
+    {
+        public int Tier { get; set; }
+        public short Kind { get; set; }
+        public decimal Price { get; set; }
+        public string Text { get; set; }
+        public DateTime EndDate { get; set; }
     }
 
     /// <summary>A home-page banner; CityId 0 shows in every city.</summary>
