@@ -124,6 +124,7 @@ namespace StubServer
             HomeApi.Map(routes);
             CircleApi.Map(routes);
             UserApi.Map(routes);
+            SupplierApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);
