@@ -2,7 +2,7 @@
 // reads what the top activity shows, numbered: the Forms page's title, its visible labels,
 // entries, buttons, list rows and tappable views; native views with a Click handler; the tab bar;
 // the open dialog (an AlertDialog, a HUD ...); new toasts. It delivers what a finger does to the
-// element's own handlers: a tap, typed text, a list row selected, Back.
+// element's own handlers: a tap, typed text, a list row selected, a scroll to the end, Back.
 //
 // Rules:
 // - Visible: IsVisible on a Forms element and its ancestors, Visibility Visible on a native view
@@ -17,6 +17,8 @@
 //   there), else the list row (ListView.NotifyRowTapped, as Forms does: SelectedItem, the cell's
 //   Tapped and command, ItemTapped); natively the nearest view with a Click handler
 //   (PerformClick) or the list row (PerformItemClick). Disabled elements take nothing.
+// - A scroll goes to the nearest list or scroll view at or above the element: it is scrolled to
+//   its end (a list's scroll listener, a scroll view's OnOverScrolled), where pages load more.
 // - Open dialogs print after the activity, newest last, their numbers going on; the screen below
 //   keeps its numbers (nothing stops a deliberate finger here). Then the toasts, the intents
 //   another app would take, and the crashes that came since the last screen.
@@ -100,8 +102,8 @@ namespace Android.App {
 			}
 		}
 
-		/// <summary>Runs one command on the screen last read (tap N, type N text, select N, back,
-		/// tab N, quit; empty: look again), lets the app settle and reads the screen again. False
+		/// <summary>Runs one command on the screen last read (tap N, type N text, select N,
+		/// scroll N, back, tab N, quit; empty: look again), lets the app settle and reads the screen again. False
 		/// for quit.</summary>
 		public static bool Execute (string command)
 		{
@@ -132,8 +134,8 @@ namespace Android.App {
 				Host.Post (Host.Back);
 				return null;
 			}
-			if (verb != "tap" && verb != "type" && verb != "select" && verb != "tab")
-				return "commands: tap N | type N text | select N | tab N | back | quit";
+			if (verb != "tap" && verb != "type" && verb != "select" && verb != "scroll" && verb != "tab")
+				return "commands: tap N | type N text | select N | scroll N | tab N | back | quit";
 			if (args.Length < 2 || !int.TryParse (args [1], out var n))
 				return verb + " needs a number";
 			var list = verb == "tab" ? tabs : items;
@@ -152,6 +154,9 @@ namespace Android.App {
 				break;
 			case "select":
 				note = Row (it, out action) ? null : n + " is not a list row";
+				break;
+			case "scroll":
+				note = Scroll (it, out action);
 				break;
 			default:
 				note = Tap (it, out action);
@@ -224,6 +229,29 @@ namespace Android.App {
 				}
 			}
 			return false;
+		}
+
+		/// <summary>The nearest list or scroll view at or above the item, scrolled to its end.</summary>
+		static string Scroll (Item it, out Action action)
+		{
+			action = null;
+			var native = it.Native;
+			for (F.Element e = (F.Element) it.List ?? it.Element; e != null && native == null; e = e.Parent)
+				if (e is F.ListView list)
+					native = Find<AbsListView> (Platform.GetRenderer (list)?.View);
+				else if (e is F.ScrollView sv)
+					native = Platform.GetRenderer (sv)?.View;
+			for (var v = native; v != null; v = v.Parent as View) {
+				if (v is AbsListView list) {
+					action = list.ScrollToEnd;
+					return null;
+				}
+				if (v is ScrollView sv) {
+					action = sv.ScrollToEnd;
+					return null;
+				}
+			}
+			return "nothing there scrolls";
 		}
 
 		static string Type (Item it, string value, out Action action)

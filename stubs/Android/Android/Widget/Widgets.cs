@@ -1,6 +1,7 @@
 // Stand-in for Android's android.widget package (Mono.Android): text views keep their text and
-// raise TextChanged, lists show their adapter's rows as child views and raise ItemClick, toasts
-// go to Host.Toasts. Nothing is drawn.
+// raise TextChanged, lists show their adapter's rows as child views and raise ItemClick, lists and
+// scroll views tell their listeners of a scroll to the end, toasts go to Host.Toasts. Nothing is
+// drawn.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -198,6 +199,10 @@ namespace Android.Widget {
 	public class ScrollView : FrameLayout {
 		public ScrollView (Context context) : base (context) { }
 		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		/// <summary>A finger's scroll to the end: with no layout here the content counts as one
+		/// pixel taller than the view, so the scroll stops clamped at offset 1.</summary>
+		public void ScrollToEnd () => OnOverScrolled (0, 1, false, true);
 	}
 
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
@@ -369,6 +374,15 @@ namespace Android.Widget {
 		public bool IsItemChecked (int position) => checkedPositions.Get (position);
 
 		public void SetOnScrollListener (IOnScrollListener l) => scrollListener = l;
+
+		/// <summary>A finger's scroll to the end: the listener hears the rows shown (all of them),
+		/// then the list coming to rest.</summary>
+		public void ScrollToEnd ()
+		{
+			int count = adapter?.Count ?? 0;
+			scrollListener?.OnScroll (this, 0, count, count);
+			scrollListener?.OnScrollStateChanged (this, ScrollState.Idle);
+		}
 
 		void OnAdapterChanged (object sender, EventArgs e) => Populate ();
 
