@@ -122,6 +122,7 @@ namespace StubServer
             var routes = new Dictionary<string, Func<Call, object>>(StringComparer.OrdinalIgnoreCase);
             AccountApi.Map(routes);
             HomeApi.Map(routes);
+            GoodsApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

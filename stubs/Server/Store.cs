@@ -102,6 +102,8 @@ namespace StubServer
         public string CateName2 { get; set; }
         /// <summary>Picture file names, served under /images/.</summary>
         public List<string> Images { get; set; } = new List<string>();
+        /// <summary>Description shown on the goods page, as HTML.</summary>
+        public string GContent { get; set; }
         public string GuiGe { get; set; }
         public string PinPai { get; set; }
         public string BarCode { get; set; }
@@ -130,6 +132,22 @@ namespace StubServer
     {
         public string Image { get; set; }
         public int CityId { get; set; }
+    }
+
+    /// <summary>
+    /// A buyer's review of goods: Star 1..5, the text, pictures (file names served under /images/),
+    /// when it was written, and the seller's reply (null until replied).
+    /// </summary>
+    public class Comment
+    {
+        public int Id { get; set; }
+        public int GoodsId { get; set; }
+        public int UserId { get; set; }
+        public int Star { get; set; }
+        public string Text { get; set; }
+        public List<string> Images { get; set; } = new List<string>();
+        public DateTime Time { get; set; }
+        public string Reply { get; set; }
     }
 
     /// <summary>A login: the token the app sends; for a salesperson it names the employer and SalesId him.</summary>
@@ -167,6 +185,9 @@ namespace StubServer
         public List<Sales> Sales { get; set; } = new List<Sales>();
         public List<Goods> Goods { get; set; } = new List<Goods>();
         public List<Ad> Ads { get; set; } = new List<Ad>();
+        public List<Comment> Comments { get; set; } = new List<Comment>();
+        /// <summary>Words the search page offers, in order.</summary>
+        public List<string> HotKeys { get; set; } = new List<string>();
         /// <summary>CMS texts by id: gywm about us, zsjm join us, swhz business, fwxy service terms.</summary>
         public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
         /// <summary>Latest app version by appType ("android").</summary>
