@@ -119,13 +119,13 @@ namespace Lorsalia.ZenroLia
                                 // Each comma-separated path becomes an absolute URL with "_small"
                                 // removed, so the gallery loads the full-size image. For example,
                                 // "/a/b_small.jpg" becomes host + "/a/b.jpg".
-                                imgList.Add ("http://www.shop.example" + img.Replace ("_small", string.Empty));
+                                imgList.Add (UrlBind.ImageHost + img.Replace ("_small", string.Empty));
                             }
 
                         } else {
                             // A placeholder image keeps the gallery from ever receiving an empty
                             // list.
-                            imgList.Add ("http://www.shop.example/images/noproduct.png");
+                            imgList.Add (UrlBind.ImageHost + "/images/noproduct.png");
                         }
                         var cartNumLab = new Label () {
                             FontSize = 10,

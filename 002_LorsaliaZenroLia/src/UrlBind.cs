@@ -25,6 +25,11 @@ namespace Lorsalia.ZenroLia
         /// </summary>
         private static string host = Environment.GetEnvironmentVariable("LORSALIA_HOST") ?? "https://www.mall-service.example/";
         /// <summary>
+        /// The picture host that GoodPage puts before the picture paths of a Good. LORSALIA_HOST
+        /// points it at the same server as host; unset, it is the address the page named.
+        /// </summary>
+        public static string ImageHost = Environment.GetEnvironmentVariable("LORSALIA_HOST")?.TrimEnd('/') ?? "http://www.shop.example";
+        /// <summary>
         /// Each address is joined once, when the class is first used. The fields are public, static
         /// and not readonly, so changing host later leaves every address built before it unchanged.
         /// Any field can also be overwritten at run time by other code.
