@@ -5,7 +5,6 @@
 // at a time.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 
 namespace StubServer
@@ -63,25 +62,6 @@ namespace StubServer
             }
         }
 
-        /// <summary>The app's ShowGood: a goods row at the shop price, with its seller's address and distance.</summary>
-        static object Row(Call c, Goods g, double lng, double lat)
-        {
-            var seller = c.Store.User(g.UserId);
-            return new
-            {
-                g.Id,
-                Price = "￥" + g.Price.ToString("0.##", CultureInfo.InvariantCulture),
-                g.Title,
-                Distance = HomeApi.Distance(seller, lng, lat),
-                GImage = c.Image(g.Images.FirstOrDefault()),
-                Address = seller.ShouAddress,
-                OrderNum = "销量(" + g.SoldNum + ")",
-                ReplyNum = "评论(" + c.Store.Comments.Count(m => m.GoodsId == g.Id) + ")",
-                g.IsDelivery,
-                g.IsQueHuo,
-            };
-        }
-
         /// <summary>
         /// Goods of the shops of cityId: of the shops in area (0: all), in category cate (first or
         /// second level; empty or 全部分类: all), whose title or brand holds the words of sreach.
@@ -97,7 +77,7 @@ namespace StubServer
             var goods = st.Goods.Where(g => shops.Contains(g.UserId)
                 && (cate.Length == 0 || cate == "全部分类" || g.CateName == cate || g.CateName2 == cate)
                 && (words.Length == 0 || g.Title.Contains(words) || (g.PinPai ?? string.Empty).Contains(words)));
-            return Page(c, Sort(st, goods, c.Int("sort"), lng, lat).Select(g => Row(c, g, lng, lat)));
+            return Page(c, Sort(st, goods, c.Int("sort"), lng, lat).Select(g => HomeApi.GoodsRow(c, g, lng, lat)));
         }
 
         /// <summary>One seller's (userId) goods in the sort asked for.</summary>
@@ -106,7 +86,7 @@ namespace StubServer
             var st = c.Store;
             var id = c.Int("userId");
             double lng = c.Double("lng"), lat = c.Double("lat");
-            return Page(c, Sort(st, st.Goods.Where(g => g.UserId == id), c.Int("sort"), lng, lat).Select(g => Row(c, g, lng, lat)));
+            return Page(c, Sort(st, st.Goods.Where(g => g.UserId == id), c.Int("sort"), lng, lat).Select(g => HomeApi.GoodsRow(c, g, lng, lat)));
         }
 
         /// <summary>
@@ -122,16 +102,7 @@ namespace StubServer
             var shops = st.Users
                 .Where(u => u.UserType == 2 && u.CityId == city && (cate.Length == 0 || cate == "全部分类" || st.MainCate(u) == cate))
                 .OrderBy(u => HomeApi.Metres(u, lng, lat)).ThenByDescending(u => u.Id)
-                .Select(u => new
-                {
-                    u.Id,
-                    Nick = u.Nike,
-                    u.MinDeliveryPrice,
-                    u.DeliveryRange,
-                    Avatar = c.Image(u.Avatar),
-                    Address = u.ShouAddress,
-                    Distance = HomeApi.Distance(u, lng, lat),
-                });
+                .Select(u => HomeApi.MerchantRow(c, u, lng, lat));
             return Page(c, shops);
         }
 
@@ -152,7 +123,6 @@ namespace StubServer
             return new
             {
                 StatusId = 0,
-                g.Id,
                 g.Title,
                 g.Price,
                 GImage = string.Join(",", g.Images.Select(i => "/images/" + i)),

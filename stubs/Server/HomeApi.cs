@@ -75,22 +75,7 @@ namespace StubServer
                     .Where(g => g.CateName == cate && shops.ContainsKey(g.UserId))
                     .OrderByDescending(g => g.Id)
                     .Take(PerCate)
-                    .Select(g =>
-                    {
-                        var shop = shops[g.UserId];
-                        return new
-                        {
-                            g.Id,
-                            Price = "￥" + g.Price.ToString("0.##", CultureInfo.InvariantCulture),
-                            g.Title,
-                            Distance = Distance(shop, lng, lat),
-                            GImage = c.Image(g.Images.FirstOrDefault()),
-                            Address = shop.ShouAddress,
-                            OrderNum = "销量(" + g.SoldNum + ")",
-                            g.CateName,
-                            g.IsQueHuo,
-                        };
-                    }));
+                    .Select(g => GoodsRow(c, g, lng, lat)));
             }
             var ads = st.Ads.Where(a => a.CityId == 0 || a.CityId == city)
                 .Select(a => new { Url = c.Image(a.Image) }).ToList();
@@ -105,19 +90,45 @@ namespace StubServer
             var list = Shops(st, c.Int("city"))
                 .GroupBy(u => st.MainCate(u))
                 .SelectMany(g => g.OrderBy(u => Metres(u, lng, lat)).ThenByDescending(u => u.Id).Take(PerCate))
-                .Select(u => new
-                {
-                    u.Id,
-                    Nick = u.Nike,
-                    u.MinDeliveryPrice,
-                    u.DeliveryRange,
-                    CateName = st.MainCate(u),
-                    Avatar = c.Image(u.Avatar),
-                    Address = u.ShouAddress,
-                    Distance = Distance(u, lng, lat),
-                })
+                .Select(u => MerchantRow(c, u, lng, lat))
                 .ToList();
             return Reply.Ok(list);
+        }
+
+        /// <summary>The app's ShowGood: a goods row at the shop price, with its seller's address and distance.</summary>
+        public static object GoodsRow(Call c, Goods g, double lng, double lat)
+        {
+            var seller = c.Store.User(g.UserId);
+            return new
+            {
+                g.Id,
+                Price = "￥" + g.Price.ToString("0.##", CultureInfo.InvariantCulture),
+                g.Title,
+                Distance = Distance(seller, lng, lat),
+                GImage = c.Image(g.Images.FirstOrDefault()),
+                Address = seller.ShouAddress,
+                OrderNum = "销量(" + g.SoldNum + ")",
+                ReplyNum = "评论(" + c.Store.Comments.Count(m => m.GoodsId == g.Id) + ")",
+                g.CateName,
+                g.IsDelivery,
+                g.IsQueHuo,
+            };
+        }
+
+        /// <summary>The app's MerchantModel of a shop, with its distance from lng/lat.</summary>
+        public static object MerchantRow(Call c, Account u, double lng, double lat)
+        {
+            return new
+            {
+                u.Id,
+                Nick = u.Nike,
+                u.MinDeliveryPrice,
+                u.DeliveryRange,
+                CateName = c.Store.MainCate(u),
+                Avatar = c.Image(u.Avatar),
+                Address = u.ShouAddress,
+                Distance = Distance(u, lng, lat),
+            };
         }
 
         /// <summary>Great-circle distance in metres; infinity when either position is unknown (0,0).</summary>
