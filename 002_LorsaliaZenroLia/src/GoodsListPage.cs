@@ -490,7 +490,7 @@ namespace Lorsalia.ZenroLia
                 this.Animate("areashow", d =>
                 {
                     this.areaSv.Opacity = d;
-                }, 0, 1);
+                }, 0.0, 1.0);
             });
             Common.BindCommand(sl3, e =>
             {
@@ -499,7 +499,7 @@ namespace Lorsalia.ZenroLia
                 this.Animate("cateshow", d =>
                 {
                     this.cateSv.Opacity = d;
-                }, 0, 1);
+                }, 0.0, 1.0);
             });
             Common.BindCommand(sl1, e =>
             {
@@ -508,7 +508,7 @@ namespace Lorsalia.ZenroLia
                 this.Animate("sortshow", d =>
                 {
                     this.sortSv.Opacity = d;
-                }, 0, 1);
+                }, 0.0, 1.0);
             });
             return stack;
         }

@@ -55,6 +55,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("时间排序 ▽");
 				Click (phone, "tap \"价格排序\"");
 				Assert.Equal (new [] { "香脆薯片", "五香瓜子", "麻辣牛肉干" }, Rows (phone));
+				Assert.DoesNotContain ("tap \"销量排序\"", phone.Screen);	// the drop-down closed
 
 				phone.Tap ("价格排序 ▽");
 				Click (phone, "tap \"销量排序\"");
