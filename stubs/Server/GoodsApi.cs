@@ -12,7 +12,7 @@ namespace StubServer
     public static class GoodsApi
     {
         /// <summary>Rows per page of every list here.</summary>
-        public const int PageSize = 5;
+        const int PageSize = 5;
 
         public static void Map(Dictionary<string, Func<Call, object>> routes)
         {

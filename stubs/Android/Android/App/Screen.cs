@@ -103,8 +103,8 @@ namespace Android.App {
 		}
 
 		/// <summary>Runs one command on the screen last read (tap N, type N text, select N,
-		/// scroll N, back, tab N, quit; empty: look again), lets the app settle and reads the screen again. False
-		/// for quit.</summary>
+		/// scroll N, back, tab N, quit; empty: look again), lets the app settle and reads the
+		/// screen again. False for quit.</summary>
 		public static bool Execute (string command)
 		{
 			command = (command ?? "").Trim ();
