@@ -125,6 +125,7 @@ namespace StubServer
             CircleApi.Map(routes);
             UserApi.Map(routes);
             SupplierApi.Map(routes);
+            GoodsApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);
