@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -9,14 +8,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// seeded shops: 成都 (锦江便利店, 春熙零食铺 ...) and 绵阳 (涪城便民超市).
 	public class BrowseTests
 	{
-		// The app takes no tap on a view wired through LorsaliaExpand.OnClick within 400 ms of
-		// the last one (rows, category tiles, search, sort labels), so a person waits that long.
-		static string Click (Phone phone, string text)
-		{
-			Thread.Sleep (450);
-			return phone.Tap (text);
-		}
-
 		/// <summary>The titles of the list rows on the screen, in order (their first word).</summary>
 		static string[] Rows (Phone phone)
 		{
@@ -26,7 +17,7 @@ namespace Lorsalia.ZenroLia.Tests
 
 		static void OpenSnacks (Phone phone)
 		{
-			Click (phone, "tap \"本地超市\"");
+			phone.TapLater ("tap \"本地超市\"");
 			Assert.Contains ("page CateTypePage", phone.Screen);
 			phone.Tap ("休闲食品");
 			Assert.Contains ("page GoodsListPage", phone.Screen);
@@ -53,12 +44,12 @@ namespace Lorsalia.ZenroLia.Tests
 			using (var phone = new Phone ()) {
 				OpenSnacks (phone);
 				phone.Tap ("时间排序 ▽");
-				Click (phone, "tap \"价格排序\"");
+				phone.TapLater ("tap \"价格排序\"");
 				Assert.Equal (new [] { "香脆薯片", "五香瓜子", "麻辣牛肉干" }, Rows (phone));
 				Assert.DoesNotContain ("tap \"销量排序\"", phone.Screen);	// the drop-down closed
 
 				phone.Tap ("价格排序 ▽");
-				Click (phone, "tap \"销量排序\"");
+				phone.TapLater ("tap \"销量排序\"");
 				Assert.Equal (new [] { "麻辣牛肉干", "香脆薯片", "五香瓜子" }, Rows (phone));
 			}
 		}
@@ -90,15 +81,15 @@ namespace Lorsalia.ZenroLia.Tests
 			using (var phone = new Phone ()) {
 				phone.Tap ("tap \"搜索\"");
 				Assert.Contains ("page SearchPage", phone.Screen);
-				Click (phone, "tap \"搜索\"");
+				phone.TapLater ("tap \"搜索\"");
 				Assert.Contains ("toast \"请输入关键字搜索！\"", phone.Screen);
 
-				Click (phone, "tap \"牛肉干\"");
+				phone.TapLater ("tap \"牛肉干\"");
 				Assert.Contains ("麻辣牛肉干 100g", phone.Screen);
 				Assert.DoesNotContain ("香脆薯片", phone.Screen);
 
 				phone.Type ("请输入关键字搜索", "可乐");
-				Click (phone, "tap \"搜索\"");
+				phone.TapLater ("tap \"搜索\"");
 				Assert.Contains ("冰爽可乐 330ml", phone.Screen);
 				Assert.DoesNotContain ("麻辣牛肉干", phone.Screen);
 			}
@@ -109,14 +100,14 @@ namespace Lorsalia.ZenroLia.Tests
 		{
 			using (var phone = new Phone ()) {
 				phone.Tap ("附近商家");
-				Click (phone, "tap \"本地超市\"");
+				phone.TapLater ("tap \"本地超市\"");
 				Assert.Contains ("page MerchantListPage", phone.Screen);
 				Assert.Equal (new [] { "青羊新开超市", "锦江便利店", "春熙零食铺" }, Rows (phone));
 
 				phone.Tap ("row \"春熙零食铺");
 				Assert.Contains ("page MerchantGoodsPage", phone.Screen);
 				Assert.Equal (new [] { "五香瓜子", "麻辣牛肉干" }, Rows (phone));
-				Click (phone, "销量排序");
+				phone.TapLater ("销量排序");
 				Assert.Equal (new [] { "麻辣牛肉干", "五香瓜子" }, Rows (phone));
 			}
 		}
@@ -127,7 +118,7 @@ namespace Lorsalia.ZenroLia.Tests
 			using (var phone = new Phone ()) {
 				phone.LogIn ("13800000001");
 				phone.Do ("tab 1");
-				Click (phone, "香脆薯片");
+				phone.TapLater ("香脆薯片");
 				Assert.Contains ("page GoodPage", phone.Screen);
 				Assert.Contains ("￥ 6.5", phone.Screen);
 				Assert.Contains ("社区便利店", phone.Screen);	// the seller's introduction
@@ -140,7 +131,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("intent android.intent.action.DIAL tel:13800000002", phone.Screen);
 
 				phone.Do ("back");
-				Click (phone, "冰爽可乐");
+				phone.TapLater ("冰爽可乐");
 				Assert.Contains ("button \"该商品缺货\" (disabled)", phone.Screen);
 			}
 		}

@@ -1,4 +1,3 @@
-using System.Threading;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -160,11 +159,8 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Type ("entry", "锦江新客超市");
 				phone.Tap ("确   认");
 				phone.Tap ("所在区域");
-				// The region rows ignore a tap within 400 ms of the last one, as a finger would be slower.
-				foreach (var region in new [] { "四川", "成都", "锦江区", "春熙路" }) {
-					Thread.Sleep (600);
-					phone.Tap ("tap \"" + region + "\"");
-				}
+				foreach (var region in new [] { "四川", "成都", "锦江区", "春熙路" })
+					phone.TapLater ("tap \"" + region + "\"");
 				phone.Tap ("确   认");
 				Assert.Contains ("所在区域 四川,成都,锦江区,春熙路", phone.Screen);
 				phone.Tap ("下级类型");

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -11,25 +10,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// 13800000007 (a shop not verified yet).
 	public class ManagementTests
 	{
-		// Views tapped through LorsaliaExpand.OnClick ignore every such tap for 400 ms after one;
-		// a person is never that quick, so the test waits as long before the next.
-		static string TapLater (Phone phone, string text)
-		{
-			Thread.Sleep (600);
-			return phone.Tap (text);
-		}
-
-		// Looks again until the screen shows what work off the main loop (a picture being
-		// compressed, Alipay's thread) brings.
-		static void Until (Phone phone, Func<string, bool> shown)
-		{
-			for (int i = 0; i < 50 && !shown (phone.Screen); i++) {
-				Thread.Sleep (200);
-				phone.Do ("");
-			}
-			Assert.True (shown (phone.Screen), phone.Screen);
-		}
-
 		[Fact]
 		public void ADailyCheckInAddsTheRewardToTheCoins ()
 		{
@@ -83,19 +63,19 @@ namespace Lorsalia.ZenroLia.Tests
 					phone.Tap ("身份认证 未提交认证");
 					Assert.Contains ("page IdentityAuthentication", phone.Screen);
 					for (int left = 3; left > 0; left--) {
-						TapLater (phone, "iconfont_shangchuantupian.png");
+						phone.TapLater ("iconfont_shangchuantupian.png");
 						phone.Tap (left == 2 ? "拍照" : "选择照片");
-						Until (phone, s => s.Split ("iconfont_shangchuantupian.png").Length == left);
+						phone.Until (s => s.Split ("iconfont_shangchuantupian.png").Length == left);
 					}
 					Assert.Contains ("/images/up", phone.Screen);
 					phone.Tap ("公司名称");
 					phone.Type ("entry \"\"", "青羊新开超市有限公司");
 					phone.Tap ("button \"确定\"");
 					phone.Tap ("所在区域");
-					TapLater (phone, "四川");
-					TapLater (phone, "成都");
-					TapLater (phone, "武侯区");
-					TapLater (phone, "桐梓林");
+					phone.TapLater ("四川");
+					phone.TapLater ("成都");
+					phone.TapLater ("武侯区");
+					phone.TapLater ("桐梓林");
 					phone.Tap ("确   认");
 					Assert.Contains ("所在区域 四川,成都,武侯区,桐梓林", phone.Screen);
 					phone.Tap ("确   认");
@@ -157,7 +137,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("充值管理");
 				phone.Type ("充值金额", "100");
 				phone.Tap ("充 值");
-				Until (phone, s => s.Contains ("toast \"支付失败！\""));
+				phone.Until (s => s.Contains ("toast \"支付失败！\""));
 				Assert.Matches ("可用：\"\n *\\d+ label \"200\"", phone.Screen);
 				phone.Do ("back");
 				Assert.Contains ("充值管理 200", phone.Screen);

@@ -100,6 +100,25 @@ namespace Lorsalia.ZenroLia.Tests
 		/// <summary>Long-presses the first element whose line holds the text.</summary>
 		public string Press (string text) => Do ("press " + Number (text));
 
+		/// <summary>Taps after a pause: views wired through LorsaliaExpand.OnClick (rows, tiles,
+		/// region pickers) take no tap within 400 ms of the last one, and a person is slower.</summary>
+		public string TapLater (string text)
+		{
+			System.Threading.Thread.Sleep (600);
+			return Tap (text);
+		}
+
+		/// <summary>Looks again until the screen shows what work off the main loop brings.</summary>
+		public string Until (Func<string, bool> shown)
+		{
+			for (int i = 0; i < 50 && !shown (Screen); i++) {
+				System.Threading.Thread.Sleep (200);
+				Do ("");
+			}
+			Assert.True (shown (Screen), Screen);
+			return Screen;
+		}
+
 		public string Type (string field, string text) => Do ("type " + Number (field) + " " + text);
 
 		/// <summary>Logs a user in from the management tab (seed password 123456).</summary>
