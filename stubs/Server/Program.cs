@@ -126,6 +126,8 @@ namespace StubServer
             UserApi.Map(routes);
             SupplierApi.Map(routes);
             GoodsApi.Map(routes);
+            CartApi.Map(routes);
+            OrderApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

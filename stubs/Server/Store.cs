@@ -262,6 +262,91 @@ namespace StubServer
         public DateTime CreateTime { get; set; }
     }
 
+    /// <summary>
+    /// A line of a restock cart: OwnerId's cart (the buyer; for a salesperson's cart his
+    /// employer), ordering for CustomerId (the buyer: for a user the same as OwnerId) from
+    /// SupplierId, Num of the goods in UnitType (1 Unit, 2 SmallUnit). EditedPrice, when set,
+    /// replaces the tier price of one UnitType.
+    /// </summary>
+    public class CartLine
+    {
+        public int Id { get; set; }
+        public int OwnerId { get; set; }
+        public int CustomerId { get; set; }
+        public int SupplierId { get; set; }
+        public int GoodsId { get; set; }
+        public int Num { get; set; }
+        public short UnitType { get; set; }
+        public string Remark { get; set; }
+        public decimal? EditedPrice { get; set; }
+    }
+
+    /// <summary>
+    /// A restock order BuyerId placed with SellerId (SalesId the salesperson who placed it for the
+    /// buyer, or 0). Status 0 submitted (not received yet), 1 received (not paid), 2 paid.
+    /// Price is what the buyer pays (the lines at the buyer's tier), Cost what the goods cost the
+    /// seller; Owed what is still unpaid; PayInfo the last payment record as the order shows it.
+    /// </summary>
+    public class Order
+    {
+        public string Id { get; set; }
+        public int BuyerId { get; set; }
+        public int SellerId { get; set; }
+        public int SalesId { get; set; }
+        public int Status { get; set; }
+        public decimal Price { get; set; }
+        public decimal Cost { get; set; }
+        public string Remark { get; set; }
+        public decimal Owed { get; set; }
+        public string PayInfo { get; set; }
+        public DateTime CreateTime { get; set; }
+        public List<OrderLine> Lines { get; set; } = new List<OrderLine>();
+    }
+
+    /// <summary>
+    /// A goods of an order as it was when ordered: Num in UnitType (1 Unit, 2 SmallUnit, named
+    /// Unit), Price and Cost of one such unit.
+    /// </summary>
+    public class OrderLine
+    {
+        public int GoodsId { get; set; }
+        public string Title { get; set; }
+        public int Num { get; set; }
+        public short UnitType { get; set; }
+        public string Unit { get; set; }
+        public decimal Price { get; set; }
+        public decimal Cost { get; set; }
+        public string GuiGe { get; set; }
+        public string PinPai { get; set; }
+        public string BarCode { get; set; }
+        public string Remark { get; set; }
+    }
+
+    /// <summary>
+    /// A payment the seller recorded on an order: TypeId 1 paid (Amount received), 2 left unpaid
+    /// (Amount still owed); UseBalance taken from the buyer's balance, BalanceLeft after it.
+    /// </summary>
+    public class OrderPayment
+    {
+        public int Id { get; set; }
+        public string OrderId { get; set; }
+        public int TypeId { get; set; }
+        public decimal Amount { get; set; }
+        public decimal UseBalance { get; set; }
+        public decimal BalanceLeft { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A message to UserId from SendId (an order submitted, received, paid ...).</summary>
+    public class UserMessage
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int SendId { get; set; }
+        public string Content { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
     public class Feedback
     {
         public int UserId { get; set; }
@@ -348,6 +433,10 @@ namespace StubServer
         public List<PartnerApplication> Applications { get; set; } = new List<PartnerApplication>();
         public Prices Prices { get; set; } = new Prices();
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
+        public List<CartLine> CartLines { get; set; } = new List<CartLine>();
+        public List<Order> Orders { get; set; } = new List<Order>();
+        public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
+        public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
@@ -388,6 +477,99 @@ namespace StubServer
         public Partnership Partner(int buyerId, int sellerId)
         {
             return Partnerships.FirstOrDefault(p => p.BuyerId == buyerId && p.SellerId == sellerId && p.Status == 1);
+        }
+
+        /// <summary>
+        /// What the buyer pays for one unitType (1 Unit, 2 SmallUnit) of its supplier's goods: the
+        /// price of a Unit at its tier (the tier's 特价 activity while it runs), a SmallUnit its
+        /// UnitNum-th part. Null when the goods' seller is not the buyer's supplier.
+        /// </summary>
+        public decimal? UnitPrice(int buyerId, Goods g, short unitType)
+        {
+            var p = Partner(buyerId, g.UserId);
+            if (p == null)
+            {
+                return null;
+            }
+            var a = Activity(buyerId, g);
+            return PerUnit(g, a != null && a.Kind == 1 ? a.Price : p.Price(g), unitType);
+        }
+
+        /// <summary>The activity on a goods for the buyer's tier that runs today, or null.</summary>
+        public Activity Activity(int buyerId, Goods g)
+        {
+            var p = Partner(buyerId, g.UserId);
+            return p == null ? null : g.ActivityFor(p.HzType, DateTime.Today);
+        }
+
+        /// <summary>A price of one Unit as the price of one unitType (to the fen, no trailing zeros).</summary>
+        public static decimal PerUnit(Goods g, decimal unitPrice, short unitType)
+        {
+            return unitType == 2 && g.UnitNum > 1
+                ? Math.Round(unitPrice / g.UnitNum, 2) / 1.000000000000000000000000000000000m : unitPrice;
+        }
+
+        /// <summary>The unit a cart line is in: 1 or 2 as asked, else the goods' default.</summary>
+        public static short UnitOf(Goods g, int unitType)
+        {
+            return (short)(unitType == 1 || unitType == 2 ? unitType : g.DefaultUnit == 2 ? 2 : 1);
+        }
+
+        /// <summary>
+        /// Makes the order of the buyer with the lines' seller from cart lines (all of one seller,
+        /// for one buyer), each at its edited or tier price, removes the lines from the cart and
+        /// tells the seller. salesId: the salesperson placing it, or 0.
+        /// </summary>
+        public Order PlaceOrder(int buyerId, int sellerId, int salesId, List<CartLine> lines, string remark)
+        {
+            var order = new Order
+            {
+                Id = (Orders.Select(o => long.TryParse(o.Id, out var n) ? n : 0).DefaultIfEmpty(1499).Max() + 1).ToString(),
+                BuyerId = buyerId,
+                SellerId = sellerId,
+                SalesId = salesId,
+                Remark = remark ?? string.Empty,
+                CreateTime = DateTime.Now,
+            };
+            foreach (var l in lines)
+            {
+                var g = Goods.First(x => x.Id == l.GoodsId);
+                order.Lines.Add(new OrderLine
+                {
+                    GoodsId = g.Id,
+                    Title = g.Title,
+                    Num = l.Num,
+                    UnitType = l.UnitType,
+                    Unit = l.UnitType == 2 ? g.SmallUnit : g.Unit,
+                    Price = l.EditedPrice ?? UnitPrice(buyerId, g, l.UnitType) ?? 0,
+                    Cost = PerUnit(g, g.CostPrice, l.UnitType),
+                    GuiGe = g.GuiGe,
+                    PinPai = g.PinPai,
+                    BarCode = g.BarCode,
+                    Remark = l.Remark,
+                });
+                CartLines.Remove(l);
+            }
+            order.Price = order.Lines.Sum(l => l.Price * l.Num);
+            order.Cost = order.Lines.Sum(l => l.Cost * l.Num);
+            order.Owed = order.Price;
+            Orders.Add(order);
+            Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + "的新订单，订单号：" + order.Id
+                + "，金额：￥" + order.Price.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+            return order;
+        }
+
+        /// <summary>Sends a message to an account.</summary>
+        public void Message(int toId, int fromId, string content)
+        {
+            Messages.Add(new UserMessage
+            {
+                Id = NextId(Messages, m => m.Id),
+                UserId = toId,
+                SendId = fromId,
+                Content = content,
+                CreateTime = DateTime.Now,
+            });
         }
 
         /// <summary>

@@ -567,7 +567,11 @@ namespace Android.App {
 						Logical (e, inner, row);
 					return;
 				case F.ListView list:
-					List (list, disabled);
+					// A list whose renderer gave it an adapter of its own shows that adapter's views.
+					if (Platform.GetRenderer (list) is ListViewRenderer lr && lr.Control?.Adapter != null && !(lr.Control.Adapter is CellAdapter))
+						Native (lr.Control, inner);
+					else
+						List (list, disabled);
 					return;
 				case F.Button button:
 					Add ("button", string.IsNullOrEmpty (button.Text) ? Source (button.ImageSource) : button.Text, disabled, At (e, row));
