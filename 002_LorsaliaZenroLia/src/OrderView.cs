@@ -173,7 +173,7 @@ namespace Lorsalia.ZenroLia
 					} else {
 						g.Children.Add (
 							GetStack ("我的购物车", "icon_ddgouwuche.png", (e) => {
-								AllInterface.NavigationPage.PushPage (new MyShopCartPage ());
+								AllInterface.NavigationPage.PushPage (new MyCartTabPage (1));
 							}), 1, 0);
 					}
 				}

@@ -98,7 +98,7 @@ namespace Lorsalia.ZenroLia
 				smgzLab = new LorsaliaLabel{Text=string.Empty,TextColor=Color.FromHex("F13"),FontSize=12,VerticalOptions=LayoutOptions.CenterAndExpand,HorizontalOptions=LayoutOptions.Start,WidthRequest=AllInterface.Common.DeviceWidth-60-10-20-5};
 				var smgz= new LorsaliaLabel {Text="送货上门", TextColor = Color.Black, FontSize = 12,VerticalOptions=LayoutOptions.CenterAndExpand,HorizontalOptions=LayoutOptions.Start,WidthRequest=60};
 
-				vlyCheck = new ExCheckBox {HeightRequest=20,WidthRequest=20,TextColor=Color.Black,MinimumWidthRequest=60};
+				vlyCheck = new ExCheckBox {HeightRequest=20,WidthRequest=20,TextColor=Color.Black,MinimumWidthRequest=60,StyleId=model.GoodsUserId.ToString()};
 				_myCartPage.VlyCheckBoxList.Add(vlyCheck);
 
 				smgzSly.Children.Add(vlyCheck);

@@ -108,8 +108,9 @@ namespace StubServer
 
         /// <summary>
         /// The app's Good for the goods page: StatusId 0 with the goods, its seller's contacts and
-        /// introduction; StatusId 1 when there is no such goods. GImage is the pictures' paths,
-        /// comma-separated (the page puts the picture host before each).
+        /// introduction, and the logged-in account's cart count; StatusId 1 when there is no such
+        /// goods. GImage is the pictures' paths, comma-separated (the page puts the picture host
+        /// before each).
         /// </summary>
         static object GetGood(Call c)
         {
@@ -139,6 +140,7 @@ namespace StubServer
                 seller.Tel,
                 Address = seller.ShouAddress,
                 seller.CompInfo,
+                CartNum = c.User == null ? 0 : ShopApi.CartNum(st, c.User.Id),
             };
         }
 

@@ -126,6 +126,7 @@ namespace StubServer
             UserApi.Map(routes);
             SupplierApi.Map(routes);
             GoodsApi.Map(routes);
+            ShopApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

@@ -325,6 +325,52 @@ namespace StubServer
         public string Content { get; set; }
     }
 
+    /// <summary>A line of an account's shop cart: Num of a shop's goods, bought at the goods' Price.</summary>
+    public class ShopCartLine
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int GoodsId { get; set; }
+        public int Num { get; set; }
+    }
+
+    /// <summary>
+    /// A shop order: UserId buys from the shop MerchantId, who hands the goods over (or delivers
+    /// them when IsDelivery) and completes the order. Status 0 placed (未结算), 1 completed by the
+    /// shop at FinishTime (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
+    /// lines less their coupons, plus DeliveryPrice (the shop's service fee for a delivery under
+    /// its minimum). UserDeleted: the buyer took it off his list (the shop still sees it).
+    /// </summary>
+    public class ShopOrder
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int MerchantId { get; set; }
+        public int Status { get; set; }
+        public bool IsDelivery { get; set; }
+        public decimal DeliveryPrice { get; set; }
+        public decimal Price { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime? FinishTime { get; set; }
+        public bool UserDeleted { get; set; }
+        public List<ShopOrderLine> Lines { get; set; } = new List<ShopOrderLine>();
+    }
+
+    /// <summary>
+    /// A line of a shop order: the goods as bought (title, first picture, unit price), the count,
+    /// the coupon taken off, and whether the buyer has reviewed it.
+    /// </summary>
+    public class ShopOrderLine
+    {
+        public int GoodsId { get; set; }
+        public string Title { get; set; }
+        public string Image { get; set; }
+        public int Num { get; set; }
+        public decimal Price { get; set; }
+        public decimal Quan { get; set; }
+        public bool IsReply { get; set; }
+    }
+
     /// <summary>
     /// All the data. The seed file fills what has a setter; the rest starts empty.
     /// </summary>
@@ -348,6 +394,8 @@ namespace StubServer
         public List<PartnerApplication> Applications { get; set; } = new List<PartnerApplication>();
         public Prices Prices { get; set; } = new Prices();
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
+        public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
+        public List<ShopOrder> ShopOrders { get; set; } = new List<ShopOrder>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
