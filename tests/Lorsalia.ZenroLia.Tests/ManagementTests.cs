@@ -39,7 +39,7 @@ namespace Lorsalia.ZenroLia.Tests
 		}
 
 		[Fact]
-		public void TheManagementTabShowsCoinsCouponMoneyAndTheVipMark ()
+		public void TheManagementTabShowsCoinsCouponMoneyAndTheVipMarkAndTheOrdersTabItsNewOrders ()
 		{
 			using (var phone = new Phone ()) {
 				phone.LogIn ("13800000002");
@@ -47,6 +47,9 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("有效期至2030-12-31", phone.Screen);
 				Assert.Contains ("优惠金：￥0", phone.Screen);
 				Assert.Contains ("充值管理 200", phone.Screen);
+				// The seeded shop order 1300 is not completed yet.
+				phone.Do ("tab 2");
+				Assert.Contains ("\"1 客户订单\"", phone.Screen);
 			}
 		}
 
