@@ -77,11 +77,11 @@ namespace Lorsalia.ZenroLia
 								// Each comma-separated path is made absolute, and "_small" is
 								// removed from it so the gallery uses the full-size image, e.g.
 								// "/a/p_small.jpg" becomes host + "/a/p.jpg".
-								gimageList.Add ("http://www.shop.example" + i.Replace ("_small", string.Empty));
+								gimageList.Add (UrlBind.ImageHost + i.Replace ("_small", string.Empty));
 							}
 						} else {
 							// Keeps the gallery from being empty when the product has no images.
-							gimageList.Add ("http://www.shop.example/images/noproduct.png");
+							gimageList.Add (UrlBind.ImageHost + "/images/noproduct.png");
 						}
 						ImageGalleryView imageView = new ImageGalleryView {
 

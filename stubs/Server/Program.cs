@@ -124,6 +124,11 @@ namespace StubServer
             HomeApi.Map(routes);
             CircleApi.Map(routes);
             UserApi.Map(routes);
+            SupplierApi.Map(routes);
+            GoodsApi.Map(routes);
+            CartApi.Map(routes);
+            OrderApi.Map(routes);
+            ShopApi.Map(routes);
             SalesApi.Map(routes);
 
             var app = builder.Build();

@@ -1,9 +1,9 @@
 // Stands in for the backend's salesperson endpoints (SalesApi GetUserList, GetSignUser,
 // AddSignUser, UpdateSignUser, UpdateSignLeave; GoodsOrderApi GetMySales, GetSalesSign,
-// GetMySignUser, CheckSecondPwd): a salesperson's customers (his employer's customers in his
-// regions, nearest first), his visits at them (sign in by location within Store.SignDistance or
-// freely, with photos kept under /images; the stay reported while in range, then the leaving), and
-// for an agent or factory its salespeople, the customers each visited on a day and one visit.
+// GetMySignUser): a salesperson's customers (his employer's customers in his regions, nearest
+// first), his visits at them (sign in by location within Store.SignDistance or freely, with photos
+// kept under /images; the stay reported while in range, then the leaving), and for an agent or
+// factory its salespeople with today's orders, the customers each visited on a day and one visit.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,7 +28,6 @@ namespace StubServer
             routes["GoodsOrderApi/GetMySales"] = GetMySales;
             routes["GoodsOrderApi/GetSalesSign"] = GetSalesSign;
             routes["GoodsOrderApi/GetMySignUser"] = GetMySignUser;
-            routes["GoodsOrderApi/CheckSecondPwd"] = CheckSecondPwd;
         }
 
         /// <summary>ServiceBaseModel with its StatusCode (1 signed / more pages, 0 not).</summary>
@@ -254,9 +253,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// page: the logged-in agent's or factory's salespeople. Today's order figures (OrderNum,
-        /// OrderAmount, OrderGrossProfit and the totals) are left out until the store keeps
-        /// salespeople's orders; the page shows 0 for them.
+        /// page: the logged-in agent's or factory's salespeople, each with the orders he placed
+        /// for its customers today (count, amount, gross profit), and the totals of them all.
         /// </summary>
         static object GetMySales(Call c)
         {
@@ -265,8 +263,23 @@ namespace StubServer
             {
                 return Reply.Fail("请重新登录");
             }
-            var rows = Page(c, c.Store.Sales.Where(s => s.EmployerId == me.Id).OrderBy(s => s.Id), out var more);
-            return Ok(new { List = rows.Select(s => new { s.Id, s.Nike }).ToList() }, more);
+            var st = c.Store;
+            var today = st.Orders.Where(o => o.SellerId == me.Id && o.SalesId != 0 && o.CreateTime.Date == DateTime.Today).ToList();
+            var rows = Page(c, st.Sales.Where(s => s.EmployerId == me.Id).OrderBy(s => s.Id), out var more);
+            return Ok(new
+            {
+                TotalOrderCount = today.Count,
+                AmountOrderCount = today.Sum(o => o.Price),
+                ProfigOrderCount = today.Sum(o => o.Price - o.Cost),
+                List = rows.Select(s => new
+                {
+                    s.Id,
+                    s.Nike,
+                    OrderNum = today.Count(o => o.SalesId == s.Id),
+                    OrderAmount = today.Where(o => o.SalesId == s.Id).Sum(o => o.Price),
+                    OrderGrossProfit = today.Where(o => o.SalesId == s.Id).Sum(o => o.Price - o.Cost),
+                }).ToList(),
+            }, more);
         }
 
         /// <summary>
@@ -308,17 +321,6 @@ namespace StubServer
             var v = me == null ? null : st.SignIns.FirstOrDefault(x => x.Id == c.Int("Id")
                 && st.Sales.Any(s => s.Id == x.SalesId && s.EmployerId == me.Id));
             return v == null ? Reply.Fail("签到记录不存在") : Ok(Model(c, v), 1);
-        }
-
-        /// <summary>pwd: whether it is the logged-in account's second password.</summary>
-        static object CheckSecondPwd(Call c)
-        {
-            var me = c.User;
-            if (me == null)
-            {
-                return Reply.Fail("请重新登录");
-            }
-            return !string.IsNullOrEmpty(me.SecondPwd) && me.SecondPwd == c["pwd"] ? Reply.Ok() : Reply.Fail("第二密码不正确");
         }
     }
 }

@@ -110,6 +110,8 @@ namespace StubServer
         public string CateName2 { get; set; }
         /// <summary>Picture file names, served under /images/.</summary>
         public List<string> Images { get; set; } = new List<string>();
+        /// <summary>Description shown on the goods page, as HTML.</summary>
+        public string GContent { get; set; }
         public string GuiGe { get; set; }
         public string PinPai { get; set; }
         public string BarCode { get; set; }
@@ -131,6 +133,55 @@ namespace StubServer
         public bool IsFeatured { get; set; }
         public bool IsDelivery { get; set; }
         public int SoldNum { get; set; }
+        /// <summary>
+        /// The DM advert the owner booked (paid in LeBi): 0 none, 1 新品, 2 促销, 3 热卖, 4 抢购
+        /// (the names goods lists show as DmName).
+        /// </summary>
+        public short DmTypeId { get; set; }
+        /// <summary>
+        /// A coupon the owner offers on this goods: QuanPrice yuan off, QuanNum coupons left
+        /// (each paid for in LeBi when set).
+        /// </summary>
+        public bool IsQuan { get; set; }
+        public decimal QuanPrice { get; set; }
+        public int QuanNum { get; set; }
+        /// <summary>Activities the owner set for buyers of a price tier, at most one per tier.</summary>
+        public List<Activity> Activities { get; set; } = new List<Activity>();
+
+        /// <summary>The price a partner of tier 1-3 pays (Price1..Price3); Price for any other tier.</summary>
+        public decimal TierPrice(int tier)
+        {
+            switch (tier)
+            {
+                case 1: return Price1;
+                case 2: return Price2;
+                case 3: return Price3;
+                default: return Price;
+            }
+        }
+
+        /// <summary>The tier's activity still in force on the given day, null if none.</summary>
+        public Activity ActivityFor(int tier, DateTime day)
+        {
+            return Activities.FirstOrDefault(a => a.Tier == tier && a.EndDate.Date >= day.Date);
+        }
+    }
+
+    /// <summary>
+    /// An activity (promotion) set by a supplier on one of its goods (ActiveSet) for the buyers
+    /// whose partnership with the supplier has price tier Tier (1-3, the tier that picks Price1..
+    /// Price3; ActiveSet shows them as 直营 / 一级代理 / 二级代理 for a factory, 分销 / 商超 / 流通 for an
+    /// agent). Kind 1 特价: a buyer of that tier pays Price instead of the tier price; Kind 2 优惠:
+    /// Text is shown beside the tier price, which stays. It runs through the end of EndDate; after
+    /// that it counts as none (ActivityFor). The app names these IsHuoDong, HPrice, Htext, HEndTime.
+    /// </summary>
+    public class Activity
+    {
+        public int Tier { get; set; }
+        public short Kind { get; set; }
+        public decimal Price { get; set; }
+        public string Text { get; set; }
+        public DateTime EndDate { get; set; }
     }
 
     /// <summary>A home-page banner; CityId 0 shows in every city.</summary>
@@ -138,6 +189,22 @@ namespace StubServer
     {
         public string Image { get; set; }
         public int CityId { get; set; }
+    }
+
+    /// <summary>
+    /// A buyer's review of goods: Star 1..5, the text, pictures (file names served under /images/),
+    /// when it was written, and the seller's reply (null until replied).
+    /// </summary>
+    public class Comment
+    {
+        public int Id { get; set; }
+        public int GoodsId { get; set; }
+        public int UserId { get; set; }
+        public int Star { get; set; }
+        public string Text { get; set; }
+        public List<string> Images { get; set; } = new List<string>();
+        public DateTime Time { get; set; }
+        public string Reply { get; set; }
     }
 
     /// <summary>A login: the token the app sends; for a salesperson it names the employer and SalesId him.</summary>
@@ -175,7 +242,7 @@ namespace StubServer
         /// <summary>The goods' price at this partnership's tier (Price1, Price2 or Price3).</summary>
         public decimal Price(Goods g)
         {
-            return HzType == 1 ? g.Price1 : HzType == 2 ? g.Price2 : g.Price3;
+            return g.TierPrice(HzType);
         }
     }
 
@@ -192,6 +259,91 @@ namespace StubServer
         public int TypeId { get; set; }
         public int HzType { get; set; }
         public int Status { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>
+    /// A line of a restock cart: OwnerId's cart (the buyer; for a salesperson's cart his
+    /// employer), ordering for CustomerId (the buyer: for a user the same as OwnerId) from
+    /// SupplierId, Num of the goods in UnitType (1 Unit, 2 SmallUnit). EditedPrice, when set,
+    /// replaces the tier price of one UnitType.
+    /// </summary>
+    public class CartLine
+    {
+        public int Id { get; set; }
+        public int OwnerId { get; set; }
+        public int CustomerId { get; set; }
+        public int SupplierId { get; set; }
+        public int GoodsId { get; set; }
+        public int Num { get; set; }
+        public short UnitType { get; set; }
+        public string Remark { get; set; }
+        public decimal? EditedPrice { get; set; }
+    }
+
+    /// <summary>
+    /// A restock order BuyerId placed with SellerId (SalesId the salesperson who placed it for the
+    /// buyer, or 0). Status 0 submitted (not received yet), 1 received (not paid), 2 paid.
+    /// Price is what the buyer pays (the lines at the buyer's tier), Cost what the goods cost the
+    /// seller; Owed what is still unpaid; PayInfo the last payment record as the order shows it.
+    /// </summary>
+    public class Order
+    {
+        public string Id { get; set; }
+        public int BuyerId { get; set; }
+        public int SellerId { get; set; }
+        public int SalesId { get; set; }
+        public int Status { get; set; }
+        public decimal Price { get; set; }
+        public decimal Cost { get; set; }
+        public string Remark { get; set; }
+        public decimal Owed { get; set; }
+        public string PayInfo { get; set; }
+        public DateTime CreateTime { get; set; }
+        public List<OrderLine> Lines { get; set; } = new List<OrderLine>();
+    }
+
+    /// <summary>
+    /// A goods of an order as it was when ordered: Num in UnitType (1 Unit, 2 SmallUnit, named
+    /// Unit), Price and Cost of one such unit.
+    /// </summary>
+    public class OrderLine
+    {
+        public int GoodsId { get; set; }
+        public string Title { get; set; }
+        public int Num { get; set; }
+        public short UnitType { get; set; }
+        public string Unit { get; set; }
+        public decimal Price { get; set; }
+        public decimal Cost { get; set; }
+        public string GuiGe { get; set; }
+        public string PinPai { get; set; }
+        public string BarCode { get; set; }
+        public string Remark { get; set; }
+    }
+
+    /// <summary>
+    /// A payment the seller recorded on an order: TypeId 1 paid (Amount received), 2 left unpaid
+    /// (Amount still owed); UseBalance taken from the buyer's balance, BalanceLeft after it.
+    /// </summary>
+    public class OrderPayment
+    {
+        public int Id { get; set; }
+        public string OrderId { get; set; }
+        public int TypeId { get; set; }
+        public decimal Amount { get; set; }
+        public decimal UseBalance { get; set; }
+        public decimal BalanceLeft { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A message to UserId from SendId (an order submitted, received, paid ...).</summary>
+    public class UserMessage
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int SendId { get; set; }
+        public string Content { get; set; }
         public DateTime CreateTime { get; set; }
     }
 
@@ -258,6 +410,52 @@ namespace StubServer
         public string Content { get; set; }
     }
 
+    /// <summary>A line of an account's shop cart: Num of a shop's goods, bought at the goods' Price.</summary>
+    public class ShopCartLine
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int GoodsId { get; set; }
+        public int Num { get; set; }
+    }
+
+    /// <summary>
+    /// A shop order: UserId buys from the shop MerchantId, who hands the goods over (or delivers
+    /// them when IsDelivery) and completes the order. Status 0 placed (未结算), 1 completed by the
+    /// shop at FinishTime (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
+    /// lines less their coupons, plus DeliveryPrice (the shop's service fee for a delivery under
+    /// its minimum). UserDeleted: the buyer took it off his list (the shop still sees it).
+    /// </summary>
+    public class ShopOrder
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int MerchantId { get; set; }
+        public int Status { get; set; }
+        public bool IsDelivery { get; set; }
+        public decimal DeliveryPrice { get; set; }
+        public decimal Price { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime? FinishTime { get; set; }
+        public bool UserDeleted { get; set; }
+        public List<ShopOrderLine> Lines { get; set; } = new List<ShopOrderLine>();
+    }
+
+    /// <summary>
+    /// A line of a shop order: the goods as bought (title, first picture, unit price), the count,
+    /// the coupon taken off, and whether the buyer has reviewed it.
+    /// </summary>
+    public class ShopOrderLine
+    {
+        public int GoodsId { get; set; }
+        public string Title { get; set; }
+        public string Image { get; set; }
+        public int Num { get; set; }
+        public decimal Price { get; set; }
+        public decimal Quan { get; set; }
+        public bool IsReply { get; set; }
+    }
+
     /// <summary>
     /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
     /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
@@ -295,6 +493,9 @@ namespace StubServer
         public List<Sales> Sales { get; set; } = new List<Sales>();
         public List<Goods> Goods { get; set; } = new List<Goods>();
         public List<Ad> Ads { get; set; } = new List<Ad>();
+        public List<Comment> Comments { get; set; } = new List<Comment>();
+        /// <summary>Words the search page offers, in order.</summary>
+        public List<string> HotKeys { get; set; } = new List<string>();
         /// <summary>CMS texts by id: gywm about us, zsjm join us, swhz business, fwxy service terms.</summary>
         public Dictionary<string, string> Texts { get; set; } = new Dictionary<string, string>();
         /// <summary>Latest app version by appType ("android").</summary>
@@ -303,6 +504,12 @@ namespace StubServer
         public List<PartnerApplication> Applications { get; set; } = new List<PartnerApplication>();
         public Prices Prices { get; set; } = new Prices();
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
+        public List<CartLine> CartLines { get; set; } = new List<CartLine>();
+        public List<Order> Orders { get; set; } = new List<Order>();
+        public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
+        public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
+        public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
+        public List<ShopOrder> ShopOrders { get; set; } = new List<ShopOrder>();
         public List<SignIn> SignIns { get; set; } = new List<SignIn>();
         /// <summary>Metres from a customer within which a salesperson may sign in by location.</summary>
         public int SignDistance { get; set; } = 100;
@@ -346,6 +553,99 @@ namespace StubServer
         public Partnership Partner(int buyerId, int sellerId)
         {
             return Partnerships.FirstOrDefault(p => p.BuyerId == buyerId && p.SellerId == sellerId && p.Status == 1);
+        }
+
+        /// <summary>
+        /// What the buyer pays for one unitType (1 Unit, 2 SmallUnit) of its supplier's goods: the
+        /// price of a Unit at its tier (the tier's 特价 activity while it runs), a SmallUnit its
+        /// UnitNum-th part. Null when the goods' seller is not the buyer's supplier.
+        /// </summary>
+        public decimal? UnitPrice(int buyerId, Goods g, short unitType)
+        {
+            var p = Partner(buyerId, g.UserId);
+            if (p == null)
+            {
+                return null;
+            }
+            var a = Activity(buyerId, g);
+            return PerUnit(g, a != null && a.Kind == 1 ? a.Price : p.Price(g), unitType);
+        }
+
+        /// <summary>The activity on a goods for the buyer's tier that runs today, or null.</summary>
+        public Activity Activity(int buyerId, Goods g)
+        {
+            var p = Partner(buyerId, g.UserId);
+            return p == null ? null : g.ActivityFor(p.HzType, DateTime.Today);
+        }
+
+        /// <summary>A price of one Unit as the price of one unitType (to the fen, no trailing zeros).</summary>
+        public static decimal PerUnit(Goods g, decimal unitPrice, short unitType)
+        {
+            return unitType == 2 && g.UnitNum > 1
+                ? Math.Round(unitPrice / g.UnitNum, 2) / 1.000000000000000000000000000000000m : unitPrice;
+        }
+
+        /// <summary>The unit a cart line is in: 1 or 2 as asked, else the goods' default.</summary>
+        public static short UnitOf(Goods g, int unitType)
+        {
+            return (short)(unitType == 1 || unitType == 2 ? unitType : g.DefaultUnit == 2 ? 2 : 1);
+        }
+
+        /// <summary>
+        /// Makes the order of the buyer with the lines' seller from cart lines (all of one seller,
+        /// for one buyer), each at its edited or tier price, removes the lines from the cart and
+        /// tells the seller. salesId: the salesperson placing it, or 0.
+        /// </summary>
+        public Order PlaceOrder(int buyerId, int sellerId, int salesId, List<CartLine> lines, string remark)
+        {
+            var order = new Order
+            {
+                Id = (Orders.Select(o => long.TryParse(o.Id, out var n) ? n : 0).DefaultIfEmpty(1499).Max() + 1).ToString(),
+                BuyerId = buyerId,
+                SellerId = sellerId,
+                SalesId = salesId,
+                Remark = remark ?? string.Empty,
+                CreateTime = DateTime.Now,
+            };
+            foreach (var l in lines)
+            {
+                var g = Goods.First(x => x.Id == l.GoodsId);
+                order.Lines.Add(new OrderLine
+                {
+                    GoodsId = g.Id,
+                    Title = g.Title,
+                    Num = l.Num,
+                    UnitType = l.UnitType,
+                    Unit = l.UnitType == 2 ? g.SmallUnit : g.Unit,
+                    Price = l.EditedPrice ?? UnitPrice(buyerId, g, l.UnitType) ?? 0,
+                    Cost = PerUnit(g, g.CostPrice, l.UnitType),
+                    GuiGe = g.GuiGe,
+                    PinPai = g.PinPai,
+                    BarCode = g.BarCode,
+                    Remark = l.Remark,
+                });
+                CartLines.Remove(l);
+            }
+            order.Price = order.Lines.Sum(l => l.Price * l.Num);
+            order.Cost = order.Lines.Sum(l => l.Cost * l.Num);
+            order.Owed = order.Price;
+            Orders.Add(order);
+            Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + "的新订单，订单号：" + order.Id
+                + "，金额：￥" + order.Price.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+            return order;
+        }
+
+        /// <summary>Sends a message to an account.</summary>
+        public void Message(int toId, int fromId, string content)
+        {
+            Messages.Add(new UserMessage
+            {
+                Id = NextId(Messages, m => m.Id),
+                UserId = toId,
+                SendId = fromId,
+                Content = content,
+                CreateTime = DateTime.Now,
+            });
         }
 
         /// <summary>

@@ -21,25 +21,6 @@ namespace Lorsalia.ZenroLia.Tests
 		/// <summary>1496.2 m from 锦江便利店.</summary>
 		const string Downtown = "30.6598,104.0657,四川省,成都市";
 
-		// Looks again until the screen shows what the page's timers bring (the sign page counts
-		// down 60 seconds before it measures the distance).
-		static void Until (Phone phone, Func<string, bool> shown, int seconds = 100)
-		{
-			var end = DateTime.Now.AddSeconds (seconds);
-			while (!shown (phone.Screen) && DateTime.Now < end) {
-				Thread.Sleep (1000);
-				phone.Do ("");
-			}
-			Assert.True (shown (phone.Screen), phone.Screen);
-		}
-
-		// Views tapped through LorsaliaExpand.OnClick ignore a tap within 400 ms of the last one.
-		static string TapLater (Phone phone, string text)
-		{
-			Thread.Sleep (600);
-			return phone.Tap (text);
-		}
-
 		/// <summary>Logs xs001 in and opens 签到's customer list.</summary>
 		static void OpenCustomers (Phone phone)
 		{
@@ -48,14 +29,15 @@ namespace Lorsalia.ZenroLia.Tests
 			phone.Tap ("tap \"签到\"");
 		}
 
-		/// <summary>Opens the customer's sign page from the list and waits out its countdown.</summary>
+		/// <summary>Opens the customer's sign page from the list and waits out its countdown (60
+		/// seconds, then the page measures the distance).</summary>
 		static void CountDownAt (Phone phone, string customer)
 		{
 			phone.Tap ("row \"" + customer);
 			Assert.Contains ("page SignUserPage", phone.Screen);
 			Assert.Contains ("label \"未签到\"", phone.Screen);
 			phone.Tap ("点击计时");
-			Until (phone, s => s.Contains ("当前位置距离客户约"));
+			phone.Until (s => s.Contains ("当前位置距离客户约"), 90);
 		}
 
 		[Fact]
@@ -73,12 +55,12 @@ namespace Lorsalia.ZenroLia.Tests
 					CountDownAt (phone, "锦江便利店");
 					Assert.Contains ("label \"当前位置距离客户约 52 米\"", phone.Screen);
 					Assert.DoesNotContain ("自由签到", phone.Screen);
-					TapLater (phone, "tap \"+\"");
+					phone.TapLater ("tap \"+\"");
 					phone.Tap ("拍照");
-					Until (phone, s => s.Contains ("tap \"\"\n"), 10);
+					phone.Until (s => s.Contains ("tap \"\"\n"));
 					phone.Type ("editor", "货架补满，缺薯片");
 					phone.Tap ("button \"签到\"");
-					Until (phone, s => s.Contains ("label \"已签到\""), 20);
+					phone.Until (s => s.Contains ("label \"已签到\""), 20);
 					Assert.Contains ("签到类型：定位签到", phone.Screen);
 					Assert.Contains ("label \"货架补满，缺薯片\"", phone.Screen);
 					Assert.Contains ("/images/up", phone.Screen);
@@ -99,7 +81,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("label \"当前位置距离客户约 1496 米，您可以自由签到\"", phone.Screen);
 				Assert.DoesNotContain ("button \"签到\"", phone.Screen);
 				phone.Tap ("自由签到");
-				Until (phone, s => s.Contains ("label \"已签到\""), 20);
+				phone.Until (s => s.Contains ("label \"已签到\""), 20);
 				Assert.Contains ("签到类型：自由签到", phone.Screen);
 			}
 		}
@@ -125,7 +107,7 @@ namespace Lorsalia.ZenroLia.Tests
 					OpenCustomers (phone);
 					CountDownAt (phone, "锦江便利店");
 					phone.Tap ("button \"签到\"");
-					Until (phone, s => s.Contains ("label \"已签到\""), 20);
+					phone.Until (s => s.Contains ("label \"已签到\""), 20);
 
 					// The page measures once a minute from the sign-in, each time with the position
 					// of the minute before: at one minute it reports the stay, having fetched the
@@ -178,7 +160,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("toast \"第二密码不正确\"", phone.Screen);
 				Assert.DoesNotContain ("总毛利", phone.Screen);
-				TapLater (phone, "lookeye.png");
+				phone.TapLater ("lookeye.png");
 				phone.Type ("entry \"\"", "888888");
 				phone.Tap ("button \"确定\"");
 				Assert.Matches ("row \"李业务 今日 订单数量：0.*总毛利：¥ 0\"", phone.Screen);
@@ -195,7 +177,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("button \"10\"");
 				Assert.Contains ("日期：2025-03-10", phone.Screen);
 				Assert.Contains ("row \"锦江便利店 停留时间：0分钟\"", phone.Screen);
-				TapLater (phone, "tap \"武侯区\"");
+				phone.TapLater ("tap \"武侯区\"");
 				Assert.Contains ("row \"武侯小吃店 停留时间：25分钟\"", phone.Screen);
 
 				phone.Tap ("row \"武侯小吃店");
