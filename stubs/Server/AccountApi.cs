@@ -295,6 +295,7 @@ namespace StubServer
                 default:
                     return Reply.Pm(0, "参数错误");
             }
+            u.UpdateTime = DateTime.Now;
             return Reply.Pm(1, "修改成功");
         }
 

@@ -222,6 +222,7 @@ namespace StubServer
                 }
                 ended.HzType = tier;
                 ended.Status = 1;
+                ended.UpdateTime = DateTime.Now;
             }
             a.Status = 1;
             return Reply.Pm(1, "操作成功");
@@ -249,6 +250,7 @@ namespace StubServer
                 return Reply.Pm(0, "合作关系不存在");
             }
             p.Status = 0;
+            p.UpdateTime = DateTime.Now;
             return Reply.Pm(1, "操作成功");
         }
 
@@ -273,6 +275,7 @@ namespace StubServer
                 return Reply.Pm(0, "级别不正确");
             }
             p.HzType = tier;
+            p.UpdateTime = DateTime.Now;
             return Reply.Pm(1, "操作成功");
         }
 
@@ -361,6 +364,7 @@ namespace StubServer
                 BuyerId = user.Id,
                 HzType = tier,
                 Status = 1,
+                UpdateTime = DateTime.Now,
             });
             return Reply.Pm(1, "添加成功，初始密码" + FirstPwd);
         }

@@ -130,6 +130,7 @@ namespace StubServer
             OrderApi.Map(routes);
             ShopApi.Map(routes);
             SalesApi.Map(routes);
+            OfflineApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

@@ -74,6 +74,8 @@ namespace StubServer
         public decimal ServicePrice { get; set; }
         /// <summary>Delivery range in metres; 0 means no delivery.</summary>
         public int DeliveryRange { get; set; }
+        /// <summary>When the fields a salesperson's offline data holds last changed.</summary>
+        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>
@@ -147,6 +149,8 @@ namespace StubServer
         public int QuanNum { get; set; }
         /// <summary>Activities the owner set for buyers of a price tier, at most one per tier.</summary>
         public List<Activity> Activities { get; set; } = new List<Activity>();
+        /// <summary>When the goods or its activities last changed (offline data sends what changed).</summary>
+        public DateTime UpdateTime { get; set; }
 
         /// <summary>The price a partner of tier 1-3 pays (Price1..Price3); Price for any other tier.</summary>
         public decimal TierPrice(int tier)
@@ -238,6 +242,8 @@ namespace StubServer
         public int HzType { get; set; }
         public decimal Balance { get; set; }
         public int Status { get; set; }
+        /// <summary>When the tier or the status last changed.</summary>
+        public DateTime UpdateTime { get; set; }
 
         /// <summary>The goods' price at this partnership's tier (Price1, Price2 or Price3).</summary>
         public decimal Price(Goods g)
@@ -301,6 +307,8 @@ namespace StubServer
         public string PayInfo { get; set; }
         public DateTime CreateTime { get; set; }
         public List<OrderLine> Lines { get; set; } = new List<OrderLine>();
+        /// <summary>The number the app gave an order made offline (LX...), null for others.</summary>
+        public string OfflineId { get; set; }
     }
 
     /// <summary>

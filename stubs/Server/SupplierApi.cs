@@ -126,6 +126,7 @@ namespace StubServer
                 return refusal;
             }
             g.IsQueHuo = !g.IsQueHuo;
+            g.UpdateTime = DateTime.Now;
             return Reply.Pm(1, g.IsQueHuo ? "已标记缺货" : "已标记有货");
         }
 
@@ -312,6 +313,7 @@ namespace StubServer
             }
             g.Activities.RemoveAll(x => x.Tier == tier);
             g.Activities.Add(a);
+            g.UpdateTime = DateTime.Now;
             return Reply.Pm(1, "操作成功");
         }
 
@@ -328,6 +330,7 @@ namespace StubServer
             }
             var tier = c.Int("useTypeId");
             g.Activities.RemoveAll(x => x.Tier == tier);
+            g.UpdateTime = DateTime.Now;
             return AnyActivity(g) == null ? Reply.Pm(1, "活动已取消") : Reply.Pm(2, "活动已取消");
         }
 

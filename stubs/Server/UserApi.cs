@@ -205,6 +205,7 @@ namespace StubServer
             }
             u.CompanyName = name;
             st.SetRegion(u, region);
+            u.UpdateTime = DateTime.Now;
             u.ComyzInfo = 1;
             return Reply.Pm(1, "提交成功，请等待审核");
         }

@@ -18,11 +18,15 @@ namespace Lorsalia.ZenroLia.Tests
 	{
 		static readonly string root = FindRoot ();
 		static readonly string config = new DirectoryInfo (AppContext.BaseDirectory.TrimEnd ('/')).Parent.Name;
-		readonly Process server, app;
+		readonly Process server;
+		Process app;
+		readonly Dictionary<string, string> env;
 		readonly List<string> serverLog = new List<string> ();
 		readonly string dataDir = Path.Combine (Path.GetTempPath (), "zenrolia-phone-" + Guid.NewGuid ().ToString ("N"));
 
 		public string Host { get; }
+		/// <summary>The app's data folder (its SQLite database is files/dingdele.db).</summary>
+		public string DataDir => dataDir;
 		public string Screen { get; private set; }
 
 		/// <param name="settings">More settings for the app (LORSALIA_PHOTO ...).</param>
@@ -39,12 +43,26 @@ namespace Lorsalia.ZenroLia.Tests
 			server.BeginOutputReadLine ();
 			Assert.True (ready.Task.Wait (TimeSpan.FromSeconds (60)), "the stub server did not start");
 			Host = ready.Task.Result;
-			var env = new Dictionary<string, string> (settings ?? new Dictionary<string, string> ()) {
+			env = new Dictionary<string, string> (settings ?? new Dictionary<string, string> ()) {
 				["LORSALIA_HOST"] = Host, ["LORSALIA_SMTP_HOST"] = "127.0.0.1", ["LORSALIA_DATA_DIR"] = dataDir };
+			StartApp ();
+		}
+
+		void StartApp ()
+		{
 			app = Start ("examples/Launch", "Launch", "", env);
 			app.ErrorDataReceived += (s, e) => { };
 			app.BeginErrorReadLine ();
 			Screen = Read ();
+		}
+
+		/// <summary>Closes the app and starts it again on the same data folder and server.</summary>
+		public string Restart ()
+		{
+			app.Kill (true);
+			app.WaitForExit (5000);
+			StartApp ();
+			return Screen;
 		}
 
 		static string FindRoot ()

@@ -1,0 +1,232 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Lorsalia.ZenroLia.Tests
+{
+	// A salesperson's offline work from the start, through the screen, against the stub server's
+	// seed: xs001 of agent 4 (regions 锦江区 and 武侯区), agent 4's customers 锦江便利店 (merchant
+	// 2, tier 1) and 武侯小吃店 (merchant 3, tier 3), agent 4's goods 7 (香脆薯片, ￥100/110/120 a
+	// 箱 of 24) and 8 (山泉矿泉水, ￥28/30/33), and its orders 1500-1502. The local database is
+	// files/dingdele.db in the phone's data folder.
+	public class OfflineTests
+	{
+		/// <summary>Logs xs001 in and opens 订单中心's 离线订单.</summary>
+		static void OpenOffline (Phone phone)
+		{
+			phone.LogInSales ("xs001", "成都优品商贸");
+			phone.Do ("tab 2");
+			phone.TapLater ("离线订单");
+		}
+
+		/// <summary>Taps the download tile (离线数据下载, or 离线数据更新 once there is data) and waits
+		/// for it to end (its success message goes after 2.5 seconds).</summary>
+		static void Download (Phone phone, string tile)
+		{
+			phone.TapLater (tile);
+			phone.Until (s => s.Contains ("数据更新成功"), 30);
+			phone.Until (s => !s.Contains ("-- dialog"));
+		}
+
+		static SQLite.SQLiteConnection Db (Phone phone)
+		{
+			return new SQLite.SQLiteConnection (Path.Combine (phone.DataDir, "files", "dingdele.db"));
+		}
+
+		/// <summary>The values of a query's single column, joined by commas.</summary>
+		static string Rows (Phone phone, string query)
+		{
+			using (var db = Db (phone))
+				return db.ExecuteScalar<string> ("select group_concat(v, ',') from (" + query + ")");
+		}
+
+		/// <summary>The number of the first element holding the text after the line holding anchor.</summary>
+		static int After (Phone phone, string anchor, string text)
+		{
+			var line = phone.Screen.Split ('\n').SkipWhile (l => !l.Contains (anchor)).Skip (1)
+				.FirstOrDefault (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ "));
+			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + phone.Screen);
+			return int.Parse (line.Trim ().Split (' ') [0]);
+		}
+
+		/// <summary>Types a count into the OfflineOrderPage row of the goods, adds it to the offline cart and opens the cart.</summary>
+		static void OrderAndOpenCart (Phone phone, string goods, int count)
+		{
+			phone.Do ("type " + After (phone, "row \"" + goods, "entry") + " " + count);
+			phone.Tap ("加入购物车");
+			phone.Tap ("button \"去结算\"");
+			Assert.Contains ("page OfflineCartPage", phone.Screen);
+		}
+
+		/// <summary>Answers the prompt on the screen (备注, 修改价格) with the text.</summary>
+		static void Answer (Phone phone, string text)
+		{
+			phone.Do ("type " + After (phone, "-- dialog", "entry") + " " + text);
+			phone.Tap ("button \"确定\"");
+		}
+
+		/// <summary>Posts the body as the app does (text "a=1&b=2") and reads the JSON reply.</summary>
+		static JsonElement Post (Phone phone, string path, string body)
+		{
+			using (var http = new System.Net.Http.HttpClient ()) {
+				var reply = http.PostAsync (phone.Host + path, new StringContent (body)).Result;
+				return JsonDocument.Parse (reply.Content.ReadAsStringAsync ().Result).RootElement.Clone ();
+			}
+		}
+
+		static string Token (Phone phone, string login)
+		{
+			return Post (phone, "AccountApi/Login", login + "&upwd=123456").GetProperty ("Data").GetProperty ("Token").GetString ();
+		}
+
+		/// <summary>The orders salespeople placed with agent 4 that it has not received yet.</summary>
+		static JsonElement[] SalesOrdersToAgent (Phone phone)
+		{
+			var agent = Token (phone, "uname=13800000004");
+			return Post (phone, "DdlinterApi/OtOrder", "token=" + agent + "&tid=1&page=1").EnumerateArray ()
+				.Where (o => o.GetProperty ("IsSales").GetBoolean ()).ToArray ();
+		}
+
+		[Fact]
+		public void DownloadingStoresTheCustomersInHisRegionsTheirTiersTheGoodsAndTheirImages ()
+		{
+			using (var phone = new Phone ()) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+
+				Assert.Equal ("锦江便利店 1,武侯小吃店 3", Rows (phone,
+					"select u.Nike || ' ' || h.HzType v from UserServiceModel u join UsersHeZuoServiceModel h on h.UserId = u.Id order by u.Id"));
+				Assert.Equal ("7 100.0 110.0 120.0,8 28.0 30.0 33.0", Rows (phone,
+					"select Id || ' ' || Price1 || ' ' || Price2 || ' ' || Price3 v from GoodsServiceModel order by Id"));
+				Assert.Equal ("锦江区,武侯区", Rows (phone, "select AreaName v from SalesRegionServiceModel order by Id"));
+				Assert.Equal ("2 7,2 8,3 8", Rows (phone, "select UserId || ' ' || GoodsId v from BookGoodsServiceModel order by UserId, GoodsId"));
+				Assert.Equal ("xs001 成都优品商贸", Rows (phone, "select UserAccount || ' ' || ParentNike v from UsersSaleServiceModel"));
+				var images = Path.Combine (phone.DataDir, "files", "kwyimage", "dbimage");
+				Assert.True (File.Exists (Path.Combine (images, "small", "g7.png")));
+				Assert.True (File.Exists (Path.Combine (images, "small", "shop3.png")));
+
+				phone.TapLater ("下载商品大图");
+				phone.Until (s => s.Contains ("图片下载成功"));
+				phone.Until (s => !s.Contains ("-- dialog"));
+				Assert.True (File.Exists (Path.Combine (images, "normal", "g8.png")));
+				phone.Do ("back");
+				phone.TapLater ("离线订单");
+				Assert.Contains ("tap \"离线数据更新\"", phone.Screen);
+			}
+		}
+
+		[Fact]
+		public void AnUpdateBringsOnlyWhatChangedSinceTheLastDownload ()
+		{
+			using (var phone = new Phone ()) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+				// A mark on the local copy of goods 7, which only a new copy of it would undo.
+				using (var db = Db (phone))
+					db.Execute ("update GoodsServiceModel set Title = ? where Id = 7", "本地的薯片");
+				var agent = Token (phone, "uname=13800000004");
+				Post (phone, "DdlinterApi/EditQueHuo", "token=" + agent + "&gid=8");
+				Post (phone, "DdlinterApi/UpdateHz", "token=" + agent + "&uid=3&hzid=2");
+
+				phone.Do ("back");
+				phone.TapLater ("离线订单");
+				Download (phone, "离线数据更新");
+				Assert.Equal ("7 本地的薯片 0,8 山泉矿泉水 550ml×24 1", Rows (phone,
+					"select Id || ' ' || Title || ' ' || IsQueHuo v from GoodsServiceModel order by Id"));
+				Assert.Equal ("2 1,3 2", Rows (phone, "select UserId || ' ' || HzType v from UsersHeZuoServiceModel order by UserId"));
+			}
+		}
+
+		[Fact]
+		public void ASalespersonOrdersOfflineForACustomerEditsAPriceAndUploadsTheOrderAtOnce ()
+		{
+			using (var phone = new Phone ()) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+				phone.TapLater ("离线下单");
+				Assert.Contains ("row \"锦江便利店", phone.Screen);
+				phone.TapLater ("tap \"武侯区\"");
+				Assert.DoesNotContain ("row \"锦江便利店", phone.Screen);
+				phone.TapLater ("shop3.png");
+				Assert.Contains ("page OfflineUserInfoPage", phone.Screen);
+				Assert.Contains ("tap \"四川,成都,武侯区\"", phone.Screen);
+				phone.Do ("back");
+
+				phone.Tap ("row \"武侯小吃店");
+				Assert.Contains ("page OfflineOrderPage", phone.Screen);
+				Assert.Contains ("70g×24  原味 ￥ 120 箱/24袋", phone.Screen);
+				Assert.Contains ("550ml×24 ￥ 33 箱/24瓶", phone.Screen);
+				phone.Do ("tap " + After (phone, "row \"香脆薯片", "click"));
+				Assert.Contains ("page OfflineGoodsInfoPage", phone.Screen);
+				Assert.Contains ("label \"￥ 120\"", phone.Screen);
+				phone.Do ("back");
+				OrderAndOpenCart (phone, "香脆薯片", 2);
+				Assert.Contains ("label \"￥ 240\"", phone.Screen);
+
+				phone.TapLater ("￥ 120 / 箱");
+				Answer (phone, "115");
+				phone.Tap ("button \"+\"");
+				Assert.Contains ("tap \"￥ 115 / 箱\"", phone.Screen);
+				Assert.Contains ("label \"3\"", phone.Screen);
+				Assert.Contains ("label \"￥ 345\"", phone.Screen);
+				phone.TapLater ("价格追踪");
+				Assert.Contains ("click \"￥ 120\"", phone.Screen);
+				Assert.Contains ("click \"￥ 115\"", phone.Screen);
+				phone.Tap ("click \"取消\"");
+				Assert.Equal ("3 7 115.0", Rows (phone, "select TiUserId || ' ' || GoodsId || ' ' || Price v from SalesPriceTrackServiceModel"));
+
+				phone.Tap ("联网直接提交");
+				Answer (phone, "下午送");
+				phone.Until (s => s.Contains ("上传成功"));
+				var order = Assert.Single (SalesOrdersToAgent (phone));
+				Assert.Equal ("武侯小吃店", order.GetProperty ("UserNike").GetString ());
+				Assert.Equal ("李业务", order.GetProperty ("SalesName").GetString ());
+				Assert.Equal ("下午送", order.GetProperty ("BeiZhu").GetString ());
+				Assert.Equal (345M, order.GetProperty ("Price").GetDecimal ());
+				Assert.Null (Rows (phone, "select Id v from OrderGoodsTempServiceModel"));
+			}
+		}
+
+		[Fact]
+		public void ASavedOfflineOrderOutlivesARestartAndUploadsOnce ()
+		{
+			using (var phone = new Phone ()) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+				phone.TapLater ("离线下单");
+				phone.Tap ("row \"锦江便利店");
+				OrderAndOpenCart (phone, "山泉矿泉水", 2);
+				phone.Tap ("提交到离线库");
+				Answer (phone, "放门口");
+				Assert.Contains ("提交订单成功", phone.Screen);
+
+				phone.Restart ();
+				phone.Do ("tab 2");
+				phone.TapLater ("离线订单");
+				phone.TapLater ("上传离线订单");
+				Assert.Contains ("下单业务员：李业务,备注：放门口", phone.Screen);
+				Assert.Contains ("¥ 56", phone.Screen);
+				var id = Regex.Match (phone.Screen, @"订单号：(LX\d+)").Groups [1].Value;
+				phone.Tap ("tap \"☐\"");
+				phone.Tap ("上传订单");
+				phone.Until (s => s.Contains ("上传成功"));
+				Assert.DoesNotContain ("订单号", phone.Screen);
+				var order = Assert.Single (SalesOrdersToAgent (phone));
+				Assert.Equal ("锦江便利店", order.GetProperty ("UserNike").GetString ());
+				Assert.Equal (56M, order.GetProperty ("Price").GetDecimal ());
+
+				// The same order sent again is refused, and the reply says why.
+				var sales = Token (phone, "uname=xs001&typeId=2&parentName=成都优品商贸");
+				var again = Post (phone, "OfflineApi/LoadOfflineOrder", "token=" + sales
+					+ "&list=[{\"Id\":\"" + id + "\",\"UserId\":2,\"UsersOrderGoods\":[{\"GoodId\":8,\"GoodNum\":2}]}]");
+				Assert.Equal (-1, again.GetProperty ("StatusCode").GetInt32 ());
+				Assert.Contains ("已上传过", again.GetProperty ("Error").GetString ());
+				Assert.Single (SalesOrdersToAgent (phone));
+			}
+		}
+	}
+}
