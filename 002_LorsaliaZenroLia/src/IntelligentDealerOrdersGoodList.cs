@@ -521,17 +521,17 @@ namespace Lorsalia.ZenroLia
 				var arry = m.GImage.Split(',');
 				if (arry.Length > 1)
 				{
-					image.Source = "http://www.mall.example" + arry[0];
+					image.Source = UrlBind.ImageHost + arry[0];
 				}
 				else
 				{
-					image.Source = "http://www.mall.example" + m.GImage;
+					image.Source = UrlBind.ImageHost + m.GImage;
 				}
 			}
 			else
 			{
 				// Goods with no image get a placeholder picture from the same host.
-				image.Source = "http://www.mall.example/images/noproduct.png";
+				image.Source = UrlBind.ImageHost + "/images/noproduct.png";
 			}
 
 

@@ -20,12 +20,13 @@ namespace StubServer
             routes["GoodsOrderApi/GetGoods"] = GetGoods;
             routes["GoodsOrderApi/AddToCart"] = AddToCart;
             routes["GoodsOrderApi/GetMyCart"] = GetMyCart;
-            routes["GoodsOrderApi/EditCartGoodsNum"] = EditCartGoodsNum;
-            routes["GoodsOrderApi/DeleteCartGoods"] = DeleteCartGoods;
-            routes["GoodsOrderApi/DeleteCartUser"] = DeleteCartUser;
+            routes["GoodsOrderApi/EditCartGoodsNum"] = c => EditCartGoodsNum(c, MyLines(c), l => l.SupplierId);
+            routes["GoodsOrderApi/DeleteCartGoods"] = c => DeleteCartGoods(c, MyLines(c), l => l.SupplierId);
+            routes["GoodsOrderApi/DeleteCartUser"] = c => DeleteCartUser(c, MyLines(c), l => l.SupplierId);
             routes["GoodsOrderApi/SetCartGoodRemark"] = SetRemark;
             routes["SalesApi/EditCartRemark"] = SetRemark;
-            routes["GoodsOrderApi/SumbitOrder"] = SumbitOrder;
+            routes["GoodsOrderApi/SumbitOrder"] = c => c.User == null ? Reply.Fail("请重新登录")
+                : SumbitOrder(c, MyLines(c), l => l.SupplierId, 0);
             // A seller's own brands (a salesperson's employer's, for his order analysis).
             routes["DdlinterApi/getBrand"] = c => c.User == null ? new List<object>()
                 : Brands(c.Store.Goods.Where(g => g.UserId == c.User.Id));
@@ -55,7 +56,7 @@ namespace StubServer
         }
 
         /// <summary>The goods the buyer ordered before.</summary>
-        static HashSet<int> Ordered(Store st, int buyerId)
+        public static HashSet<int> Ordered(Store st, int buyerId)
         {
             return new HashSet<int>(st.Orders.Where(o => o.BuyerId == buyerId).SelectMany(o => o.Lines).Select(l => l.GoodsId));
         }
@@ -77,13 +78,14 @@ namespace StubServer
 
         /// <summary>
         /// PlaceOrderModel of the goods buyerId may order from supplierId (0 all its suppliers),
-        /// filtered and paged as the call asks.
+        /// filtered and paged as the call asks. returns: only the goods it ordered before, the
+        /// ones it may give back.
         /// </summary>
-        public static object GoodsPage(Call c, int buyerId, int supplierId)
+        public static object GoodsPage(Call c, int buyerId, int supplierId, bool returns = false)
         {
             var st = c.Store;
-            var all = Orderable(st, buyerId, supplierId).ToList();
             var ordered = Ordered(st, buyerId);
+            var all = Orderable(st, buyerId, supplierId).Where(g => !returns || ordered.Contains(g.Id)).ToList();
             string brand = c["pinpai"].Trim(), key = c["key"].Trim(), barcode = c["barcode"].Trim();
             var ptype = c.Int("ptype");
             var list = all.Where(g => (brand.Length == 0 || g.PinPai == brand)
@@ -113,7 +115,7 @@ namespace StubServer
         /// <summary>
         /// The app's GoodsPlaceModel: Price is one DefaultUnit at the buyer's tier, HPrice at the
         /// tier's 特价 activity (IsHuoDong 1; 2 is a 惠 activity, Htext), UnitPrice what one of the
-        /// other unit costs the buyer.
+        /// other unit costs the buyer; OrderGoodId the row's key on ReturnGoods.
         /// </summary>
         static object Row(Call c, Goods g, int buyerId)
         {
@@ -141,6 +143,7 @@ namespace StubServer
                 g.Unit,
                 g.SmallUnit,
                 g.UnitNum,
+                OrderGoodId = g.Id,
             };
         }
 
@@ -205,8 +208,11 @@ namespace StubServer
             return AddLines(c.Store, me.Id, me.Id, c["idStr"]);
         }
 
-        /// <summary>Adds idStr's goods to ownerId's cart for customerId at customerId's prices.</summary>
-        public static object AddLines(Store st, int ownerId, int customerId, string idStr)
+        /// <summary>
+        /// Adds idStr's goods to ownerId's cart for customerId at customerId's prices; salesId, when
+        /// not 0, to that salesperson's cart, which takes his employer ownerId's goods alone.
+        /// </summary>
+        public static object AddLines(Store st, int ownerId, int customerId, string idStr, int salesId = 0)
         {
             int added = 0, refused = 0;
             foreach (var item in idStr.Split(',', StringSplitOptions.RemoveEmptyEntries))
@@ -217,14 +223,14 @@ namespace StubServer
                     continue;
                 }
                 var g = st.Goods.FirstOrDefault(x => x.Id == gid);
-                if (g == null || g.IsQueHuo || st.Partner(customerId, g.UserId) == null)
+                if (g == null || g.IsQueHuo || st.Partner(customerId, g.UserId) == null || (salesId != 0 && g.UserId != ownerId))
                 {
                     refused++;
                     continue;
                 }
                 var unit = Store.UnitOf(g, f.Length > 2 && int.TryParse(f[2], out var u) ? u : 0);
                 var line = st.CartLines.FirstOrDefault(l => l.OwnerId == ownerId && l.CustomerId == customerId
-                    && l.GoodsId == gid && l.UnitType == unit);
+                    && l.SalesId == salesId && l.GoodsId == gid && l.UnitType == unit);
                 if (line == null)
                 {
                     st.CartLines.Add(new CartLine
@@ -232,6 +238,7 @@ namespace StubServer
                         Id = Store.NextId(st.CartLines, l => l.Id),
                         OwnerId = ownerId,
                         CustomerId = customerId,
+                        SalesId = salesId,
                         SupplierId = g.UserId,
                         GoodsId = gid,
                         Num = num,
@@ -260,7 +267,7 @@ namespace StubServer
         {
             var me = c.User;
             return me == null ? Enumerable.Empty<CartLine>()
-                : c.Store.CartLines.Where(l => l.OwnerId == me.Id && l.CustomerId == me.Id);
+                : c.Store.CartLines.Where(l => l.OwnerId == me.Id && l.CustomerId == me.Id && l.SalesId == 0);
         }
 
         /// <summary>What one unit of a cart line costs its customer: the edited price, else the tier price.</summary>
@@ -272,7 +279,7 @@ namespace StubServer
 
         public static decimal Total(Store st, IEnumerable<CartLine> lines)
         {
-            return lines.Sum(l => LinePrice(st, l) * l.Num);
+            return Store.Plain(lines.Sum(l => LinePrice(st, l) * l.Num));
         }
 
         /// <summary>token: the cart's lines by supplier (CartModel list), in the order first added.</summary>
@@ -314,10 +321,13 @@ namespace StubServer
             }).ToList();
         }
 
-        /// <summary>token, Id, num: a line's count; the reply is its supplier's new total.</summary>
-        static object EditCartGoodsNum(Call c)
+        /// <summary>
+        /// token, Id, num: the count of one of the cart's lines; the reply is the new total of its
+        /// group (groupOf: its supplier, or a salesperson's customer).
+        /// </summary>
+        public static object EditCartGoodsNum(Call c, IEnumerable<CartLine> cart, Func<CartLine, int> groupOf)
         {
-            var line = MyLines(c).FirstOrDefault(l => l.Id == c.Int("Id"));
+            var line = cart.FirstOrDefault(l => l.Id == c.Int("Id"));
             if (line == null)
             {
                 return Reply.Fail("购物车中没有该商品");
@@ -328,25 +338,25 @@ namespace StubServer
                 return Reply.Fail("数量不正确");
             }
             line.Num = num;
-            return Reply.Ok(Total(c.Store, MyLines(c).Where(l => l.SupplierId == line.SupplierId)));
+            return Reply.Ok(Total(c.Store, cart.Where(l => groupOf(l) == groupOf(line))));
         }
 
-        /// <summary>token, Id: deletes a line; the reply is what its supplier's lines still come to.</summary>
-        static object DeleteCartGoods(Call c)
+        /// <summary>token, Id: deletes one of the cart's lines; the reply is what its group's lines still come to.</summary>
+        public static object DeleteCartGoods(Call c, IEnumerable<CartLine> cart, Func<CartLine, int> groupOf)
         {
-            var line = MyLines(c).FirstOrDefault(l => l.Id == c.Int("Id"));
+            var line = cart.FirstOrDefault(l => l.Id == c.Int("Id"));
             if (line == null)
             {
                 return Reply.Fail("购物车中没有该商品");
             }
             c.Store.CartLines.Remove(line);
-            return Reply.Ok(Total(c.Store, MyLines(c).Where(l => l.SupplierId == line.SupplierId)));
+            return Reply.Ok(Total(c.Store, cart.Where(l => groupOf(l) == groupOf(line))));
         }
 
-        /// <summary>token, userId: deletes the lines of that supplier.</summary>
-        static object DeleteCartUser(Call c)
+        /// <summary>token, userId: deletes the cart's lines of that group (a supplier, or a customer).</summary>
+        public static object DeleteCartUser(Call c, IEnumerable<CartLine> cart, Func<CartLine, int> groupOf)
         {
-            var lines = MyLines(c).Where(l => l.SupplierId == c.Int("userId")).ToList();
+            var lines = cart.Where(l => groupOf(l) == c.Int("userId")).ToList();
             if (lines.Count == 0)
             {
                 return Reply.Fail("购物车中没有该供应商的商品");
@@ -369,40 +379,37 @@ namespace StubServer
         }
 
         /// <summary>
-        /// token, idStr (supplier ids, comma-separated), reMark: one order per supplier from its
-        /// lines, which leave the cart; each supplier gets a message. Nothing is ordered while a
-        /// supplier is no longer a partner or one of its goods is 停售.
+        /// token, idStr (group ids, comma-separated: suppliers, or a salesperson's customers),
+        /// reMark: one order per group from the cart's lines (each group is one customer's lines of
+        /// one supplier), which leave the cart; each supplier gets a message. salesId: the
+        /// salesperson placing them, or 0. Nothing is ordered while a supplier is no longer the
+        /// customer's partner or one of its goods is 停售.
         /// </summary>
-        static object SumbitOrder(Call c)
+        public static object SumbitOrder(Call c, IEnumerable<CartLine> cart, Func<CartLine, int> groupOf, int salesId)
         {
-            var me = c.User;
-            if (me == null)
-            {
-                return Reply.Fail("请重新登录");
-            }
             var st = c.Store;
-            var bySupplier = new List<List<CartLine>>();
+            var groups = new List<List<CartLine>>();
             foreach (var id in c["idStr"].Split(',', StringSplitOptions.RemoveEmptyEntries))
             {
-                var lines = MyLines(c).Where(l => int.TryParse(id, out var sid) && l.SupplierId == sid).ToList();
+                var lines = cart.Where(l => int.TryParse(id, out var gid) && groupOf(l) == gid).ToList();
                 if (lines.Count == 0)
                 {
                     continue;
                 }
-                var error = CheckLines(st, me.Id, lines);
+                var error = CheckLines(st, lines[0].CustomerId, lines);
                 if (error != null)
                 {
                     return Reply.Fail(error);
                 }
-                bySupplier.Add(lines);
+                groups.Add(lines);
             }
-            if (bySupplier.Count == 0)
+            if (groups.Count == 0)
             {
                 return Reply.Fail("购物车中没有所选供应商的商品");
             }
-            foreach (var lines in bySupplier)
+            foreach (var lines in groups)
             {
-                st.PlaceOrder(me.Id, lines[0].SupplierId, 0, lines, c["reMark"].Trim());
+                st.PlaceOrder(lines[0].CustomerId, lines[0].SupplierId, salesId, lines, c["reMark"].Trim());
             }
             return Reply.Ok();
         }

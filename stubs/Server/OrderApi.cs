@@ -57,13 +57,20 @@ namespace StubServer
             {
                 return new List<object>();
             }
-            int status = StatusOf(c.Int("tid")), other = c.Int("userId"), page = Math.Max(c.Int("page", 1), 1);
-            return c.Store.Orders
+            int status = StatusOf(c.Int("tid")), other = c.Int("userId");
+            return OrderPage(c, c.Store.Orders
                 .Where(o => (asSeller ? o.SellerId : o.BuyerId) == me.Id && o.Status == status
-                    && (other == 0 || (asSeller ? o.BuyerId : o.SellerId) == other))
+                    && (other == 0 || (asSeller ? o.BuyerId : o.SellerId) == other)), asSeller);
+        }
+
+        /// <summary>The call's page of the orders, newest first, as OrderTjModels (OrderModel).</summary>
+        public static List<object> OrderPage(Call c, IEnumerable<Order> orders, bool forSeller)
+        {
+            var page = Math.Max(c.Int("page", 1), 1);
+            return orders
                 .OrderByDescending(o => o.CreateTime).ThenByDescending(o => long.TryParse(o.Id, out var n) ? n : 0)
                 .Skip((page - 1) * PageSize).Take(PageSize)
-                .Select(o => OrderModel(c, o, asSeller)).ToList();
+                .Select(o => OrderModel(c, o, forSeller)).ToList();
         }
 
         /// <summary>
@@ -176,14 +183,21 @@ namespace StubServer
             }
             var st = c.Store;
             var suppliers = c.Int("tid") == 1;
-            var key = c["key"].Trim();
-            return st.Partnerships
+            return UserPage(c, st.Partnerships
                 .Where(p => p.Status == 1 && (suppliers ? p.BuyerId : p.SellerId) == me.Id)
-                .Select(p => st.User(suppliers ? p.SellerId : p.BuyerId))
+                .Select(p => st.User(suppliers ? p.SellerId : p.BuyerId)));
+        }
+
+        /// <summary>The call's page of the accounts its key names (or all), as UserInformation rows.</summary>
+        public static List<object> UserPage(Call c, IEnumerable<Account> users)
+        {
+            var st = c.Store;
+            var key = c["key"].Trim();
+            return users
                 .Where(u => u != null && (key.Length == 0 || (u.Nike ?? string.Empty).Contains(key) || u.Phone == key))
                 .OrderBy(u => u.Id)
                 .Skip((Math.Max(c.Int("page", 1), 1) - 1) * PageSize).Take(PageSize)
-                .Select(u => new
+                .Select(u => (object)new
                 {
                     u.Id,
                     u.Nike,

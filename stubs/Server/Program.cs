@@ -128,6 +128,7 @@ namespace StubServer
             GoodsApi.Map(routes);
             CartApi.Map(routes);
             OrderApi.Map(routes);
+            SalesOrderApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

@@ -266,13 +266,15 @@ namespace StubServer
     /// A line of a restock cart: OwnerId's cart (the buyer; for a salesperson's cart his
     /// employer), ordering for CustomerId (the buyer: for a user the same as OwnerId) from
     /// SupplierId, Num of the goods in UnitType (1 Unit, 2 SmallUnit). EditedPrice, when set,
-    /// replaces the tier price of one UnitType.
+    /// replaces the tier price of one UnitType. SalesId: the salesperson whose cart it is (his
+    /// employer's goods for one of its customers), 0 in a user's own cart.
     /// </summary>
     public class CartLine
     {
         public int Id { get; set; }
         public int OwnerId { get; set; }
         public int CustomerId { get; set; }
+        public int SalesId { get; set; }
         public int SupplierId { get; set; }
         public int GoodsId { get; set; }
         public int Num { get; set; }
@@ -286,6 +288,8 @@ namespace StubServer
     /// buyer, or 0). Status 0 submitted (not received yet), 1 received (not paid), 2 paid.
     /// Price is what the buyer pays (the lines at the buyer's tier), Cost what the goods cost the
     /// seller; Owed what is still unpaid; PayInfo the last payment record as the order shows it.
+    /// A return (goods the buyer gives back to the seller) is an order whose lines have negative
+    /// Num, so its Price, Cost and Owed are negative.
     /// </summary>
     public class Order
     {
@@ -334,6 +338,22 @@ namespace StubServer
         public decimal Amount { get; set; }
         public decimal UseBalance { get; set; }
         public decimal BalanceLeft { get; set; }
+        public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>
+    /// A price salesperson SalesId gave customer CustomerId for one UnitType (1 Unit, 2 SmallUnit)
+    /// of a goods, typed in when editing a cart line's price; offered again as a choice on that
+    /// customer's later cart lines.
+    /// </summary>
+    public class PriceTrack
+    {
+        public int Id { get; set; }
+        public int SalesId { get; set; }
+        public int CustomerId { get; set; }
+        public int GoodsId { get; set; }
+        public short UnitType { get; set; }
+        public decimal Price { get; set; }
         public DateTime CreateTime { get; set; }
     }
 
@@ -437,6 +457,7 @@ namespace StubServer
         public List<Order> Orders { get; set; } = new List<Order>();
         public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
         public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
+        public List<PriceTrack> PriceTracks { get; set; } = new List<PriceTrack>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
@@ -509,6 +530,12 @@ namespace StubServer
                 ? Math.Round(unitPrice / g.UnitNum, 2) / 1.000000000000000000000000000000000m : unitPrice;
         }
 
+        /// <summary>An amount without trailing zeros (a price 95.5 times 2 shows as 191, not 191.0).</summary>
+        public static decimal Plain(decimal amount)
+        {
+            return amount / 1.000000000000000000000000000000000m;
+        }
+
         /// <summary>The unit a cart line is in: 1 or 2 as asked, else the goods' default.</summary>
         public static short UnitOf(Goods g, int unitType)
         {
@@ -518,7 +545,8 @@ namespace StubServer
         /// <summary>
         /// Makes the order of the buyer with the lines' seller from cart lines (all of one seller,
         /// for one buyer), each at its edited or tier price, removes the lines from the cart and
-        /// tells the seller. salesId: the salesperson placing it, or 0.
+        /// tells the seller. salesId: the salesperson placing it, or 0. Lines of negative Num make a
+        /// return.
         /// </summary>
         public Order PlaceOrder(int buyerId, int sellerId, int salesId, List<CartLine> lines, string remark)
         {
@@ -550,11 +578,11 @@ namespace StubServer
                 });
                 CartLines.Remove(l);
             }
-            order.Price = order.Lines.Sum(l => l.Price * l.Num);
-            order.Cost = order.Lines.Sum(l => l.Cost * l.Num);
+            order.Price = Plain(order.Lines.Sum(l => l.Price * l.Num));
+            order.Cost = Plain(order.Lines.Sum(l => l.Cost * l.Num));
             order.Owed = order.Price;
             Orders.Add(order);
-            Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + "的新订单，订单号：" + order.Id
+            Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + (order.Price < 0 ? "的退货，退货单号：" : "的新订单，订单号：") + order.Id
                 + "，金额：￥" + order.Price.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
             return order;
         }
