@@ -245,7 +245,7 @@ namespace Lorsalia.ZenroLia.Droid
 				// final value of the loop.
 				int index = i;
 				dialog.AddSheetItem(array[index]
-				                    , textColorArray == null ? Android.Graphics.Color.Black : textColorArray[i].ToAndroid()
+				                    , textColorArray == null || textColorArray.Length == 0 ? Android.Graphics.Color.Black : textColorArray[i].ToAndroid()
 				                    , () =>
 				{
 					if (action != null)
