@@ -2,7 +2,9 @@
 // PlaceOrder, GetGoods, AddToCart, GetMyCart, EditCartGoodsNum, DeleteCartGoods, DeleteCartUser,
 // SetCartGoodRemark, SumbitOrder; SalesApi EditCartRemark; DdlinterApi getBrand, getBrand2): the
 // suppliers' goods at the buyer's tier price with their filters, a goods' details, and the restock
-// cart over Store's CartLines, submitted as one order per supplier (Store.PlaceOrder).
+// cart over Store's CartLines, submitted as one order per supplier (Store.PlaceOrder). The cart
+// handlers take the cart's lines and how they group, so a salesperson's cart (SalesOrderApi) runs
+// through them too.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
