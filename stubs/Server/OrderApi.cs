@@ -30,6 +30,8 @@ namespace StubServer
             routes["DdlinterApi/CheckHasnew"] = c => new
             {
                 order = c.User == null ? 0 : c.Store.Orders.Count(o => o.SellerId == c.User.Id && o.Status == 0),
+                // A shop's customer orders (客户订单) not completed yet.
+                userorder = c.User == null ? 0 : c.Store.ShopOrders.Count(o => o.MerchantId == c.User.Id && o.Status == 0),
             };
             routes["GoodsOrderApi/CheckSecondPwd"] = CheckSecondPwd;
             routes["UsersApi/GetUserMessage"] = GetUserMessage;

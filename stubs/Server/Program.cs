@@ -128,6 +128,8 @@ namespace StubServer
             GoodsApi.Map(routes);
             CartApi.Map(routes);
             OrderApi.Map(routes);
+            ShopApi.Map(routes);
+            SalesApi.Map(routes);
             SalesOrderApi.Map(routes);
 
             var app = builder.Build();
@@ -180,12 +182,28 @@ namespace StubServer
             return app;
         }
 
+        /// <summary>
+        /// The form of the body. HttpClient sends a multipart body without any part as one empty
+        /// section, which ASP.NET refuses; it is read as an empty form.
+        /// </summary>
+        static async Task<IFormCollection> ReadForm(HttpRequest request)
+        {
+            try
+            {
+                return await request.ReadFormAsync();
+            }
+            catch (InvalidDataException)
+            {
+                return FormCollection.Empty;
+            }
+        }
+
         static async Task<List<byte[]>> ReadFiles(HttpRequest request)
         {
             var files = new List<byte[]>();
             if (request.HasFormContentType)
             {
-                foreach (var f in (await request.ReadFormAsync()).Files)
+                foreach (var f in (await ReadForm(request)).Files)
                 {
                     var data = new MemoryStream();
                     await f.CopyToAsync(data);
@@ -208,7 +226,7 @@ namespace StubServer
             }
             if (request.HasFormContentType)
             {
-                var form = await request.ReadFormAsync();
+                var form = await ReadForm(request);
                 foreach (var f in form)
                 {
                     p[f.Key] = f.Value.ToString();

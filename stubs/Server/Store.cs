@@ -430,6 +430,77 @@ namespace StubServer
         public string Content { get; set; }
     }
 
+    /// <summary>A line of an account's shop cart: Num of a shop's goods, bought at the goods' Price.</summary>
+    public class ShopCartLine
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int GoodsId { get; set; }
+        public int Num { get; set; }
+    }
+
+    /// <summary>
+    /// A shop order: UserId buys from the shop MerchantId, who hands the goods over (or delivers
+    /// them when IsDelivery) and completes the order. Status 0 placed (未结算), 1 completed by the
+    /// shop at FinishTime (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
+    /// lines less their coupons, plus DeliveryPrice (the shop's service fee for a delivery under
+    /// its minimum). UserDeleted: the buyer took it off his list (the shop still sees it).
+    /// </summary>
+    public class ShopOrder
+    {
+        public int Id { get; set; }
+        public int UserId { get; set; }
+        public int MerchantId { get; set; }
+        public int Status { get; set; }
+        public bool IsDelivery { get; set; }
+        public decimal DeliveryPrice { get; set; }
+        public decimal Price { get; set; }
+        public DateTime CreateTime { get; set; }
+        public DateTime? FinishTime { get; set; }
+        public bool UserDeleted { get; set; }
+        public List<ShopOrderLine> Lines { get; set; } = new List<ShopOrderLine>();
+    }
+
+    /// <summary>
+    /// A line of a shop order: the goods as bought (title, first picture, unit price), the count,
+    /// the coupon taken off, and whether the buyer has reviewed it.
+    /// </summary>
+    public class ShopOrderLine
+    {
+        public int GoodsId { get; set; }
+        public string Title { get; set; }
+        public string Image { get; set; }
+        public int Num { get; set; }
+        public decimal Price { get; set; }
+        public decimal Quan { get; set; }
+        public bool IsReply { get; set; }
+    }
+
+    /// <summary>
+    /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
+    /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
+    /// without a position), Seconds the countdown waited before signing, Latitude/Longitude the
+    /// position the app sent. StayTime is the last time the phone reported being in range,
+    /// LeaveTime when it reported leaving; the stay runs from SignTime to the later of them.
+    /// </summary>
+    public class SignIn
+    {
+        public int Id { get; set; }
+        public int SalesId { get; set; }
+        public int CustomerId { get; set; }
+        public int TypeId { get; set; }
+        public string Content { get; set; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
+        public int Distance { get; set; }
+        public int Seconds { get; set; }
+        /// <summary>Photo file names, served under /images/.</summary>
+        public List<string> Images { get; set; } = new List<string>();
+        public DateTime SignTime { get; set; }
+        public DateTime? StayTime { get; set; }
+        public DateTime? LeaveTime { get; set; }
+    }
+
     /// <summary>
     /// All the data. The seed file fills what has a setter; the rest starts empty.
     /// </summary>
@@ -458,6 +529,11 @@ namespace StubServer
         public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
         public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
         public List<PriceTrack> PriceTracks { get; set; } = new List<PriceTrack>();
+        public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
+        public List<ShopOrder> ShopOrders { get; set; } = new List<ShopOrder>();
+        public List<SignIn> SignIns { get; set; } = new List<SignIn>();
+        /// <summary>Metres from a customer within which a salesperson may sign in by location.</summary>
+        public int SignDistance { get; set; } = 100;
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
