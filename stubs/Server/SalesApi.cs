@@ -55,7 +55,7 @@ namespace StubServer
         }
 
         /// <summary>The employer's active customers (the buyers of its partnerships).</summary>
-        static IEnumerable<Account> Customers(Store st, int employerId)
+        public static IEnumerable<Account> Customers(Store st, int employerId)
         {
             return st.Partnerships.Where(p => p.SellerId == employerId && p.Status == 1)
                 .Select(p => st.User(p.BuyerId)).Where(u => u != null);

@@ -45,20 +45,18 @@ namespace StubServer
         }
 
         /// <summary>
-        /// The logged-in salesperson's customers: his employer's active partners (buyers) whose area
-        /// or circle is one of his regions.
+        /// The logged-in salesperson's customers: his employer's customers (SalesApi.Customers) whose
+        /// area or circle is one of his regions.
         /// </summary>
         public static IEnumerable<Account> Customers(Call c)
         {
             var sale = c.Sale;
-            var st = c.Store;
             if (sale == null)
             {
                 return Enumerable.Empty<Account>();
             }
-            return st.Partnerships.Where(p => p.Status == 1 && p.SellerId == sale.EmployerId)
-                .Select(p => st.User(p.BuyerId))
-                .Where(u => u != null && (sale.AreaIds.Contains(u.AreaId ?? 0) || sale.AreaIds.Contains(u.CircleId ?? 0)));
+            return SalesApi.Customers(c.Store, sale.EmployerId)
+                .Where(u => sale.AreaIds.Contains(u.AreaId ?? 0) || sale.AreaIds.Contains(u.CircleId ?? 0));
         }
 
         /// <summary>The salesperson's customer the parameter key names, or null.</summary>
