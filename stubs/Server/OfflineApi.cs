@@ -39,13 +39,6 @@ namespace StubServer
             return since == null || time > since.Value;
         }
 
-        /// <summary>The salesperson's customers: his employer's, in his regions (areas or circles).</summary>
-        static List<Account> Customers(Store st, Sales s)
-        {
-            return SalesApi.Customers(st, s.EmployerId)
-                .Where(u => s.AreaIds.Any(r => u.AreaId == r || u.CircleId == r)).ToList();
-        }
-
         /// <summary>
         /// token, uTime, gTime, hzTime, sptime, bookTime, skTime: OfflineDataModel. Goods (gTime),
         /// customers (uTime), partnerships (hzTime), price tracks (sptime) and ordered-before goods
@@ -68,7 +61,7 @@ namespace StubServer
             var stamp = new DateTime(now.Ticks - now.Ticks % TimeSpan.TicksPerSecond);
             DateTime? uTime = Since(c, "uTime"), gTime = Since(c, "gTime"), hzTime = Since(c, "hzTime"),
                 spTime = Since(c, "sptime"), bookTime = Since(c, "bookTime");
-            var customers = Customers(st, s);
+            var customers = SalesOrderApi.Customers(c).ToList();
             var mine = new HashSet<int>(customers.Select(u => u.Id));
             var partnerships = st.Partnerships.Where(p => p.SellerId == s.EmployerId && st.User(p.BuyerId) != null).ToList();
             var images = c.Base + "images/";
@@ -105,7 +98,9 @@ namespace StubServer
                     InvoicingEndTime = s.IsInvoicing ? DateTime.MaxValue : DateTime.MinValue,
                     s.Address,
                 },
-                SalesPriceTracks = new List<object>(),
+                SalesPriceTracks = st.PriceTracks
+                    .Where(t => t.SalesId == s.Id && mine.Contains(t.CustomerId) && Changed(t.CreateTime, spTime))
+                    .Select(t => new { TiUserId = t.CustomerId, t.Price, t.GoodsId, t.CreateTime, GoodsUnitType = t.UnitType }).ToList(),
                 UpdateTime = stamp,
                 SalesRegioinModels = s.AreaIds.Select(id => st.Region(id)).Where(r => r != null).Select(r =>
                 {
@@ -272,7 +267,7 @@ namespace StubServer
                 return Reply.Fail("没有要上传的订单");
             }
             var st = c.Store;
-            var customers = Customers(st, s);
+            var customers = SalesOrderApi.Customers(c).ToList();
             var notes = new List<string>();
             foreach (var o in orders)
             {
@@ -305,7 +300,7 @@ namespace StubServer
                         Num = l.GoodNum,
                         UnitType = Store.UnitOf(g, l.GoodUnitType),
                         Remark = l.Remark,
-                        EditedPrice = l.IsEditPrice && l.GoodPrice > 0 ? l.GoodPrice / 1.000000000000000000000000000000000m : null,
+                        EditedPrice = l.IsEditPrice && l.GoodPrice > 0 ? Store.Plain(l.GoodPrice) : null,
                     });
                 }
                 if (lines.Count > 0)

@@ -130,6 +130,7 @@ namespace StubServer
             OrderApi.Map(routes);
             ShopApi.Map(routes);
             SalesApi.Map(routes);
+            SalesOrderApi.Map(routes);
             OfflineApi.Map(routes);
 
             var app = builder.Build();

@@ -9,10 +9,11 @@ using Xunit;
 namespace Lorsalia.ZenroLia.Tests
 {
 	// A salesperson's offline work from the start, through the screen, against the stub server's
-	// seed: xs001 of agent 4 (regions 锦江区 and 武侯区), agent 4's customers 锦江便利店 (merchant
-	// 2, tier 1) and 武侯小吃店 (merchant 3, tier 3), agent 4's goods 7 (香脆薯片, ￥100/110/120 a
-	// 箱 of 24) and 8 (山泉矿泉水, ￥28/30/33), and its orders 1500-1502. The local database is
-	// files/dingdele.db in the phone's data folder.
+	// seed: xs001 of agent 4 (regions 锦江区 and 武侯区; he keeps stock), agent 4's customers
+	// 锦江便利店 (merchant 2, tier 1) and 武侯小吃店 (merchant 3, tier 3), agent 4's goods 7
+	// (香脆薯片, ￥100/110/120 a 箱 of 24, 200 in stock) and 8 (山泉矿泉水, ￥28/30/33, 500), its
+	// orders 1500-1502, and xs001's price track 1900 (￥118 a 箱 of goods 7 for 武侯小吃店). The local
+	// database is files/dingdele.db in the phone's data folder.
 	public class OfflineTests
 	{
 		/// <summary>Logs xs001 in and opens 订单中心's 离线订单.</summary>
@@ -105,6 +106,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Equal ("锦江区,武侯区", Rows (phone, "select AreaName v from SalesRegionServiceModel order by Id"));
 				Assert.Equal ("2 7,2 8,3 8", Rows (phone, "select UserId || ' ' || GoodsId v from BookGoodsServiceModel order by UserId, GoodsId"));
 				Assert.Equal ("xs001 成都优品商贸", Rows (phone, "select UserAccount || ' ' || ParentNike v from UsersSaleServiceModel"));
+				Assert.Equal ("3 7 1 118.0", Rows (phone, "select TiUserId || ' ' || GoodsId || ' ' || GoodsUnitType || ' ' || Price v from SalesPriceTrackServiceModel"));
 				var images = Path.Combine (phone.DataDir, "files", "kwyimage", "dbimage");
 				Assert.True (File.Exists (Path.Combine (images, "small", "g7.png")));
 				Assert.True (File.Exists (Path.Combine (images, "small", "shop3.png")));
@@ -158,8 +160,8 @@ namespace Lorsalia.ZenroLia.Tests
 
 				phone.Tap ("row \"武侯小吃店");
 				Assert.Contains ("page OfflineOrderPage", phone.Screen);
-				Assert.Contains ("70g×24  原味 ￥ 120 箱/24袋", phone.Screen);
-				Assert.Contains ("550ml×24 ￥ 33 箱/24瓶", phone.Screen);
+				Assert.Contains ("70g×24  原味 ￥ 120 库存：200 箱/24袋", phone.Screen);
+				Assert.Contains ("550ml×24 ￥ 33 库存：500 箱/24瓶", phone.Screen);
 				phone.Do ("tap " + After (phone, "row \"香脆薯片", "click"));
 				Assert.Contains ("page OfflineGoodsInfoPage", phone.Screen);
 				Assert.Contains ("label \"￥ 120\"", phone.Screen);
@@ -174,10 +176,11 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("label \"3\"", phone.Screen);
 				Assert.Contains ("label \"￥ 345\"", phone.Screen);
 				phone.TapLater ("价格追踪");
+				Assert.Contains ("click \"￥ 118\"", phone.Screen);
 				Assert.Contains ("click \"￥ 120\"", phone.Screen);
 				Assert.Contains ("click \"￥ 115\"", phone.Screen);
 				phone.Tap ("click \"取消\"");
-				Assert.Equal ("3 7 115.0", Rows (phone, "select TiUserId || ' ' || GoodsId || ' ' || Price v from SalesPriceTrackServiceModel"));
+				Assert.Equal ("118.0,115.0", Rows (phone, "select Price v from SalesPriceTrackServiceModel order by Id"));
 
 				phone.Tap ("联网直接提交");
 				Answer (phone, "下午送");
@@ -218,6 +221,11 @@ namespace Lorsalia.ZenroLia.Tests
 				var order = Assert.Single (SalesOrdersToAgent (phone));
 				Assert.Equal ("锦江便利店", order.GetProperty ("UserNike").GetString ());
 				Assert.Equal (56M, order.GetProperty ("Price").GetDecimal ());
+				while (!phone.Screen.Contains ("tab 2 \"订单中心\""))
+					phone.Do ("back");
+				phone.Do ("tab 2");
+				phone.TapLater ("提交的订单");
+				Assert.Contains ("下单业务员：李业务,备注：放门口 订单号：" + order.GetProperty ("Id").GetString (), phone.Screen);
 
 				// The same order sent again is refused, and the reply says why.
 				var sales = Token (phone, "uname=xs001&typeId=2&parentName=成都优品商贸");
