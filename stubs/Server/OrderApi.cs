@@ -93,6 +93,8 @@ namespace StubServer
                 Addreess = other?.ShouAddress,
                 o.PayInfo,
                 GrossProfit = forSeller ? o.Price - o.Cost : 0,
+                // The viewer's VIP, which the print action asks for.
+                IsVip = (forSeller ? seller : buyer)?.IsVip() ?? false,
                 UsersOrderGoods = o.Lines.Select(l => new
                 {
                     GoodId = l.GoodsId,
@@ -102,6 +104,7 @@ namespace StubServer
                     GoodTitle = l.Title,
                     GoodGuiGe = l.GuiGe,
                     GoodBarCode = l.BarCode,
+                    GoodUnit = l.Unit,
                 }).ToList(),
             };
         }

@@ -129,6 +129,7 @@ namespace StubServer
             CartApi.Map(routes);
             OrderApi.Map(routes);
             ShopApi.Map(routes);
+            PrintApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

@@ -289,6 +289,8 @@ namespace StubServer
                     OrderUserNike = u.Nike,
                     OrderUserId = u.Id,
                     o.IsDelivery,
+                    // The viewer's VIP: a shop prints its orders with it.
+                    IsVip = c.User.IsVip(),
                     UserShopOrderGoods = o.Lines.Select(l => new { GoodId = l.GoodsId, GoodTitle = l.Title, Img = c.Image(l.Image), l.IsReply }).ToList(),
                 };
             }).ToList();

@@ -74,6 +74,12 @@ namespace StubServer
         public decimal ServicePrice { get; set; }
         /// <summary>Delivery range in metres; 0 means no delivery.</summary>
         public int DeliveryRange { get; set; }
+
+        /// <summary>Whether the VIP plan runs today.</summary>
+        public bool IsVip()
+        {
+            return VipTime != null && VipTime.Value.Date >= DateTime.Today;
+        }
     }
 
     /// <summary>
@@ -457,6 +463,18 @@ namespace StubServer
     }
 
     /// <summary>
+    /// An account's receipt settings (the app's OrderPrintSetServiceModel): the header printed
+    /// above each receipt and the footer below it.
+    /// </summary>
+    public class PrintSet
+    {
+        public int UserId { get; set; }
+        public string HeaderInfo { get; set; }
+        public string FooterInfo { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>
     /// All the data. The seed file fills what has a setter; the rest starts empty.
     /// </summary>
     public class Store
@@ -485,6 +503,7 @@ namespace StubServer
         public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
         public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
         public List<ShopOrder> ShopOrders { get; set; } = new List<ShopOrder>();
+        public List<PrintSet> PrintSets { get; set; } = new List<PrintSet>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();

@@ -51,7 +51,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请重新登录");
             }
-            return u.VipTime != null && u.VipTime.Value.Date >= DateTime.Today
+            return u.IsVip()
                 ? Reply.Pm(1, "有效期至" + u.VipTime.Value.ToString("yyyy-MM-dd"))
                 : Reply.Pm(0, "未开通");
         }

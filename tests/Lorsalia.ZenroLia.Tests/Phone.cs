@@ -158,6 +158,15 @@ namespace Lorsalia.ZenroLia.Tests
 			throw new Xunit.Sdk.XunitException ("the server logged no '" + text + "'");
 		}
 
+		/// <summary>What the app sent to the Bluetooth device at address (the printer's paper, in
+		/// the host stand-in's data folder), read as GBK; empty while nothing is.</summary>
+		public string Paper (string address)
+		{
+			var file = Path.Combine (dataDir, "bluetooth", address.Replace (':', '-') + ".bin");
+			Encoding.RegisterProvider (CodePagesEncodingProvider.Instance);
+			return File.Exists (file) ? Encoding.GetEncoding ("GBK").GetString (File.ReadAllBytes (file)) : string.Empty;
+		}
+
 		public void Dispose ()
 		{
 			foreach (var p in new [] { app, server }) {

@@ -79,7 +79,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Do ("tab 2");
 				phone.TapLater ("客户订单");
 				Assert.Contains ("page ShopOrderPage", phone.Screen);
-				Assert.Contains ("张三 香脆薯片 原味 70g 共1件商品  合计:￥18 送货上门 完成订单", phone.Screen);
+				Assert.Contains ("张三 香脆薯片 原味 70g 共1件商品  合计:￥18 送货上门 打印订单 完成订单", phone.Screen);	// a VIP shop prints
 				Assert.DoesNotContain ("五香瓜子", phone.Screen);
 			}
 		}

@@ -1,7 +1,8 @@
 // Stand-in for Android's android.bluetooth package (Mono.Android): the device's Bluetooth radio.
 // Paired devices come from a setting (env LORSALIA_BT_PAIRED, "Name=AA:BB:CC:DD:EE:FF;..."; none
-// when unset). Discovery finds the paired devices again and then reports it finished. What the
-// app writes to a device's RFCOMM socket is appended to the file
+// when unset). Discovery finds the paired devices again, then the devices in range that are not
+// paired (env LORSALIA_BT_NEARBY, same form; connecting to one fails), and reports it finished.
+// What the app writes to a device's RFCOMM socket is appended to the file
 // <Host.DataDir>/bluetooth/<address with ':' as '-'>.bin, which stands for the printer's paper.
 using System;
 using System.Collections.Generic;
@@ -29,6 +30,9 @@ namespace Android.Bluetooth {
 		/// <summary>"Name=Address" pairs separated by ';'.</summary>
 		public static string PairedSetting { get; } = Environment.GetEnvironmentVariable ("LORSALIA_BT_PAIRED");
 
+		/// <summary>Devices in range but not paired, in the same form.</summary>
+		public static string NearbySetting { get; } = Environment.GetEnvironmentVariable ("LORSALIA_BT_NEARBY");
+
 		BluetoothAdapter ()
 		{
 		}
@@ -39,16 +43,17 @@ namespace Android.Bluetooth {
 
 		public bool IsDiscovering { get; private set; }
 
-		public ICollection<BluetoothDevice> BondedDevices {
-			get {
-				var list = new List<BluetoothDevice> ();
-				foreach (var pair in (PairedSetting ?? "").Split (new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) {
-					int eq = pair.LastIndexOf ('=');
-					if (eq > 0)
-						list.Add (new BluetoothDevice (pair.Substring (0, eq).Trim (), pair.Substring (eq + 1).Trim (), Bond.Bonded));
-				}
-				return list;
+		public ICollection<BluetoothDevice> BondedDevices => Devices (PairedSetting, Bond.Bonded);
+
+		static List<BluetoothDevice> Devices (string setting, Bond bond)
+		{
+			var list = new List<BluetoothDevice> ();
+			foreach (var pair in (setting ?? "").Split (new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) {
+				int eq = pair.LastIndexOf ('=');
+				if (eq > 0)
+					list.Add (new BluetoothDevice (pair.Substring (0, eq).Trim (), pair.Substring (eq + 1).Trim (), bond));
 			}
+			return list;
 		}
 
 		public BluetoothDevice GetRemoteDevice (string address)
@@ -60,7 +65,7 @@ namespace Android.Bluetooth {
 		public bool StartDiscovery ()
 		{
 			IsDiscovering = true;
-			foreach (var d in BondedDevices) {
+			foreach (var d in BondedDevices.Concat (Devices (NearbySetting, Bond.None))) {
 				var found = new Intent (BluetoothDevice.ActionFound);
 				found.PutExtra (BluetoothDevice.ExtraDevice, d);
 				Host.SendBroadcast (found);
