@@ -108,10 +108,11 @@ namespace Lorsalia.ZenroLia.Tests
 			return Tap (text);
 		}
 
-		/// <summary>Looks again until the screen shows what work off the main loop brings.</summary>
-		public string Until (Func<string, bool> shown)
+		/// <summary>Looks again until the screen shows what work off the main loop brings (every
+		/// 200 ms, at least seconds long).</summary>
+		public string Until (Func<string, bool> shown, int seconds = 10)
 		{
-			for (int i = 0; i < 50 && !shown (Screen); i++) {
+			for (int i = 0; i < seconds * 5 && !shown (Screen); i++) {
 				System.Threading.Thread.Sleep (200);
 				Do ("");
 			}
