@@ -1,7 +1,8 @@
 // Stands in for the backend's receipt endpoints (GoodsOrderApi GetPrintOrder, GetPrintShopOrder;
 // SalesApi GetPrintUser): what PrinterViewPage shows and BluetoothListPage prints, as OrderTjModel
 // lists: a received restock order (its seller), a shop's customer order (its shop), the customers'
-// lines in a salesperson's cart. Printing is a VIP service, as the pages offer it. Each receipt
+// lines in a salesperson's cart. Orders print for a VIP account, as their pages offer it; a cart for
+// a salesperson who keeps stock (进销存), as his cart offers it. Each receipt
 // carries the seller's print settings (Store's PrintSets) as header (OrderUserNike) and footer
 // (BeiZhu); without them, as the app's own offline receipt does, "<name>销售单" and the order
 // phone and address.
@@ -18,6 +19,7 @@ namespace StubServer
         {
             routes["GoodsOrderApi/GetPrintOrder"] = GetPrintOrder;
             routes["GoodsOrderApi/GetPrintShopOrder"] = GetPrintShopOrder;
+            routes["SalesApi/GetPrintUser"] = GetPrintUser;
         }
 
         /// <summary>The receipt's header and footer of the seller (sale: the salesperson printing, or null).</summary>
@@ -99,6 +101,58 @@ namespace StubServer
                     }).ToList(),
                 },
             });
+        }
+
+        /// <summary>
+        /// token, userStr (customer ids, comma-separated): a receipt per customer of the
+        /// salesperson's cart lines for him, at the prices the cart shows.
+        /// </summary>
+        static object GetPrintUser(Call c)
+        {
+            var sale = c.Sale;
+            if (sale == null)
+            {
+                return Reply.Fail("请重新登录");
+            }
+            if (!sale.IsInvoicing)
+            {
+                return Reply.Fail("开通进销存后才能打印");
+            }
+            var st = c.Store;
+            var ids = c["userStr"].Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+            var (header, footer) = HeaderFooter(st, c.User, sale);
+            var receipts = SalesOrderApi.Lines(c).Where(l => ids.Contains(l.CustomerId.ToString())).OrderBy(l => l.Id)
+                .GroupBy(l => l.CustomerId).Select(grp =>
+                {
+                    var customer = st.User(grp.Key);
+                    return (object)new
+                    {
+                        UserId = grp.Key,
+                        UserNike = customer?.Nike,
+                        OrderUserNike = header,
+                        MovePhone = string.IsNullOrEmpty(customer?.Tel) ? customer?.Phone : customer.Tel,
+                        Addreess = customer?.ShouAddress,
+                        IsSales = true,
+                        SalesName = sale.Nike,
+                        Price = CartApi.Total(st, grp),
+                        BeiZhu = footer,
+                        UsersOrderGoods = grp.Select(l =>
+                        {
+                            var g = st.Goods.First(x => x.Id == l.GoodsId);
+                            return new
+                            {
+                                GoodId = g.Id,
+                                GoodTitle = g.Title,
+                                GoodNum = l.Num,
+                                GoodPrice = CartApi.LinePrice(st, l),
+                                GoodGuiGe = g.GuiGe,
+                                GoodsAttribte = g.Attribute,
+                                GoodUnit = l.UnitType == 2 ? g.SmallUnit : g.Unit,
+                            };
+                        }).ToList(),
+                    };
+                }).ToList();
+            return receipts.Count == 0 ? Reply.Fail("购物车中没有所选客户的商品") : Reply.Ok(receipts);
         }
     }
 }

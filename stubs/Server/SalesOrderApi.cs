@@ -21,8 +21,9 @@ namespace StubServer
             routes["SalesApi/PlaceOrder"] = PlaceOrder;
             routes["SalesApi/GetGoods"] = GetGoods;
             routes["SalesApi/AddToCart"] = AddToCart;
+            // StatusCode 1: the salesperson keeps stock (进销存), and MyCartView offers to print.
             routes["SalesApi/GetMyCart"] = c => c.Sale == null ? Reply.Fail("请重新登录")
-                : Reply.Ok(CartApi.Groups(c, Lines(c), l => l.CustomerId));
+                : new { IsSuccess = true, Error = string.Empty, StatusCode = c.Sale.IsInvoicing ? 1 : -1, Data = CartApi.Groups(c, Lines(c), l => l.CustomerId) };
             routes["SalesApi/EditCartGoodsNum"] = c => CartApi.EditCartGoodsNum(c, Lines(c), l => l.CustomerId);
             routes["SalesApi/DeleteCartGoods"] = c => CartApi.DeleteCartGoods(c, Lines(c), l => l.CustomerId);
             routes["SalesApi/DeleteCartUser"] = c => CartApi.DeleteCartUser(c, Lines(c), l => l.CustomerId);
@@ -73,7 +74,7 @@ namespace StubServer
         }
 
         /// <summary>The lines of the logged-in salesperson's cart.</summary>
-        static IEnumerable<CartLine> Lines(Call c)
+        public static IEnumerable<CartLine> Lines(Call c)
         {
             var sale = c.Sale;
             return sale == null ? Enumerable.Empty<CartLine>()

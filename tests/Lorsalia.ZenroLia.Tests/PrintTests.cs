@@ -8,7 +8,8 @@ namespace Lorsalia.ZenroLia.Tests
 	// PrinterViewPage, its 蓝牙打印 BluetoothListPage, and a tap on a paired printer sends the
 	// receipt, which the tests read back from the printer's paper as GBK. Agent 4 (VIP, with its
 	// print settings) prints its received order 1501; 锦江便利店 (VIP, no print settings) its
-	// customer's shop order 1300.
+	// customer's shop order 1300; agent 4's salesperson xs001 (who keeps stock) a customer's cart
+	// and a return.
 	public class PrintTests
 	{
 		const string Printer = "AA:BB:CC:DD:EE:FF";
@@ -58,6 +59,49 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.StartsWith ("----------锦江便利店销售单----------\n购买单位：张三\n", paper);
 				Assert.Contains ("山泉矿泉水 550ml(瓶)", paper);
 				Assert.Contains ("订货电话：13800000002\n地址：成都市锦江区春熙路18号", paper);
+			}
+		}
+
+		[Fact]
+		public void ASalespersonPrintsTheCartOfACustomer ()
+		{
+			using (var phone = new Phone (Paired ())) {
+				phone.LogInSales ("xs001", "成都优品商贸");
+				phone.Do ("tab 2");
+				phone.TapLater ("我要下单");
+				phone.TapLater ("row \"锦江便利店");
+				phone.Type ("entry \"\"", "2");	// the first row's, 香脆薯片 at ￥100
+				phone.Tap ("加入购物车");
+				phone.Tap ("button \"去结算\"");
+				Assert.Contains ("tap \"☑\"", phone.Screen);	// the customer is ticked
+				phone.Tap ("button \"打印\"");
+				Assert.Contains ("label \"业务员：李业务\"", phone.Screen);
+				phone.Tap ("button \"蓝牙打印\"");
+				var paper = Print (phone, "总价：200.00");
+				Assert.StartsWith ("----------成都优品商贸 送货单----------\n购买单位：锦江便利店\n", paper);
+				Assert.Contains ("业务员：李业务\n", paper);
+				Assert.Contains ("香脆薯片 原味 70g×24", paper);
+			}
+		}
+
+		[Fact]
+		public void ASalespersonPrintsAReturn ()
+		{
+			using (var phone = new Phone (Paired ())) {
+				phone.LogInSales ("xs001", "成都优品商贸");
+				phone.Do ("tab 2");
+				phone.TapLater ("退货");
+				phone.TapLater ("tap \"武侯区\"");
+				phone.TapLater ("row \"武侯小吃店");
+				phone.Tap ("button \"瓶\"");
+				phone.Type ("(数量)", "3");
+				phone.Tap ("确定选择");
+				Assert.Contains ("page ReturnGoodsShowPage", phone.Screen);
+				phone.Tap ("button \"打印\"");
+				var paper = Print (phone, "总价：4.14");
+				Assert.StartsWith ("----------成都优品商贸----------\n退货单位：武侯小吃店\n", paper);
+				Assert.Contains ("山泉矿泉水 550ml×24", paper);
+				Assert.Contains ("3     1.38\n", paper);
 			}
 		}
 
