@@ -131,6 +131,7 @@ namespace StubServer
             ShopApi.Map(routes);
             SalesApi.Map(routes);
             SalesOrderApi.Map(routes);
+            PrintApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);

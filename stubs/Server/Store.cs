@@ -74,6 +74,12 @@ namespace StubServer
         public decimal ServicePrice { get; set; }
         /// <summary>Delivery range in metres; 0 means no delivery.</summary>
         public int DeliveryRange { get; set; }
+
+        /// <summary>Whether the VIP plan runs today.</summary>
+        public bool IsVip()
+        {
+            return VipTime != null && VipTime.Value.Date >= DateTime.Today;
+        }
     }
 
     /// <summary>
@@ -477,6 +483,18 @@ namespace StubServer
     }
 
     /// <summary>
+    /// An account's receipt settings (the app's OrderPrintSetServiceModel): the header printed
+    /// above each receipt and the footer below it.
+    /// </summary>
+    public class PrintSet
+    {
+        public int UserId { get; set; }
+        public string HeaderInfo { get; set; }
+        public string FooterInfo { get; set; }
+        public DateTime UpdateTime { get; set; }
+    }
+
+    /// <summary>
     /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
     /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
     /// without a position), Seconds the countdown waited before signing, Latitude/Longitude the
@@ -534,6 +552,7 @@ namespace StubServer
         public List<SignIn> SignIns { get; set; } = new List<SignIn>();
         /// <summary>Metres from a customer within which a salesperson may sign in by location.</summary>
         public int SignDistance { get; set; } = 100;
+        public List<PrintSet> PrintSets { get; set; } = new List<PrintSet>();
 
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
