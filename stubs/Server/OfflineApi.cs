@@ -126,7 +126,7 @@ namespace StubServer
                     g.UpdateTime,
                     SmallUnitStockNum = (int)(g.Stock * Math.Max(g.UnitNum, 1)),
                 }).ToList(),
-                OrderPrintSet = (object)null,
+                OrderPrintSet = st.PrintSets.FirstOrDefault(p => p.UserId == s.EmployerId),
             });
         }
 

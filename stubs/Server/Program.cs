@@ -131,6 +131,7 @@ namespace StubServer
             ShopApi.Map(routes);
             SalesApi.Map(routes);
             SalesOrderApi.Map(routes);
+            PrintApi.Map(routes);
             OfflineApi.Map(routes);
 
             var app = builder.Build();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -12,8 +13,8 @@ namespace Lorsalia.ZenroLia.Tests
 	// seed: xs001 of agent 4 (regions 锦江区 and 武侯区; he keeps stock), agent 4's customers
 	// 锦江便利店 (merchant 2, tier 1) and 武侯小吃店 (merchant 3, tier 3), agent 4's goods 7
 	// (香脆薯片, ￥100/110/120 a 箱 of 24, 200 in stock) and 8 (山泉矿泉水, ￥28/30/33, 500), its
-	// orders 1500-1502, and xs001's price track 1900 (￥118 a 箱 of goods 7 for 武侯小吃店). The local
-	// database is files/dingdele.db in the phone's data folder.
+	// orders 1500-1502, its print settings, and xs001's price track 1900 (￥118 a 箱 of goods 7 for
+	// 武侯小吃店). The local database is files/dingdele.db in the phone's data folder.
 	public class OfflineTests
 	{
 		/// <summary>Logs xs001 in and opens 订单中心's 离线订单.</summary>
@@ -191,6 +192,30 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Equal ("下午送", order.GetProperty ("BeiZhu").GetString ());
 				Assert.Equal (345M, order.GetProperty ("Price").GetDecimal ());
 				Assert.Null (Rows (phone, "select Id v from OrderGoodsTempServiceModel"));
+			}
+		}
+
+		[Fact]
+		public void TheOfflineCartPrintsOnAPairedPrinterWithTheDownloadedPrintSettings ()
+		{
+			const string printer = "AA:BB:CC:DD:EE:FF";
+			using (var phone = new Phone (new Dictionary<string, string> { ["LORSALIA_BT_PAIRED"] = "票据打印机=" + printer })) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+				phone.TapLater ("离线下单");
+				phone.Tap ("row \"锦江便利店");
+				OrderAndOpenCart (phone, "山泉矿泉水", 2);
+				phone.Tap ("button \"打印\"");
+				Assert.Contains ("page PrinterViewPage", phone.Screen);
+				Assert.Contains ("label \"总计：56\"", phone.Screen);
+				phone.Tap ("button \"蓝牙打印\"");
+				Assert.Contains ("page BluetoothListPage", phone.Screen);
+				phone.Tap ("票据打印机");
+				phone.Until (s => phone.Paper (printer).Contains ("总价：56.00"));
+				var paper = phone.Paper (printer);
+				Assert.StartsWith ("----------成都优品商贸 送货单----------\n购买单位：锦江便利店\n", paper);
+				Assert.Contains ("山泉矿泉水 550ml×24(5        2     28\n", paper);	// the title goes on on the next line
+				Assert.Contains ("订货电话：028-80000004\n谢谢惠顾", paper);
 			}
 		}
 
