@@ -132,6 +132,7 @@ namespace StubServer
             SalesApi.Map(routes);
             SalesOrderApi.Map(routes);
             PrintApi.Map(routes);
+            OfflineApi.Map(routes);
 
             var app = builder.Build();
             app.Urls.Add("http://127.0.0.1:" + port);
