@@ -326,7 +326,8 @@ namespace Lorsalia.ZenroLia
             {
                 // The query leaves out the goods' units, which the unit price needs.
                 var goods = _goodsService.Get(one.GoodId);
-                one.UnitNum = goods.UnitNum; one.DefaultUnit = goods.DefaultUnit;
+                one.UnitNum = goods.UnitNum;
+                one.DefaultUnit = goods.DefaultUnit;
                 // The unit price depends on the partner type and the line's unit type. EditPrice
                 // is not added here.
                 decimal price = GoodsServiceModelExpand.GetDefaultPrice(one, heZuo.HzType, one.UnitType, true);
