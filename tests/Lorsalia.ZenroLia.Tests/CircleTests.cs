@@ -7,21 +7,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// and its pending application (merchant 2 to factory 5).
 	public class CircleTests
 	{
-		/// <summary>Goes back to the tabs, logs out from the 更多 tab and logs the account in, back on
-		/// the management tab.</summary>
-		static void SwitchTo (Phone phone, string account)
-		{
-			while (!phone.Screen.Contains ("tab 4 \"更多\""))
-				phone.Do ("back");
-			phone.Do ("tab 4");
-			phone.Tap ("退出登录");
-			phone.Tap ("button \"确定\"");
-			phone.Type ("用户名", account);
-			phone.Type ("密码", "123456");
-			phone.Tap ("登 录");
-			phone.Do ("tab 3");
-		}
-
 		[Fact]
 		public void AMerchantSeesItsSupplierItsProfileAndOrderPageAndEndsThePartnership ()
 		{
@@ -74,7 +59,8 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("一级代理");
 				Assert.Contains ("toast \"邀请已发送\"", phone.Screen);
 
-				SwitchTo (phone, "13800001400");
+				phone.SwitchTo ("13800001400");
+				phone.Do ("tab 3");
 				phone.Tap ("收到申请");
 				Assert.Contains ("蜀香食品厂邀请您成为他的下线", phone.Screen);
 				phone.Press ("tap \"蜀香食品厂\"");
@@ -107,7 +93,8 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("锦江便利店 成都市锦江区春熙路18号 一级代理 余额：0", phone.Screen);
 				Assert.Single (phone.Screen.Split ('\n'), l => l.Contains ("tap \"锦江便利店\""));
 
-				SwitchTo (phone, "13800000002");
+				phone.SwitchTo ("13800000002");
+				phone.Do ("tab 3");
 				phone.Tap ("我的圈子");
 				phone.Tap ("我的供应商");
 				Assert.Contains ("蜀香食品厂 绵阳市涪城区工业园8号 下 单", phone.Screen);
@@ -168,7 +155,8 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("确   认");
 				Assert.Contains ("toast \"添加成功，初始密码123456\"", phone.Screen);
 
-				SwitchTo (phone, "13800000004");
+				phone.SwitchTo ("13800000004");
+				phone.Do ("tab 3");
 				phone.Tap ("我的圈子");
 				phone.Tap ("我的商家");
 				Assert.Contains ("锦江新客超市 分销用户 余额：0", phone.Screen);

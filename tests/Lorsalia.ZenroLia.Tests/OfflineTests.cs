@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -46,50 +45,20 @@ namespace Lorsalia.ZenroLia.Tests
 				return db.ExecuteScalar<string> ("select group_concat(v, ',') from (" + query + ")");
 		}
 
-		/// <summary>The number of the first element holding the text after the line holding anchor.</summary>
-		static int After (Phone phone, string anchor, string text)
-		{
-			var line = phone.Screen.Split ('\n').SkipWhile (l => !l.Contains (anchor)).Skip (1)
-				.FirstOrDefault (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ "));
-			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + phone.Screen);
-			return int.Parse (line.Trim ().Split (' ') [0]);
-		}
-
 		/// <summary>Types a count into the OfflineOrderPage row of the goods, adds it to the offline cart and opens the cart.</summary>
 		static void OrderAndOpenCart (Phone phone, string goods, int count)
 		{
-			phone.Do ("type " + After (phone, "row \"" + goods, "entry") + " " + count);
+			phone.Do ("type " + phone.After ("row \"" + goods, "entry") + " " + count);
 			phone.Tap ("加入购物车");
 			phone.Tap ("button \"去结算\"");
 			Assert.Contains ("page OfflineCartPage", phone.Screen);
 		}
 
-		/// <summary>Answers the prompt on the screen (备注, 修改价格) with the text.</summary>
-		static void Answer (Phone phone, string text)
-		{
-			phone.Do ("type " + After (phone, "-- dialog", "entry") + " " + text);
-			phone.Tap ("button \"确定\"");
-		}
-
-		/// <summary>Posts the body as the app does (text "a=1&b=2") and reads the JSON reply.</summary>
-		static JsonElement Post (Phone phone, string path, string body)
-		{
-			using (var http = new System.Net.Http.HttpClient ()) {
-				var reply = http.PostAsync (phone.Host + path, new StringContent (body)).Result;
-				return JsonDocument.Parse (reply.Content.ReadAsStringAsync ().Result).RootElement.Clone ();
-			}
-		}
-
-		static string Token (Phone phone, string login)
-		{
-			return Post (phone, "AccountApi/Login", login + "&upwd=123456").GetProperty ("Data").GetProperty ("Token").GetString ();
-		}
-
 		/// <summary>The orders salespeople placed with agent 4 that it has not received yet.</summary>
 		static JsonElement[] SalesOrdersToAgent (Phone phone)
 		{
-			var agent = Token (phone, "uname=13800000004");
-			return Post (phone, "DdlinterApi/OtOrder", "token=" + agent + "&tid=1&page=1").EnumerateArray ()
+			var agent = phone.Token ("13800000004");
+			return phone.Post ("DdlinterApi/OtOrder", "token=" + agent + "&tid=1&page=1").EnumerateArray ()
 				.Where (o => o.GetProperty ("IsSales").GetBoolean ()).ToArray ();
 		}
 
@@ -131,9 +100,9 @@ namespace Lorsalia.ZenroLia.Tests
 				// A mark on the local copy of goods 7, which only a new copy of it would undo.
 				using (var db = Db (phone))
 					db.Execute ("update GoodsServiceModel set Title = ? where Id = 7", "本地的薯片");
-				var agent = Token (phone, "uname=13800000004");
-				Post (phone, "DdlinterApi/EditQueHuo", "token=" + agent + "&gid=8");
-				Post (phone, "DdlinterApi/UpdateHz", "token=" + agent + "&uid=3&hzid=2");
+				var agent = phone.Token ("13800000004");
+				phone.Post ("DdlinterApi/EditQueHuo", "token=" + agent + "&gid=8");
+				phone.Post ("DdlinterApi/UpdateHz", "token=" + agent + "&uid=3&hzid=2");
 
 				phone.Do ("back");
 				phone.TapLater ("离线订单");
@@ -163,7 +132,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("page OfflineOrderPage", phone.Screen);
 				Assert.Contains ("70g×24  原味 ￥ 120 库存：200 箱/24袋", phone.Screen);
 				Assert.Contains ("550ml×24 ￥ 33 库存：500 箱/24瓶", phone.Screen);
-				phone.Do ("tap " + After (phone, "row \"香脆薯片", "click"));
+				phone.Do ("tap " + phone.After ("row \"香脆薯片", "click"));
 				Assert.Contains ("page OfflineGoodsInfoPage", phone.Screen);
 				Assert.Contains ("label \"￥ 120\"", phone.Screen);
 				phone.Do ("back");
@@ -171,7 +140,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("label \"￥ 240\"", phone.Screen);
 
 				phone.TapLater ("￥ 120 / 箱");
-				Answer (phone, "115");
+				phone.Answer ("115");
 				phone.Tap ("button \"+\"");
 				Assert.Contains ("tap \"￥ 115 / 箱\"", phone.Screen);
 				Assert.Contains ("label \"3\"", phone.Screen);
@@ -184,7 +153,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Equal ("118.0,115.0", Rows (phone, "select Price v from SalesPriceTrackServiceModel order by Id"));
 
 				phone.Tap ("联网直接提交");
-				Answer (phone, "下午送");
+				phone.Answer ("下午送");
 				phone.Until (s => s.Contains ("上传成功"));
 				var order = Assert.Single (SalesOrdersToAgent (phone));
 				Assert.Equal ("武侯小吃店", order.GetProperty ("UserNike").GetString ());
@@ -229,7 +198,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("row \"锦江便利店");
 				OrderAndOpenCart (phone, "山泉矿泉水", 2);
 				phone.Tap ("提交到离线库");
-				Answer (phone, "放门口");
+				phone.Answer ("放门口");
 				Assert.Contains ("提交订单成功", phone.Screen);
 
 				phone.Restart ();
@@ -253,8 +222,8 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("下单业务员：李业务,备注：放门口 订单号：" + order.GetProperty ("Id").GetString (), phone.Screen);
 
 				// The same order sent again is refused, and the reply says why.
-				var sales = Token (phone, "uname=xs001&typeId=2&parentName=成都优品商贸");
-				var again = Post (phone, "OfflineApi/LoadOfflineOrder", "token=" + sales
+				var sales = phone.Token ("xs001", "&typeId=2&parentName=成都优品商贸");
+				var again = phone.Post ("OfflineApi/LoadOfflineOrder", "token=" + sales
 					+ "&list=[{\"Id\":\"" + id + "\",\"UserId\":2,\"UsersOrderGoods\":[{\"GoodId\":8,\"GoodNum\":2}]}]");
 				Assert.Equal (-1, again.GetProperty ("StatusCode").GetInt32 ());
 				Assert.Contains ("已上传过", again.GetProperty ("Error").GetString ());

@@ -163,6 +163,51 @@ namespace Lorsalia.ZenroLia.Tests
 			return Tap ("登 录");
 		}
 
+		/// <summary>Goes back to the tabs, logs out from the 更多 tab and logs the account in.</summary>
+		public string SwitchTo (string account)
+		{
+			while (!Screen.Contains ("tab 4 \"更多\""))
+				Do ("back");
+			Do ("tab 4");
+			Tap ("退出登录");
+			Tap ("button \"确定\"");
+			Type ("用户名", account);
+			Type ("密码", "123456");
+			return Tap ("登 录");
+		}
+
+		/// <summary>The number of the nth element holding the text after the line holding anchor.</summary>
+		public int After (string anchor, string text, int nth = 1)
+		{
+			var line = Screen.Split ('\n').SkipWhile (l => !l.Contains (anchor)).Skip (1)
+				.Where (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ ")).Skip (nth - 1).FirstOrDefault ();
+			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + Screen);
+			return int.Parse (line.Trim ().Split (' ') [0]);
+		}
+
+		/// <summary>Types into the open dialog's entry and confirms.</summary>
+		public string Answer (string text)
+		{
+			Do ("type " + After ("-- dialog", "entry") + " " + text);
+			return Tap ("button \"确定\"");
+		}
+
+		/// <summary>POSTs "a=1&b=2" to the server as the app does and gives back the JSON reply.</summary>
+		public System.Text.Json.JsonElement Post (string path, string body)
+		{
+			using (var http = new System.Net.Http.HttpClient ()) {
+				var reply = http.PostAsync (Host + path, new System.Net.Http.StringContent (body, Encoding.UTF8)).Result;
+				return System.Text.Json.JsonDocument.Parse (reply.Content.ReadAsStringAsync ().Result).RootElement.Clone ();
+			}
+		}
+
+		/// <summary>A token of the account (seed password 123456), logged in at the server alone;
+		/// more adds login fields ("&typeId=2&parentName=..." for a salesperson).</summary>
+		public string Token (string account, string more = "")
+		{
+			return Post ("AccountApi/Login", "uname=" + account + "&upwd=123456" + more).GetProperty ("Data").GetProperty ("Token").GetString ();
+		}
+
 		/// <summary>The code in the server's last log line that holds the text (the image and SMS
 		/// codes it 'sends' are logged as "TEXT ...: CODE").</summary>
 		public string LoggedCode (string text)

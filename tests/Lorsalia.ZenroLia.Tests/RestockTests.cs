@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -12,29 +11,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// merchant 2 not received yet; 1501 from merchant 2 received and unpaid).
 	public class RestockTests
 	{
-		/// <summary>Goes back to the tabs, logs out from the 更多 tab and logs the account in.</summary>
-		static void SwitchTo (Phone phone, string account)
-		{
-			while (!phone.Screen.Contains ("tab 4 \"更多\""))
-				phone.Do ("back");
-			phone.Do ("tab 4");
-			phone.Tap ("退出登录");
-			phone.Tap ("button \"确定\"");
-			phone.Type ("用户名", account);
-			phone.Type ("密码", "123456");
-			phone.Tap ("登 录");
-		}
-
-		/// <summary>The number of the nth element holding the text after the line holding anchor.</summary>
-		static int After (Phone phone, string anchor, string text, int nth = 1)
-		{
-			var lines = phone.Screen.Split ('\n');
-			var line = lines.SkipWhile (l => !l.Contains (anchor)).Skip (1)
-				.Where (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ ")).Skip (nth - 1).FirstOrDefault ();
-			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + phone.Screen);
-			return int.Parse (line.Trim ().Split (' ') [0]);
-		}
-
 		/// <summary>Opens 订单中心's tile.</summary>
 		static void Open (Phone phone, string tile)
 		{
@@ -45,7 +21,7 @@ namespace Lorsalia.ZenroLia.Tests
 		/// <summary>Types a count into the PlaceOrderPage row of the goods and adds it to the cart.</summary>
 		static void AddToCart (Phone phone, string goods, int count)
 		{
-			phone.Do ("type " + After (phone, "row \"" + goods, "entry") + " " + count);
+			phone.Do ("type " + phone.After ("row \"" + goods, "entry") + " " + count);
 			phone.Tap ("加入购物车");
 		}
 
@@ -81,12 +57,12 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("list (1 rows)", phone.Screen);
 				Assert.Contains ("row \"香脆薯片", phone.Screen);
 
-				phone.Do ("tap " + After (phone, "row \"香脆薯片", "click"));
+				phone.Do ("tap " + phone.After ("row \"香脆薯片", "click"));
 				Assert.Contains ("page PlaceGoodsInfoPage", phone.Screen);
 				Assert.Contains ("label \"￥100/箱   ￥4.17/袋\"", phone.Screen);
 				phone.Do ("back");
 
-				phone.Do ("tap " + After (phone, "row \"香脆薯片", "button \"袋\""));
+				phone.Do ("tap " + phone.After ("row \"香脆薯片", "button \"袋\""));
 				AddToCart (phone, "香脆薯片", 6);
 				phone.Tap ("button \"去结算\"");
 				Assert.Contains ("page MyCartTabPage", phone.Screen);
@@ -111,22 +87,22 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("button \"+\"");
 				Assert.Contains ("label \"￥ 256\"", phone.Screen);
 				phone.Tap ("备 注");
-				phone.Do ("type " + After (phone, "-- dialog", "entry") + " 要新鲜的");
+				phone.Do ("type " + phone.After ("-- dialog", "entry") + " 要新鲜的");
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("toast \"备注修改成功\"", phone.Screen);
-				phone.Do ("tap " + After (phone, "label \"550ml×24\"", "button \"×\""));
+				phone.Do ("tap " + phone.After ("label \"550ml×24\"", "button \"×\""));
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("label \"￥ 200\"", phone.Screen);
 				Assert.DoesNotContain ("山泉矿泉水", phone.Screen);
 
 				phone.Tap ("提交订单");
-				phone.Do ("type " + After (phone, "-- dialog", "entry") + " 周五前送到");
+				phone.Do ("type " + phone.After ("-- dialog", "entry") + " 周五前送到");
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("提交订单成功", phone.Screen);
 				phone.Tap ("button \"确定\"");
 				Assert.DoesNotContain ("成都优品商贸", phone.Screen);
 
-				SwitchTo (phone, "13800000004");
+				phone.SwitchTo ("13800000004");
 				Open (phone, "接收的订单");
 				phone.TapLater ("未接收");
 				Assert.Contains ("订单号：1503 香脆薯片 原味 70g×24 ￥ 100 / 70g×24", phone.Screen);
@@ -136,7 +112,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("toast \"接收成功\"", phone.Screen);
 				Assert.DoesNotContain ("1503", phone.Screen);
 
-				SwitchTo (phone, "13800000002");
+				phone.SwitchTo ("13800000002");
 				Open (phone, "提交的订单");
 				Assert.Contains ("订单号：1503 香脆薯片 原味 70g×24 ￥ 100 / 70g×24 条形码：6900000000011 数量 :2", phone.Screen);
 				Assert.Contains ("¥ 200\"", phone.Screen);
@@ -187,7 +163,7 @@ namespace Lorsalia.ZenroLia.Tests
 
 				phone.TapLater ("iconfont_kehu.png");
 				Assert.Contains ("page FindUser", phone.Screen);
-				phone.Do ("tap " + After (phone, "shop3.png", "武侯小吃店"));
+				phone.Do ("tap " + phone.After ("shop3.png", "武侯小吃店"));
 				Assert.Contains ("订单号：1500", phone.Screen);
 				Assert.DoesNotContain ("1502", phone.Screen);
 
@@ -213,7 +189,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("page SetPay", phone.Screen);
 				Assert.Contains ("entry \"100\" (金 额)", phone.Screen);
 				Assert.Contains ("entry \"120\" (disabled)", phone.Screen);
-				phone.Do ("type " + After (phone, "使用客户余额", "entry") + " 20");
+				phone.Do ("type " + phone.After ("使用客户余额", "entry") + " 20");
 				phone.Tap ("确   认");
 				Assert.Contains ("toast \"设置成功\"", phone.Screen);
 				Assert.Contains ("锦江便利店 未付款：￥80，余额支付：￥20，余额剩余：￥100", phone.Screen);
@@ -222,10 +198,10 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Tap ("设置已付款");
 				Assert.Contains ("entry \"80\" (金 额)", phone.Screen);
 				Assert.Contains ("entry \"100\" (disabled)", phone.Screen);
-				phone.Do ("type " + After (phone, "使用客户余额", "entry") + " 200");
+				phone.Do ("type " + phone.After ("使用客户余额", "entry") + " 200");
 				phone.Tap ("确   认");
 				Assert.Contains ("toast \"客户余额不足\"", phone.Screen);
-				phone.Do ("type " + After (phone, "使用客户余额", "entry") + " 0");
+				phone.Do ("type " + phone.After ("使用客户余额", "entry") + " 0");
 				phone.Tap ("确   认");
 				Assert.Contains ("toast \"设置成功\"", phone.Screen);
 				Assert.DoesNotContain ("锦江便利店", phone.Screen);
@@ -248,7 +224,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.TapLater ("我的消息");
 				Assert.Contains ("锦江便利店 2024-05-22 10:00 您收到锦江便利店的新订单，订单号：1502，金额：￥28", phone.Screen);
 
-				SwitchTo (phone, "13800000002");
+				phone.SwitchTo ("13800000002");
 				phone.Do ("tab 3");
 				phone.TapLater ("我的消息");
 				Assert.Contains ("page UserMessagePage", phone.Screen);
@@ -271,7 +247,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Open (phone, "我要下单");
 				Assert.Contains ("6900000000011 70g×24  原味 ￥ 100 ", phone.Screen);
 
-				SwitchTo (phone, "13800000003");
+				phone.SwitchTo ("13800000003");
 				Open (phone, "我要下单");
 				Assert.Contains ("6900000000011 70g×24  原味 ￥ 120 ", phone.Screen);
 			}
@@ -284,13 +260,13 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.LogIn ("13800000004");
 				Open (phone, "接收的订单");
 				phone.TapLater ("lookeye.png");
-				phone.Do ("type " + After (phone, "-- dialog", "entry") + " 123456");
+				phone.Do ("type " + phone.After ("-- dialog", "entry") + " 123456");
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("toast \"第二密码不正确\"", phone.Screen);
 				Assert.DoesNotContain ("毛利", phone.Screen);
 
 				phone.TapLater ("lookeye.png");
-				phone.Do ("type " + After (phone, "-- dialog", "entry") + " 888888");
+				phone.Do ("type " + phone.After ("-- dialog", "entry") + " 888888");
 				phone.Tap ("button \"确定\"");
 				Assert.Contains ("tap \"锦江便利店 ，毛利：￥ 10 ", phone.Screen);
 			}
@@ -303,14 +279,14 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.LogIn ("13800000005");
 				phone.Do ("tab 3");
 				phone.Tap ("已审核的商品");
-				phone.Do ("tap " + After (phone, "tap \"蜀香牛肉干 100g×20\"", "button \"活 动\""));
+				phone.Do ("tap " + phone.After ("tap \"蜀香牛肉干 100g×20\"", "button \"活 动\""));
 				var end = DateTime.Today.AddDays (30).ToString ("yyyy-MM-dd");
-				phone.Do ("type " + After (phone, "一级代理活动设置", "entry", 2) + " 250");
-				phone.Do ("type " + After (phone, "一级代理活动设置", "date") + " " + end);
-				phone.Do ("tap " + After (phone, "一级代理活动设置", "确   认"));
+				phone.Do ("type " + phone.After ("一级代理活动设置", "entry", 2) + " 250");
+				phone.Do ("type " + phone.After ("一级代理活动设置", "date") + " " + end);
+				phone.Do ("tap " + phone.After ("一级代理活动设置", "确   认"));
 				Assert.Contains ("toast \"操作成功\"", phone.Screen);
 
-				SwitchTo (phone, "13800000004");
+				phone.SwitchTo ("13800000004");
 				Open (phone, "我要下单");
 				Assert.Contains ("6900000000097 100g×20 特价：￥ 250  (" + end + ")", phone.Screen);
 				Assert.Contains ("6900000000103 200g×30 ￥ 5.5 ", phone.Screen);

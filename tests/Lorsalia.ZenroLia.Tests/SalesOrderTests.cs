@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -10,15 +9,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// (锦江便利店, 1 箱 山泉) not received, 1501 (锦江便利店, 1 箱 香脆薯片) received.
 	public class SalesOrderTests
 	{
-		/// <summary>The number of the nth element holding the text after the line holding anchor.</summary>
-		static int After (Phone phone, string anchor, string text, int nth = 1)
-		{
-			var line = phone.Screen.Split ('\n').SkipWhile (l => !l.Contains (anchor)).Skip (1)
-				.Where (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ ")).Skip (nth - 1).FirstOrDefault ();
-			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + phone.Screen);
-			return int.Parse (line.Trim ().Split (' ') [0]);
-		}
-
 		/// <summary>Opens 订单中心's tile.</summary>
 		static void Open (Phone phone, string tile)
 		{
@@ -34,15 +24,8 @@ namespace Lorsalia.ZenroLia.Tests
 			Open (phone, "我要下单");
 			phone.TapLater ("row \"" + customer);
 			Assert.Contains ("page PlaceOrderPage", phone.Screen);
-			phone.Do ("type " + After (phone, "row \"" + goods, "entry") + " " + count);
+			phone.Do ("type " + phone.After ("row \"" + goods, "entry") + " " + count);
 			phone.Tap ("加入购物车");
-		}
-
-		/// <summary>Types into the dialog's entry and confirms.</summary>
-		static void Answer (Phone phone, string text)
-		{
-			phone.Do ("type " + After (phone, "-- dialog", "entry") + " " + text);
-			phone.Tap ("button \"确定\"");
 		}
 
 		[Fact]
@@ -77,16 +60,16 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("label \"￥ 200\"", phone.Screen);
 
 				phone.TapLater ("¥ 100 / 箱");
-				Answer (phone, "abc");
+				phone.Answer ("abc");
 				Assert.Contains ("toast \"价格不正确\"", phone.Screen);
 				phone.TapLater ("¥ 100 / 箱");
-				Answer (phone, "95.5");
+				phone.Answer ("95.5");
 				Assert.Contains ("toast \"价格修改成功\"", phone.Screen);
 				Assert.Contains ("tap \"¥ 95.5 / 箱\"", phone.Screen);
 				Assert.Contains ("label \"￥ 191\"", phone.Screen);
 
 				phone.Tap ("提交订单");
-				Answer (phone, "周五前送到");
+				phone.Answer ("周五前送到");
 				Assert.Contains ("提交订单成功", phone.Screen);
 				phone.Tap ("button \"确定\"");
 				Assert.DoesNotContain ("锦江便利店", phone.Screen);
@@ -110,7 +93,7 @@ namespace Lorsalia.ZenroLia.Tests
 				AddToCart (phone, "锦江便利店", "山泉矿泉水", 3);
 				phone.Tap ("button \"去结算\"");
 				phone.TapLater ("¥ 28 / 箱");
-				Answer (phone, "26");
+				phone.Answer ("26");
 				phone.Tap ("提交订单");
 				phone.Tap ("button \"确定\"");
 				phone.Tap ("button \"确定\"");
@@ -126,10 +109,10 @@ namespace Lorsalia.ZenroLia.Tests
 
 				phone.TapLater ("iconfont_kehu.png");
 				Assert.Contains ("page FindUser", phone.Screen);
-				phone.Do ("tap " + After (phone, "shop3.png", "武侯小吃店"));
+				phone.Do ("tap " + phone.After ("shop3.png", "武侯小吃店"));
 				Assert.DoesNotContain ("1503", phone.Screen);
 				phone.TapLater ("iconfont_kehu.png");
-				phone.Do ("tap " + After (phone, "shop2.png", "锦江便利店"));
+				phone.Do ("tap " + phone.After ("shop2.png", "锦江便利店"));
 				Assert.Contains ("订单号：1503", phone.Screen);
 
 				phone.Tap ("tap \"山泉矿泉水 550ml×24\"");
@@ -175,7 +158,7 @@ namespace Lorsalia.ZenroLia.Tests
 			using (var phone = new Phone ()) {
 				phone.LogInSales ("xs001", "成都优品商贸");
 				Open (phone, "数据分析");
-				phone.Do ("type " + After (phone, "开始日期", "date") + " 2024-05-01");
+				phone.Do ("type " + phone.After ("开始日期", "date") + " 2024-05-01");
 				phone.Tap ("品 牌");
 				phone.Tap ("tap \"山泉\"");
 				Assert.Contains ("tap \"品 牌 山泉\"", phone.Screen);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
-using System.Text.Json;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -12,34 +10,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// at 锦江便利店 (1300, 山泉矿泉水 ×3) and a completed one at 春熙零食铺 (1301, 麻辣牛肉干, not reviewed).
 	public class ShopTests
 	{
-		/// <summary>Back to the tabs, logs out from the 更多 tab and logs the account in.</summary>
-		static void SwitchTo (Phone phone, string account)
-		{
-			while (!phone.Screen.Contains ("tab 4 \"更多\""))
-				phone.Do ("back");
-			phone.Do ("tab 4");
-			phone.Tap ("退出登录");
-			phone.Tap ("button \"确定\"");
-			phone.Type ("用户名", account);
-			phone.Type ("密码", "123456");
-			phone.Tap ("登 录");
-		}
-
-		/// <summary>POSTs "a=1&b=2" as the app does and gives back the JSON reply.</summary>
-		static JsonElement Post (Phone phone, string path, string body)
-		{
-			using (var http = new System.Net.Http.HttpClient ()) {
-				var reply = http.PostAsync (phone.Host + path, new System.Net.Http.StringContent (body, Encoding.UTF8)).Result;
-				return JsonDocument.Parse (reply.Content.ReadAsStringAsync ().Result).RootElement;
-			}
-		}
-
-		static string Token (Phone phone, string account)
-		{
-			return Post (phone, "AccountApi/Login", "uname=" + account + "&upwd=123456&typeId=1")
-				.GetProperty ("Data").GetProperty ("Token").GetString ();
-		}
-
 		static void OpenMyOrders (Phone phone)
 		{
 			phone.Do ("tab 2");
@@ -75,7 +45,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("page MyCartTabPage", phone.Screen);
 				Assert.DoesNotContain ("香脆薯片", phone.Screen);	// the cart is empty
 
-				SwitchTo (phone, "13800000002");
+				phone.SwitchTo ("13800000002");
 				phone.Do ("tab 2");
 				phone.TapLater ("客户订单");
 				Assert.Contains ("page ShopOrderPage", phone.Screen);
@@ -158,7 +128,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("page ShopOrderPage", phone.Screen);
 				Assert.Contains ("张三 山泉矿泉水 550ml 未评价 共1件商品  合计:￥6", phone.Screen);
 
-				var reply = Post (phone, "DdlinterApi/isDealOrder", "id=1300&token=" + Token (phone, "13800000001"));
+				var reply = phone.Post ("DdlinterApi/isDealOrder", "id=1300&token=" + phone.Token ("13800000001"));
 				Assert.Equal (1, reply.GetProperty ("status").GetInt32 ());	// what the buyer's WatchQRCode asks
 
 				phone.Do ("back");
@@ -171,10 +141,10 @@ namespace Lorsalia.ZenroLia.Tests
 		public void ABuyerCannotCompleteHisOwnOrder ()
 		{
 			using (var phone = new Phone ()) {
-				var buyer = Token (phone, "13800000001");
-				Assert.False (Post (phone, "GoodsOrderApi/SuccShopOrder", "orderId=1300&token=" + buyer).GetProperty ("IsSuccess").GetBoolean ());
-				Assert.Equal (0, Post (phone, "DdlinterApi/OrderQueDing", "id=1300&token=" + buyer).GetProperty ("status").GetInt32 ());
-				Assert.Equal (0, Post (phone, "DdlinterApi/isDealOrder", "id=1300&token=" + buyer).GetProperty ("status").GetInt32 ());
+				var buyer = phone.Token ("13800000001");
+				Assert.False (phone.Post ("GoodsOrderApi/SuccShopOrder", "orderId=1300&token=" + buyer).GetProperty ("IsSuccess").GetBoolean ());
+				Assert.Equal (0, phone.Post ("DdlinterApi/OrderQueDing", "id=1300&token=" + buyer).GetProperty ("status").GetInt32 ());
+				Assert.Equal (0, phone.Post ("DdlinterApi/isDealOrder", "id=1300&token=" + buyer).GetProperty ("status").GetInt32 ());
 
 				phone.LogIn ("13800000001");
 				OpenMyOrders (phone);

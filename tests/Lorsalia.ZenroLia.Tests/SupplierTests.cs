@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
-using System.Text.Json;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Lorsalia.ZenroLia.Tests
@@ -12,16 +9,6 @@ namespace Lorsalia.ZenroLia.Tests
 	// DM adverts, coupons and activities; and the rule that only a goods' owner may change it.
 	public class SupplierTests
 	{
-		/// <summary>The number of the nth element holding the text after the line holding anchor.</summary>
-		static int After (Phone phone, string anchor, string text, int nth = 1)
-		{
-			var lines = phone.Screen.Split ('\n');
-			var line = lines.SkipWhile (l => !l.Contains (anchor)).Skip (1)
-				.Where (l => l.Contains (text) && Regex.IsMatch (l, @"^\s*\d+ ")).Skip (nth - 1).FirstOrDefault ();
-			Assert.True (line != null, "no '" + text + "' after '" + anchor + "' on the screen:\n" + phone.Screen);
-			return int.Parse (line.Trim ().Split (' ') [0]);
-		}
-
 		static void OpenReviewedGoods (Phone phone, string user)
 		{
 			phone.LogIn (user);
@@ -29,19 +16,10 @@ namespace Lorsalia.ZenroLia.Tests
 			phone.Tap ("已审核的商品");
 		}
 
-		/// <summary>POSTs "a=1&b=2" as the app does and gives back the JSON reply.</summary>
-		static JsonElement Post (Phone phone, string path, string body)
-		{
-			using (var http = new System.Net.Http.HttpClient ()) {
-				var reply = http.PostAsync (phone.Host + path, new System.Net.Http.StringContent (body, Encoding.UTF8)).Result;
-				return JsonDocument.Parse (reply.Content.ReadAsStringAsync ().Result).RootElement;
-			}
-		}
-
 		/// <summary>Whether the home page's goods list (what buyers see) marks the goods out of stock.</summary>
 		static bool OutOfStockAtHome (Phone phone, int goodsId)
 		{
-			return Post (phone, "MerchantApi/Index", "city=510100").GetProperty ("Data").GetProperty ("GoodList").EnumerateArray ()
+			return phone.Post ("MerchantApi/Index", "city=510100").GetProperty ("Data").GetProperty ("GoodList").EnumerateArray ()
 				.First (g => g.GetProperty ("Id").GetInt32 () == goodsId).GetProperty ("IsQueHuo").GetBoolean ();
 		}
 
@@ -68,7 +46,7 @@ namespace Lorsalia.ZenroLia.Tests
 		{
 			using (var phone = new Phone ()) {
 				OpenReviewedGoods (phone, "13800000002");
-				phone.Do ("tap " + After (phone, "tap \"香脆薯片 原味 70g\"", "button \"有货\""));
+				phone.Do ("tap " + phone.After ("tap \"香脆薯片 原味 70g\"", "button \"有货\""));
 				Assert.Contains ("toast \"操作成功\"", phone.Screen);
 				Assert.Contains ("香脆薯片 原味 70g ¥6.5 广告 优惠券 缺货", phone.Screen);
 				Assert.True (OutOfStockAtHome (phone, 1));
@@ -76,7 +54,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.Do ("back");
 				phone.Tap ("已审核的商品");
 				Assert.Contains ("香脆薯片 原味 70g ¥6.5 广告 优惠券 缺货", phone.Screen);
-				phone.Do ("tap " + After (phone, "tap \"香脆薯片 原味 70g\"", "button \"缺货\""));
+				phone.Do ("tap " + phone.After ("tap \"香脆薯片 原味 70g\"", "button \"缺货\""));
 				Assert.Contains ("香脆薯片 原味 70g ¥6.5 广告 优惠券 有货", phone.Screen);
 				Assert.False (OutOfStockAtHome (phone, 1));
 			}
@@ -87,7 +65,7 @@ namespace Lorsalia.ZenroLia.Tests
 		{
 			using (var phone = new Phone ()) {
 				OpenReviewedGoods (phone, "13800000002");
-				var advert = "tap " + After (phone, "tap \"香脆薯片 原味 70g\"", "button \"广告\"");
+				var advert = "tap " + phone.After ("tap \"香脆薯片 原味 70g\"", "button \"广告\"");
 				phone.Do (advert);
 				Assert.Contains ("选择DM广告", phone.Screen);
 				phone.Tap ("热卖15乐币");
@@ -108,7 +86,7 @@ namespace Lorsalia.ZenroLia.Tests
 		{
 			using (var phone = new Phone ()) {
 				OpenReviewedGoods (phone, "13800000002");
-				var coupon = "tap " + After (phone, "tap \"香脆薯片 原味 70g\"", "button \"优惠券\"");
+				var coupon = "tap " + phone.After ("tap \"香脆薯片 原味 70g\"", "button \"优惠券\"");
 				phone.Do (coupon);
 				Assert.Contains ("page PreferentialSet", phone.Screen);
 				Assert.Contains ("1 乐币/个", phone.Screen);
@@ -137,20 +115,20 @@ namespace Lorsalia.ZenroLia.Tests
 		{
 			using (var phone = new Phone ()) {
 				OpenReviewedGoods (phone, "13800000005");
-				var activity = "tap " + After (phone, "tap \"蜀香麻辣花生 200g×30\"", "button \"活 动\"");
+				var activity = "tap " + phone.After ("tap \"蜀香麻辣花生 200g×30\"", "button \"活 动\"");
 				phone.Do (activity);
 				Assert.Contains ("page ActiveSet", phone.Screen);
 				var end = DateTime.Today.AddDays (30);
-				phone.Do ("type " + After (phone, "一级代理活动设置", "entry", 2) + " 150");
-				phone.Do ("type " + After (phone, "一级代理活动设置", "date") + " " + end.ToString ("yyyy-MM-dd"));
-				phone.Do ("tap " + After (phone, "一级代理活动设置", "确   认"));
+				phone.Do ("type " + phone.After ("一级代理活动设置", "entry", 2) + " 150");
+				phone.Do ("type " + phone.After ("一级代理活动设置", "date") + " " + end.ToString ("yyyy-MM-dd"));
+				phone.Do ("tap " + phone.After ("一级代理活动设置", "确   认"));
 				Assert.Contains ("toast \"操作成功\"", phone.Screen);
 
 				phone.Do ("back");
 				phone.Do (activity);
 				Assert.Contains ("entry \"150\"", phone.Screen);
 				Assert.Contains ("date \"" + end.ToString ("MM/dd/yyyy") + "\"", phone.Screen);
-				phone.Do ("tap " + After (phone, "一级代理活动设置", "取消活动"));
+				phone.Do ("tap " + phone.After ("一级代理活动设置", "取消活动"));
 				Assert.Contains ("toast \"操作成功\"", phone.Screen);
 				Assert.DoesNotContain ("entry \"150\"", phone.Screen);
 
@@ -164,17 +142,17 @@ namespace Lorsalia.ZenroLia.Tests
 		public void OnlyTheOwnerOfAGoodsMayChangeIt ()
 		{
 			using (var phone = new Phone ()) {
-				var other = Post (phone, "AccountApi/Login", "uname=13800000003&upwd=123456&typeId=1")
+				var other = phone.Post ("AccountApi/Login", "uname=13800000003&upwd=123456&typeId=1")
 					.GetProperty ("Data").GetProperty ("Token").GetString ();
 				foreach (var call in new [] { "EditQueHuo", "SetDm", "SetQuan", "AddActitvyNew" }) {
-					var reply = Post (phone, "DdlinterApi/" + call,
+					var reply = phone.Post ("DdlinterApi/" + call,
 						"gid=1&tid=1&price=5&num=10&useTypeId=1&date=2099-01-01&token=" + other);
 					Assert.Equal (0, reply.GetProperty ("status").GetInt32 ());
 				}
 				Assert.False (OutOfStockAtHome (phone, 1));
 
 				OpenReviewedGoods (phone, "13800000002");
-				phone.Do ("tap " + After (phone, "tap \"香脆薯片 原味 70g\"", "button \"优惠券\""));
+				phone.Do ("tap " + phone.After ("tap \"香脆薯片 原味 70g\"", "button \"优惠券\""));
 				Assert.Contains ("1 乐币/个", phone.Screen);	// no coupon was set
 			}
 		}

@@ -90,9 +90,7 @@ namespace Lorsalia.ZenroLia.Tests
 		static string StayOf (Phone phone, int visit)
 		{
 			using (var http = new System.Net.Http.HttpClient ()) {
-				var login = http.PostAsync (phone.Host + "AccountApi/Login", new StringContent ("uname=13800000004&upwd=123456")).Result;
-				var token = JsonDocument.Parse (login.Content.ReadAsStringAsync ().Result).RootElement.GetProperty ("Data").GetProperty ("Token").GetString ();
-				var reply = http.GetStringAsync (phone.Host + "GoodsOrderApi/GetMySignUser?token=" + token + "&Id=" + visit).Result;
+				var reply = http.GetStringAsync (phone.Host + "GoodsOrderApi/GetMySignUser?token=" + phone.Token ("13800000004") + "&Id=" + visit).Result;
 				return JsonDocument.Parse (reply).RootElement.GetProperty ("Data").GetProperty ("ResidenceTime").GetString ();
 			}
 		}
