@@ -367,7 +367,7 @@ namespace StubServer
             return Reply.Ok();
         }
 
-        /// <summary>token, Id, remark: a line's remark, kept on its order line.</summary>
+        /// <summary>token, Id, remark: a line's remark, which the cart shows.</summary>
         static object SetRemark(Call c)
         {
             var me = c.User;

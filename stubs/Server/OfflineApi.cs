@@ -237,7 +237,6 @@ namespace StubServer
             public short GoodUnitType { get; set; }
             public decimal GoodPrice { get; set; }
             public bool IsEditPrice { get; set; }
-            public string Remark { get; set; }
         }
 
         /// <summary>
@@ -299,7 +298,6 @@ namespace StubServer
                         GoodsId = g.Id,
                         Num = l.GoodNum,
                         UnitType = Store.UnitOf(g, l.GoodUnitType),
-                        Remark = l.Remark,
                         EditedPrice = l.IsEditPrice && l.GoodPrice > 0 ? Store.Plain(l.GoodPrice) : null,
                     });
                 }
