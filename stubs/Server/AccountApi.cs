@@ -52,7 +52,6 @@ namespace StubServer
                 SaleAccount = s == null ? string.Empty : s.UserAccount,
                 SaleNike = s == null ? string.Empty : s.Nike,
                 u.ProvinceId,
-                u.YouHuiJin,
                 u.ComyzInfo,
                 IsAddress = !string.IsNullOrWhiteSpace(u.ShouAddress),
             };

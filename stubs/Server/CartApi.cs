@@ -135,7 +135,6 @@ namespace StubServer
                 HPrice = a?.Kind == 1 ? Store.PerUnit(g, a.Price, unit) : 0,
                 Htext = a?.Text,
                 EndTime = a?.EndDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
-                g.UserId,
                 g.GuiGe,
                 g.PinPai,
                 g.BarCode,
@@ -173,11 +172,7 @@ namespace StubServer
             var a = st.Activity(buyerId, g);
             return Reply.Ok(new
             {
-                g.Id,
                 g.Title,
-                g.CateName,
-                g.UserId,
-                UserNike = st.User(g.UserId)?.Nike,
                 GImage = g.Images.Select(c.Image).ToList(),
                 Price = st.UnitPrice(buyerId, g, unit) ?? 0,
                 UnitPrice = st.UnitPrice(buyerId, g, (short)(3 - unit)) ?? 0,
@@ -191,7 +186,6 @@ namespace StubServer
                 g.BarCode,
                 g.PinPai,
                 g.Attribute,
-                g.IsQueHuo,
             });
         }
 

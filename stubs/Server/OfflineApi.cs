@@ -56,7 +56,6 @@ namespace StubServer
                 return Reply.Fail("请用业务员账号登录");
             }
             var st = c.Store;
-            var employer = st.User(s.EmployerId);
             var now = DateTime.Now;
             var stamp = new DateTime(now.Ticks - now.Ticks % TimeSpan.TicksPerSecond);
             DateTime? uTime = Since(c, "uTime"), gTime = Since(c, "gTime"), hzTime = Since(c, "hzTime"),
@@ -68,7 +67,7 @@ namespace StubServer
             var goods = st.Goods.Where(g => g.UserId == s.EmployerId).ToList();
             return Reply.Ok(new
             {
-                GoodsModels = goods.Where(g => Changed(g.UpdateTime, gTime)).Select(g => GoodsModel(g, employer, images)).ToList(),
+                GoodsModels = goods.Where(g => Changed(g.UpdateTime, gTime)).Select(g => GoodsModel(g, images)).ToList(),
                 UserModels = partnerships.Select(p => st.User(p.BuyerId)).Distinct()
                     .Where(u => uTime == null ? mine.Contains(u.Id)
                         : Changed(u.UpdateTime, uTime) || partnerships.Any(p => p.BuyerId == u.Id && Changed(p.UpdateTime, uTime)))
@@ -88,11 +87,9 @@ namespace StubServer
                 UsersSale = new
                 {
                     s.Id,
+                    // His login: his account and his employer's name.
                     s.UserAccount,
-                    s.Nike,
-                    ParentId = s.EmployerId,
-                    ParentNike = employer?.Nike,
-                    ParentAccount = employer?.UserAccount,
+                    ParentNike = st.User(s.EmployerId)?.Nike,
                     s.IsInvoicing,
                     // The Store's salespeople keep stock without an end date.
                     InvoicingEndTime = s.IsInvoicing ? DateTime.MaxValue : DateTime.MinValue,
@@ -117,13 +114,12 @@ namespace StubServer
                 UserBookGoods = st.Orders.Where(o => o.SellerId == s.EmployerId && mine.Contains(o.BuyerId))
                     .SelectMany(o => o.Lines.Where(l => l.Num > 0).Select(l => new { o.BuyerId, l.GoodsId, o.CreateTime }))
                     .GroupBy(x => new { x.BuyerId, x.GoodsId })
-                    .Select(x => new { x.Key.GoodsId, UpdateTime = x.Max(y => y.CreateTime), StatusId = (short)0, UserId = x.Key.BuyerId })
-                    .Where(x => Changed(x.UpdateTime, bookTime)).ToList(),
+                    .Where(x => Changed(x.Max(y => y.CreateTime), bookTime))
+                    .Select(x => new { x.Key.GoodsId, StatusId = (short)0, UserId = x.Key.BuyerId }).ToList(),
                 GoodsStocks = goods.Select(g => new
                 {
                     GoodsId = g.Id,
                     StockNum = g.Stock,
-                    g.UpdateTime,
                     SmallUnitStockNum = (int)(g.Stock * Math.Max(g.UnitNum, 1)),
                 }).ToList(),
                 OrderPrintSet = st.PrintSets.FirstOrDefault(p => p.UserId == s.EmployerId),
@@ -136,7 +132,7 @@ namespace StubServer
         /// tier 2, ...2 for tier 3), ending at the end of its last day; the picture file names,
         /// fetched from ImageUrl.
         /// </summary>
-        static object GoodsModel(Goods g, Account seller, string images)
+        static object GoodsModel(Goods g, string images)
         {
             var unit = Store.UnitOf(g, 0);
             Activity a1 = g.ActivityFor(1, DateTime.Today), a2 = g.ActivityFor(2, DateTime.Today), a3 = g.ActivityFor(3, DateTime.Today);
@@ -144,7 +140,6 @@ namespace StubServer
             {
                 g.Id,
                 g.Title,
-                g.CateName,
                 g.CateName2,
                 g.UserId,
                 Price1 = Store.PerUnit(g, g.Price1, unit),
@@ -156,7 +151,6 @@ namespace StubServer
                 g.GuiGe,
                 g.UpdateTime,
                 Description = Regex.Replace(g.GContent ?? string.Empty, "<[^>]*>", string.Empty),
-                UserNike = seller?.Nike,
                 IsHuoDong = a1?.Kind ?? 0,
                 HPrice = a1?.Kind == 1 ? Store.PerUnit(g, a1.Price, unit) : 0,
                 Htext = a1?.Text,
@@ -195,7 +189,6 @@ namespace StubServer
             return new
             {
                 u.Id,
-                u.UserAccount,
                 u.Phone,
                 u.Tel,
                 u.Nike,
@@ -204,16 +197,12 @@ namespace StubServer
                 UserType = (short)u.UserType,
                 u.QQ,
                 u.CompInfo,
-                u.ProvinceId,
                 ProvinceName = st.Region(u.ProvinceId)?.Name,
-                u.CityId,
                 CityName = st.Region(u.CityId)?.Name,
                 u.AreaId,
                 AreaName = st.Region(u.AreaId)?.Name,
                 u.CircleId,
                 CircleName = st.Region(u.CircleId)?.Name,
-                u.Longitude,
-                u.Latitude,
                 ImageUrl = images,
                 u.UpdateTime,
                 StatusId = (short)(mine ? 0 : 1),

@@ -76,7 +76,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// The app's OrderTjModel: UserId/UserNike the buyer, OrderUserId/OrderUserNike the seller,
+        /// The app's OrderTjModel: UserId/UserNike the buyer, OrderUserNike the seller,
         /// MovePhone and Addreess the other side's; the gross profit for the seller alone.
         /// </summary>
         public static object OrderModel(Call c, Order o, bool forSeller)
@@ -89,7 +89,6 @@ namespace StubServer
                 o.Id,
                 UserId = o.BuyerId,
                 UserNike = buyer?.Nike,
-                OrderUserId = o.SellerId,
                 OrderUserNike = seller?.Nike,
                 CreateTime = "/Date(" + new DateTimeOffset(o.CreateTime).ToUnixTimeMilliseconds() + ")/",
                 o.Price,
@@ -322,10 +321,7 @@ namespace StubServer
                 IsHasData = all.Count > page * PageSize,
                 DataList = all.Skip((page - 1) * PageSize).Take(PageSize).Select(m => new
                 {
-                    m.Id,
-                    m.SendId,
                     SendNike = st.User(m.SendId)?.Nike,
-                    m.UserId,
                     MsgContent = m.Content,
                     CreateTime = m.CreateTime.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture),
                 }).ToList(),

@@ -83,8 +83,6 @@ namespace StubServer
             {
                 new
                 {
-                    Id = o.Id.ToString(),
-                    o.UserId,
                     UserNike = buyer?.Nike,
                     OrderUserNike = header,
                     MovePhone = string.IsNullOrEmpty(buyer?.Tel) ? buyer?.Phone : buyer.Tel,
@@ -93,7 +91,6 @@ namespace StubServer
                     BeiZhu = footer,
                     UsersOrderGoods = o.Lines.Select(l => new
                     {
-                        GoodId = l.GoodsId,
                         GoodTitle = l.Title,
                         GoodNum = l.Num,
                         GoodPrice = l.Price,
@@ -127,7 +124,6 @@ namespace StubServer
                     var customer = st.User(grp.Key);
                     return (object)new
                     {
-                        UserId = grp.Key,
                         UserNike = customer?.Nike,
                         OrderUserNike = header,
                         MovePhone = string.IsNullOrEmpty(customer?.Tel) ? customer?.Phone : customer.Tel,
@@ -141,7 +137,6 @@ namespace StubServer
                             var g = st.Goods.First(x => x.Id == l.GoodsId);
                             return new
                             {
-                                GoodId = g.Id,
                                 GoodTitle = g.Title,
                                 GoodNum = l.Num,
                                 GoodPrice = CartApi.LinePrice(st, l),
