@@ -187,13 +187,10 @@ namespace StubServer
             {
                 return Reply.Fail("图片验证码错误");
             }
-            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            var refusal = st.PhoneRefusal(phone);
+            if (refusal != null)
             {
-                return Reply.Fail("手机号码格式不正确");
-            }
-            if (st.Users.Any(u => u.Phone == phone || u.UserAccount == phone))
-            {
-                return Reply.Fail("该手机号已注册");
+                return Reply.Fail(refusal);
             }
             var sms = new SentCode { Key = phone, Code = st.Digits(6), CreateTime = DateTime.Now };
             st.SmsCodes.Add(sms);
@@ -205,7 +202,7 @@ namespace StubServer
         static string CheckSmsCode(Store st, string phone, string code, bool use)
         {
             phone = (phone ?? string.Empty).Trim();
-            if (st.Users.Any(u => u.Phone == phone || u.UserAccount == phone))
+            if (st.Registered(phone))
             {
                 return "该手机号已注册";
             }
@@ -286,8 +283,7 @@ namespace StubServer
                     u.Nike = value;
                     break;
                 case 7:
-                    var region = new[] { "areaId", "cityId", "provinceId" }
-                        .Select(k => c.Store.Region(c.Int(k))).FirstOrDefault(r => r != null);
+                    var region = c.Region();
                     if (region == null) return Reply.Pm(0, "地区不存在");
                     c.Store.SetRegion(u, region);
                     break;

@@ -96,11 +96,11 @@ namespace StubServer
                 && (ptype != 3 || ordered.Contains(g.Id))
                 && (key.Length == 0 || Has(g.Title, key) || Has(g.PinPai, key) || Has(g.BarCode, key))
                 && (barcode.Length == 0 || g.BarCode == barcode)).ToList();
-            var page = Math.Max(c.Int("page", 1), 1);
+            var page = c.Page(list, PageSize, out var more);
             return new
             {
-                List = list.Skip((page - 1) * PageSize).Take(PageSize).Select(g => Row(c, g, buyerId)).ToList(),
-                IsHasData = list.Count > page * PageSize,
+                List = page.Select(g => Row(c, g, buyerId)).ToList(),
+                IsHasData = more,
                 PinPaiList = BrandNames(all),
                 HuoDongCount = all.Count(g => st.Activity(buyerId, g) != null),
                 FeaturedCount = all.Count(g => g.IsFeatured),
@@ -253,7 +253,7 @@ namespace StubServer
             }
             if (refused > 0)
             {
-                return new { IsSuccess = true, StatusCode = -1, Error = "已加入购物车，" + refused + "件商品已停售或不可订购" };
+                return Reply.Ok(null, -1, "已加入购物车，" + refused + "件商品已停售或不可订购");
             }
             return Reply.Ok();
         }

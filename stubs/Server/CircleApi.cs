@@ -39,11 +39,6 @@ namespace StubServer
             };
         }
 
-        static IEnumerable<T> Page<T>(Call c, IEnumerable<T> list)
-        {
-            return list.Skip((Math.Max(c.Int("page", 1), 1) - 1) * PageSize).Take(PageSize);
-        }
-
         /// <summary>Whether the account's name holds key (or its account or phone is key) and it
         /// is in city (and prov) when given.</summary>
         static bool Matches(Call c, Account u)
@@ -94,7 +89,7 @@ namespace StubServer
                 .OrderByDescending(p => p.Id)
                 .Select(p => new { p, u = st.User(p.SellerId == me.Id ? p.BuyerId : p.SellerId) })
                 .Where(x => x.u != null && Matches(c, x.u));
-            return Page(c, rows).Select(x => CircleUser(c, x.u, x.p)).ToList();
+            return c.Page(rows, PageSize, out _).Select(x => CircleUser(c, x.u, x.p)).ToList();
         }
 
         /// <summary>
@@ -119,7 +114,7 @@ namespace StubServer
             }
             var users = st.Users.Where(u => u.Id != me.Id && types.Contains(u.UserType)
                 && Between(st, me.Id, u.Id) == null && Matches(c, u)).OrderBy(u => u.Id);
-            return Page(c, users).Select(u => CircleUser(c, u, null)).ToList();
+            return c.Page(users, PageSize, out _).Select(u => CircleUser(c, u, null)).ToList();
         }
 
         /// <summary>
@@ -176,7 +171,7 @@ namespace StubServer
             }
             var st = c.Store;
             var list = st.Applications.Where(a => a.ToId == me.Id && a.Status == 0).OrderByDescending(a => a.Id);
-            return Page(c, list).Select(a => new
+            return c.Page(list, PageSize, out _).Select(a => new
             {
                 a.Id,
                 UserId = a.FromId,
@@ -254,8 +249,8 @@ namespace StubServer
             return Reply.Pm(1, "操作成功");
         }
 
-        /// <summary>The logged-in account's partnership with its customer userKey names.</summary>
-        static Partnership MyCustomer(Call c, string userKey)
+        /// <summary>The logged-in account's partnership with its customer userKey names, or null.</summary>
+        public static Partnership MyCustomer(Call c, string userKey)
         {
             var me = c.User;
             return me == null ? null : c.Store.Partner(c.Int(userKey), me.Id);
@@ -298,7 +293,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "合作关系不存在");
             }
-            if (!decimal.TryParse(c["balance"].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out var balance))
+            if (!c.Decimal("balance", out var balance))
             {
                 return Reply.Pm(0, "请输入正确的金额");
             }
@@ -321,19 +316,15 @@ namespace StubServer
             var st = c.Store;
             string name = c["CompanyName"].Trim(), phone = c["Phone"].Trim();
             var tier = c.Int("hztype");
-            var region = new[] { "circleId", "AreaId", "CityId", "ProvinceId" }
-                .Select(k => st.Region(c.Int(k))).FirstOrDefault(r => r != null);
+            var region = c.Region();
             if (name.Length == 0)
             {
                 return Reply.Pm(0, "公司名称不能为空");
             }
-            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            var refusal = st.PhoneRefusal(phone);
+            if (refusal != null)
             {
-                return Reply.Pm(0, "手机号码格式不正确");
-            }
-            if (st.Users.Any(u => u.Phone == phone || u.UserAccount == phone))
-            {
-                return Reply.Pm(0, "该手机号已注册");
+                return Reply.Pm(0, refusal);
             }
             if (region == null)
             {

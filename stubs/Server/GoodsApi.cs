@@ -30,15 +30,8 @@ namespace StubServer
         /// </summary>
         static object Page<T>(Call c, IEnumerable<T> rows)
         {
-            var all = rows.ToList();
-            var page = Math.Max(1, c.Int("page", 1));
-            return new
-            {
-                IsSuccess = true,
-                Error = string.Empty,
-                StatusCode = page * PageSize < all.Count ? 1 : -1,
-                Data = all.Skip((page - 1) * PageSize).Take(PageSize).ToList(),
-            };
+            var page = c.Page(rows, PageSize, out var more);
+            return Reply.Ok(page, more ? 1 : -1);
         }
 
         /// <summary>
@@ -72,8 +65,7 @@ namespace StubServer
             int city = c.Int("cityId"), area = c.Int("area");
             string cate = c["cate"].Trim(), words = c["sreach"].Trim();
             double lng = c.Double("lng"), lat = c.Double("lat");
-            var shops = st.Users.Where(u => u.UserType == 2 && u.CityId == city && (area == 0 || u.AreaId == area))
-                .Select(u => u.Id).ToHashSet();
+            var shops = HomeApi.Shops(st, city).Where(u => area == 0 || u.AreaId == area).Select(u => u.Id).ToHashSet();
             var goods = st.Goods.Where(g => shops.Contains(g.UserId)
                 && (cate.Length == 0 || cate == "全部分类" || g.CateName == cate || g.CateName2 == cate)
                 && (words.Length == 0 || g.Title.Contains(words) || (g.PinPai ?? string.Empty).Contains(words)));
@@ -99,8 +91,8 @@ namespace StubServer
             var city = c.Int("city");
             var cate = c["cate"].Trim();
             double lng = c.Double("lng"), lat = c.Double("lat");
-            var shops = st.Users
-                .Where(u => u.UserType == 2 && u.CityId == city && (cate.Length == 0 || cate == "全部分类" || st.MainCate(u) == cate))
+            var shops = HomeApi.Shops(st, city)
+                .Where(u => cate.Length == 0 || cate == "全部分类" || st.MainCate(u) == cate)
                 .OrderBy(u => HomeApi.Metres(u, lng, lat)).ThenByDescending(u => u.Id)
                 .Select(u => HomeApi.MerchantRow(c, u, lng, lat));
             return Page(c, shops);
@@ -126,7 +118,7 @@ namespace StubServer
                 StatusId = 0,
                 g.Title,
                 g.Price,
-                GImage = string.Join(",", g.Images.Select(i => "/images/" + i)),
+                GImage = g.ImagePaths(),
                 g.GContent,
                 g.Unit,
                 g.PinPai,
@@ -152,16 +144,15 @@ namespace StubServer
         {
             var st = c.Store;
             var id = c.Int("goodId");
-            var page = Math.Max(1, c.Int("page", 1));
             var all = st.Comments.Where(m => m.GoodsId == id).OrderByDescending(m => m.Time).ThenByDescending(m => m.Id).ToList();
-            var list = all.Skip((page - 1) * PageSize).Take(PageSize).Select(m =>
+            var list = c.Page(all, PageSize, out _).Select(m =>
             {
                 var u = st.User(m.UserId);
                 return new
                 {
                     u.UserAccount,
                     Avatar = c.Image(u.Avatar),
-                    CreateTime = "/Date(" + new DateTimeOffset(m.Time).ToUnixTimeMilliseconds() + ")/",
+                    CreateTime = Reply.JsonDate(m.Time),
                     AContent = m.Text,
                 };
             }).ToList();

@@ -53,7 +53,7 @@ namespace StubServer
         }
 
         /// <summary>Shops (merchants, type 2) of a city.</summary>
-        static IEnumerable<Account> Shops(Store st, int cityId)
+        public static IEnumerable<Account> Shops(Store st, int cityId)
         {
             return st.Users.Where(u => u.UserType == 2 && u.CityId == cityId);
         }
@@ -102,7 +102,7 @@ namespace StubServer
             return new
             {
                 g.Id,
-                Price = "￥" + g.Price.ToString("0.##", CultureInfo.InvariantCulture),
+                Price = "￥" + Store.Money(g.Price),
                 g.Title,
                 Distance = Distance(seller, lng, lat),
                 GImage = c.Image(g.Images.FirstOrDefault()),
@@ -142,7 +142,7 @@ namespace StubServer
             double dLat = (u.Latitude - lat) * rad, dLng = (u.Longitude - lng) * rad;
             double h = Math.Sin(dLat / 2) * Math.Sin(dLat / 2)
                 + Math.Cos(lat * rad) * Math.Cos(u.Latitude * rad) * Math.Sin(dLng / 2) * Math.Sin(dLng / 2);
-            return 2 * r * Math.Asin(Math.Sqrt(h));
+            return 2 * r * Math.Asin(Math.Min(1, Math.Sqrt(h)));
         }
 
         /// <summary>"850m", "3.2km", or empty when unknown.</summary>

@@ -7,7 +7,6 @@
 // employer (Store.PlaceOrder), each once.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Text.Json;
 using System.Text.RegularExpressions;
@@ -22,18 +21,7 @@ namespace StubServer
             routes["OfflineApi/LoadOfflineOrder"] = LoadOfflineOrder;
         }
 
-        /// <summary>A sync time the app sent (its DateTime.ToString()), null when empty: then all.</summary>
-        static DateTime? Since(Call c, string key)
-        {
-            var text = c[key].Trim();
-            if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out var t)
-                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out t))
-            {
-                return t;
-            }
-            return null;
-        }
-
+        /// <summary>Whether a record changed since the sync time the app sent (none: it takes all).</summary>
         static bool Changed(DateTime time, DateTime? since)
         {
             return since == null || time > since.Value;
@@ -58,8 +46,8 @@ namespace StubServer
             var st = c.Store;
             var now = DateTime.Now;
             var stamp = new DateTime(now.Ticks - now.Ticks % TimeSpan.TicksPerSecond);
-            DateTime? uTime = Since(c, "uTime"), gTime = Since(c, "gTime"), hzTime = Since(c, "hzTime"),
-                spTime = Since(c, "sptime"), bookTime = Since(c, "bookTime");
+            DateTime? uTime = c.Time("uTime"), gTime = c.Time("gTime"), hzTime = c.Time("hzTime"),
+                spTime = c.Time("sptime"), bookTime = c.Time("bookTime");
             var customers = SalesOrderApi.Customers(c).ToList();
             var mine = new HashSet<int>(customers.Select(u => u.Id));
             var partnerships = st.Partnerships.Where(p => p.SellerId == s.EmployerId && st.User(p.BuyerId) != null).ToList();
@@ -295,12 +283,7 @@ namespace StubServer
                     st.PlaceOrder(customer.Id, s.EmployerId, s.Id, lines, o.BeiZhu).OfflineId = o.Id;
                 }
             }
-            return new
-            {
-                IsSuccess = true,
-                Error = string.Join("；", notes),
-                StatusCode = notes.Count > 0 ? -1 : 0,
-            };
+            return Reply.Ok(null, notes.Count > 0 ? -1 : 0, string.Join("；", notes));
         }
     }
 }

@@ -37,11 +37,6 @@ namespace StubServer
             routes["UsersApi/GetUserMessage"] = GetUserMessage;
         }
 
-        static string Money(decimal d)
-        {
-            return d.ToString("0.##", CultureInfo.InvariantCulture);
-        }
-
         /// <summary>The order status an OrderGoodPage tab shows: tid 0 未付款, 1 未接收, 2 已付款.</summary>
         static int StatusOf(int tid)
         {
@@ -68,11 +63,8 @@ namespace StubServer
         /// <summary>The call's page of the orders, newest first, as OrderTjModels (OrderModel).</summary>
         public static List<object> OrderPage(Call c, IEnumerable<Order> orders, bool forSeller)
         {
-            var page = Math.Max(c.Int("page", 1), 1);
-            return orders
-                .OrderByDescending(o => o.CreateTime).ThenByDescending(o => long.TryParse(o.Id, out var n) ? n : 0)
-                .Skip((page - 1) * PageSize).Take(PageSize)
-                .Select(o => OrderModel(c, o, forSeller)).ToList();
+            return c.Page(orders.OrderByDescending(o => o.CreateTime).ThenByDescending(o => long.TryParse(o.Id, out var n) ? n : 0),
+                PageSize, out _).Select(o => OrderModel(c, o, forSeller)).ToList();
         }
 
         /// <summary>
@@ -90,12 +82,12 @@ namespace StubServer
                 UserId = o.BuyerId,
                 UserNike = buyer?.Nike,
                 OrderUserNike = seller?.Nike,
-                CreateTime = "/Date(" + new DateTimeOffset(o.CreateTime).ToUnixTimeMilliseconds() + ")/",
+                CreateTime = Reply.JsonDate(o.CreateTime),
                 o.Price,
                 IsSales = sale != null,
                 SalesName = sale?.Nike,
                 BeiZhu = o.Remark,
-                MovePhone = string.IsNullOrEmpty(other?.Tel) ? other?.Phone : other.Tel,
+                MovePhone = MovePhone(other),
                 Addreess = other?.ShouAddress,
                 o.PayInfo,
                 GrossProfit = forSeller ? o.Price - o.Cost : 0,
@@ -113,6 +105,12 @@ namespace StubServer
                     GoodUnit = l.Unit,
                 }).ToList(),
             };
+        }
+
+        /// <summary>The phone an order row shows for an account: its Tel, else its mobile.</summary>
+        public static string MovePhone(Account u)
+        {
+            return u == null ? null : string.IsNullOrEmpty(u.Tel) ? u.Phone : u.Tel;
         }
 
         /// <summary>The orders idstr (comma-separated ids) names that pass the test, or null if one does not.</summary>
@@ -169,7 +167,7 @@ namespace StubServer
             foreach (var o in orders)
             {
                 o.Status = 1;
-                c.Store.Message(o.BuyerId, me.Id, me.Nike + "已接收您的订单" + o.Id + "，金额：￥" + Money(o.Price));
+                c.Store.Message(o.BuyerId, me.Id, me.Nike + "已接收您的订单" + o.Id + "，金额：￥" + Store.Money(o.Price));
             }
             return Reply.Pm(1, "接收成功");
         }
@@ -186,10 +184,9 @@ namespace StubServer
                 return new List<object>();
             }
             var st = c.Store;
-            var suppliers = c.Int("tid") == 1;
-            return UserPage(c, st.Partnerships
-                .Where(p => p.Status == 1 && (suppliers ? p.BuyerId : p.SellerId) == me.Id)
-                .Select(p => st.User(suppliers ? p.SellerId : p.BuyerId)));
+            return UserPage(c, c.Int("tid") == 1
+                ? st.Partnerships.Where(p => p.Status == 1 && p.BuyerId == me.Id).Select(p => st.User(p.SellerId))
+                : st.Customers(me.Id));
         }
 
         /// <summary>The call's page of the accounts its key names (or all), as UserInformation rows.</summary>
@@ -197,10 +194,8 @@ namespace StubServer
         {
             var st = c.Store;
             var key = c["key"].Trim();
-            return users
-                .Where(u => u != null && (key.Length == 0 || (u.Nike ?? string.Empty).Contains(key) || u.Phone == key))
-                .OrderBy(u => u.Id)
-                .Skip((Math.Max(c.Int("page", 1), 1) - 1) * PageSize).Take(PageSize)
+            return c.Page(users.Where(u => u != null && (key.Length == 0 || (u.Nike ?? string.Empty).Contains(key) || u.Phone == key))
+                .OrderBy(u => u.Id), PageSize, out _)
                 .Select(u => (object)new
                 {
                     u.Id,
@@ -233,7 +228,7 @@ namespace StubServer
 
         static bool Amount(Call c, string key, out decimal value)
         {
-            return decimal.TryParse(c[key].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value) && value >= 0;
+            return c.Decimal(key, out value) && value >= 0;
         }
 
         /// <summary>
@@ -268,17 +263,17 @@ namespace StubServer
             {
                 partner.Balance -= use;
             }
-            var used = use > 0 ? "，余额支付：￥" + Money(use) + "，余额剩余：￥" + Money(balance - use) : string.Empty;
+            var used = use > 0 ? "，余额支付：￥" + Store.Money(use) + "，余额剩余：￥" + Store.Money(balance - use) : string.Empty;
             if (type == 1)
             {
                 o.Owed = Math.Max(0, o.Owed - payment - use);
                 o.Status = 2;
-                o.PayInfo = "已付款：￥" + Money(payment) + used;
+                o.PayInfo = "已付款：￥" + Store.Money(payment) + used;
             }
             else
             {
                 o.Owed = payment - use;
-                o.PayInfo = "未付款：￥" + Money(o.Owed) + used;
+                o.PayInfo = "未付款：￥" + Store.Money(o.Owed) + used;
             }
             st.Message(o.BuyerId, o.SellerId, "订单" + o.Id + "：" + o.PayInfo);
             return new { status = 1, msg = "设置成功", payInfo = o.PayInfo };
@@ -314,12 +309,12 @@ namespace StubServer
         public static object MessagePage(Call c, int userId)
         {
             var st = c.Store;
-            var all = st.Messages.Where(m => m.UserId == userId).OrderByDescending(m => m.CreateTime).ThenByDescending(m => m.Id).ToList();
-            var page = Math.Max(c.Int("page", 1), 1);
+            var rows = c.Page(st.Messages.Where(m => m.UserId == userId).OrderByDescending(m => m.CreateTime).ThenByDescending(m => m.Id),
+                PageSize, out var more);
             return new
             {
-                IsHasData = all.Count > page * PageSize,
-                DataList = all.Skip((page - 1) * PageSize).Take(PageSize).Select(m => new
+                IsHasData = more,
+                DataList = rows.Select(m => new
                 {
                     SendNike = st.User(m.SendId)?.Nike,
                     MsgContent = m.Content,

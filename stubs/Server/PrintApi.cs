@@ -85,7 +85,7 @@ namespace StubServer
                 {
                     UserNike = buyer?.Nike,
                     OrderUserNike = header,
-                    MovePhone = string.IsNullOrEmpty(buyer?.Tel) ? buyer?.Phone : buyer.Tel,
+                    MovePhone = OrderApi.MovePhone(buyer),
                     Addreess = buyer?.ShouAddress,
                     o.Price,
                     BeiZhu = footer,
@@ -126,7 +126,7 @@ namespace StubServer
                     {
                         UserNike = customer?.Nike,
                         OrderUserNike = header,
-                        MovePhone = string.IsNullOrEmpty(customer?.Tel) ? customer?.Phone : customer.Tel,
+                        MovePhone = OrderApi.MovePhone(customer),
                         Addreess = customer?.ShouAddress,
                         IsSales = true,
                         SalesName = sale.Nike,

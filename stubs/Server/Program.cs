@@ -15,6 +15,7 @@
 // PHONE: CODE".
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -56,6 +57,47 @@ namespace StubServer
                 System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : 0;
         }
 
+        /// <summary>An amount as the app writes it; false when the parameter is none.</summary>
+        public bool Decimal(string key, out decimal value)
+        {
+            return decimal.TryParse(this[key], NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+        }
+
+        /// <summary>Whether the parameter is "true" (in any case).</summary>
+        public bool Bool(string key)
+        {
+            return string.Equals(this[key], "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>A time as the app writes it (its DateTime.ToString()), null when empty or none.</summary>
+        public DateTime? Time(string key)
+        {
+            var text = this[key];
+            return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out var t)
+                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out t) ? t : null;
+        }
+
+        /// <summary>
+        /// The region the call names: the deepest known one of circleId, AreaId, CityId and
+        /// ProvinceId, or null.
+        /// </summary>
+        public Region Region()
+        {
+            return new[] { "circleId", "AreaId", "CityId", "ProvinceId" }
+                .Select(k => Store.Region(Int(k))).FirstOrDefault(r => r != null);
+        }
+
+        /// <summary>
+        /// The call's page of the rows ("page", 1-based, 1 when missing), size rows a page; more
+        /// tells whether rows follow it.
+        /// </summary>
+        public List<T> Page<T>(IEnumerable<T> rows, int size, out bool more)
+        {
+            var list = rows.Skip((Math.Max(Int("page", 1), 1) - 1) * size).Take(size + 1).ToList();
+            more = list.Count > size;
+            return list.Take(size).ToList();
+        }
+
         /// <summary>The logged-in account: the user, or for a salesperson the employer.</summary>
         public Account User
         {
@@ -88,9 +130,24 @@ namespace StubServer
             return new { IsSuccess = true, Error = string.Empty, Data = data };
         }
 
+        /// <summary>
+        /// ServiceBaseModel with its StatusCode (a page's: whether more pages follow; a partial
+        /// success's: what error says).
+        /// </summary>
+        public static object Ok(object data, int statusCode, string error = "")
+        {
+            return new { IsSuccess = true, Error = error, StatusCode = statusCode, Data = data };
+        }
+
         public static object Fail(string error)
         {
             return new { IsSuccess = false, Error = error };
+        }
+
+        /// <summary>A time as "/Date(ms)/", milliseconds since 1970 UTC, as pages read dates.</summary>
+        public static string JsonDate(DateTime t)
+        {
+            return "/Date(" + new DateTimeOffset(t).ToUnixTimeMilliseconds() + ")/";
         }
 
         /// <summary>PublicModel: status, msg.</summary>

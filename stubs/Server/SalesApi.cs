@@ -15,9 +15,6 @@ namespace StubServer
     {
         const int PageSize = 10;
 
-        /// <summary>Mean radius of the earth in metres.</summary>
-        const double EarthRadius = 6371008.8;
-
         public static void Map(Dictionary<string, Func<Call, object>> routes)
         {
             routes["SalesApi/GetUserList"] = GetUserList;
@@ -30,37 +27,6 @@ namespace StubServer
             routes["GoodsOrderApi/GetMySignUser"] = GetMySignUser;
         }
 
-        /// <summary>ServiceBaseModel with its StatusCode (1 signed / more pages, 0 not).</summary>
-        static object Ok(object data, int statusCode)
-        {
-            return new { IsSuccess = true, Error = string.Empty, StatusCode = statusCode, Data = data };
-        }
-
-        /// <summary>One page of the list and the StatusCode saying whether more pages follow.</summary>
-        static List<T> Page<T>(Call c, IEnumerable<T> list, out int more)
-        {
-            var skip = (Math.Max(c.Int("page", 1), 1) - 1) * PageSize;
-            var rows = list.Skip(skip).Take(PageSize + 1).ToList();
-            more = rows.Count > PageSize ? 1 : 0;
-            return rows.Take(PageSize).ToList();
-        }
-
-        /// <summary>The great-circle distance in metres between two positions.</summary>
-        static double Metres(double lat1, double lng1, double lat2, double lng2)
-        {
-            double a1 = lat1 * Math.PI / 180, a2 = lat2 * Math.PI / 180;
-            double dLat = a2 - a1, dLng = (lng2 - lng1) * Math.PI / 180;
-            double h = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) + Math.Cos(a1) * Math.Cos(a2) * Math.Sin(dLng / 2) * Math.Sin(dLng / 2);
-            return 2 * EarthRadius * Math.Asin(Math.Min(1, Math.Sqrt(h)));
-        }
-
-        /// <summary>The employer's active customers (the buyers of its partnerships).</summary>
-        public static IEnumerable<Account> Customers(Store st, int employerId)
-        {
-            return st.Partnerships.Where(p => p.SellerId == employerId && p.Status == 1)
-                .Select(p => st.User(p.BuyerId)).Where(u => u != null);
-        }
-
         /// <summary>The region tab asked for (sid), the salesperson's first region when sid is not his.</summary>
         static int Region(Call c, Sales s)
         {
@@ -71,7 +37,7 @@ namespace StubServer
         /// <summary>The salesperson's regions as the page's tabs (SalesAreaModel), on the first call only.</summary>
         static object Tabs(Call c, Sales s)
         {
-            if (!string.Equals(c["isFrist"], "true", StringComparison.OrdinalIgnoreCase))
+            if (!c.Bool("isFrist"))
             {
                 return null;
             }
@@ -151,19 +117,19 @@ namespace StubServer
             var region = Region(c, s);
             var key = c["key"].Trim();
             double lat = c.Double("lat"), lng = c.Double("lng");
-            var customers = Customers(st, s.EmployerId)
+            var customers = st.Customers(s.EmployerId)
                 .Where(u => u.AreaId == region || u.CircleId == region)
                 .Where(u => key.Length == 0 || (u.Nike ?? string.Empty).Contains(key) || u.Phone == key)
-                .OrderBy(u => lat == 0 && lng == 0 ? 0 : Metres(lat, lng, u.Latitude, u.Longitude))
+                .OrderBy(u => HomeApi.Metres(u, lng, lat))
                 .ThenBy(u => u.Id);
-            var rows = Page(c, customers, out var more);
+            var rows = c.Page(customers, PageSize, out var more);
             var signing = c.Int("typeId") == 1;
-            return Ok(new
+            return Reply.Ok(new
             {
                 List = rows.Select(u => Customer(c, u, signing ? Visit(st, s.Id, u.Id, DateTime.Today) : null)).ToList(),
                 SrList = Tabs(c, s),
                 s.IsInvoicing,
-            }, more);
+            }, more ? 1 : 0);
         }
 
         /// <summary>userId: the salesperson's visit at the customer today (StatusCode 1), else
@@ -176,7 +142,7 @@ namespace StubServer
                 return Reply.Fail("请用业务员账号登录");
             }
             var v = Visit(c.Store, s.Id, c.Int("userId"), DateTime.Today);
-            return v == null ? Ok(new { Distance = c.Store.SignDistance }, 0) : Ok(Model(c, v), 1);
+            return v == null ? Reply.Ok(new { Distance = c.Store.SignDistance }, 0) : Reply.Ok(Model(c, v), 1);
         }
 
         /// <summary>
@@ -193,7 +159,7 @@ namespace StubServer
                 return Reply.Fail("请用业务员账号登录");
             }
             var st = c.Store;
-            var customer = Customers(st, s.EmployerId).FirstOrDefault(u => u.Id == c.Int("userId"));
+            var customer = st.Customers(s.EmployerId).FirstOrDefault(u => u.Id == c.Int("userId"));
             if (customer == null)
             {
                 return Reply.Fail("该客户不是您的客户");
@@ -218,7 +184,7 @@ namespace StubServer
                 SignTime = DateTime.Now,
             };
             st.SignIns.Add(v);
-            return Ok(Model(c, v), 1);
+            return Reply.Ok(Model(c, v), 1);
         }
 
         /// <summary>
@@ -245,7 +211,7 @@ namespace StubServer
                     v.StayTime = DateTime.Now;
                 }
             }
-            return Ok(Model(c, v), 1);
+            return Reply.Ok(Model(c, v), 1);
         }
 
         /// <summary>
@@ -261,8 +227,8 @@ namespace StubServer
             }
             var st = c.Store;
             var today = st.Orders.Where(o => o.SellerId == me.Id && o.SalesId != 0 && o.CreateTime.Date == DateTime.Today).ToList();
-            var rows = Page(c, st.Sales.Where(s => s.EmployerId == me.Id).OrderBy(s => s.Id), out var more);
-            return Ok(new
+            var rows = c.Page(st.Sales.Where(s => s.EmployerId == me.Id).OrderBy(s => s.Id), PageSize, out var more);
+            return Reply.Ok(new
             {
                 TotalOrderCount = today.Count,
                 AmountOrderCount = today.Sum(o => o.Price),
@@ -275,7 +241,7 @@ namespace StubServer
                     OrderAmount = today.Where(o => o.SalesId == s.Id).Sum(o => o.Price),
                     OrderGrossProfit = today.Where(o => o.SalesId == s.Id).Sum(o => o.Price - o.Cost),
                 }).ToList(),
-            }, more);
+            }, more ? 1 : 0);
         }
 
         /// <summary>
@@ -297,16 +263,16 @@ namespace StubServer
                 day = DateTime.Today;
             }
             var region = Region(c, s);
-            var customers = Customers(st, me.Id)
+            var customers = st.Customers(me.Id)
                 .Where(u => u.AreaId == region || u.CircleId == region)
                 .Select(u => new { u, v = Visit(st, s.Id, u.Id, day) })
                 .OrderBy(x => x.v == null ? 1 : 0).ThenBy(x => x.v?.SignTime).ThenBy(x => x.u.Id);
-            var rows = Page(c, customers, out var more);
-            return Ok(new
+            var rows = c.Page(customers, PageSize, out var more);
+            return Reply.Ok(new
             {
                 List = rows.Select(x => Customer(c, x.u, x.v)).ToList(),
                 SrList = Tabs(c, s),
-            }, more);
+            }, more ? 1 : 0);
         }
 
         /// <summary>Id: one visit of one of my salespeople, with its photos and stay.</summary>
@@ -316,7 +282,7 @@ namespace StubServer
             var st = c.Store;
             var v = me == null ? null : st.SignIns.FirstOrDefault(x => x.Id == c.Int("Id")
                 && st.Sales.Any(s => s.Id == x.SalesId && s.EmployerId == me.Id));
-            return v == null ? Reply.Fail("签到记录不存在") : Ok(Model(c, v), 1);
+            return v == null ? Reply.Fail("签到记录不存在") : Reply.Ok(Model(c, v), 1);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace StubServer
             routes["SalesApi/AddToCart"] = AddToCart;
             // StatusCode 1: the salesperson keeps stock (进销存), and MyCartView offers to print.
             routes["SalesApi/GetMyCart"] = c => c.Sale == null ? Reply.Fail("请重新登录")
-                : new { IsSuccess = true, Error = string.Empty, StatusCode = c.Sale.IsInvoicing ? 1 : -1, Data = CartApi.Groups(c, Lines(c), l => l.CustomerId) };
+                : Reply.Ok(CartApi.Groups(c, Lines(c), l => l.CustomerId), c.Sale.IsInvoicing ? 1 : -1);
             routes["SalesApi/EditCartGoodsNum"] = c => CartApi.EditCartGoodsNum(c, Lines(c), l => l.CustomerId);
             routes["SalesApi/DeleteCartGoods"] = c => CartApi.DeleteCartGoods(c, Lines(c), l => l.CustomerId);
             routes["SalesApi/DeleteCartUser"] = c => CartApi.DeleteCartUser(c, Lines(c), l => l.CustomerId);
@@ -46,7 +46,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// The logged-in salesperson's customers: his employer's customers (SalesApi.Customers) whose
+        /// The logged-in salesperson's customers: his employer's customers (Store.Customers) whose
         /// area or circle is one of his regions.
         /// </summary>
         public static IEnumerable<Account> Customers(Call c)
@@ -56,7 +56,7 @@ namespace StubServer
             {
                 return Enumerable.Empty<Account>();
             }
-            return SalesApi.Customers(c.Store, sale.EmployerId)
+            return c.Store.Customers(sale.EmployerId)
                 .Where(u => sale.AreaIds.Contains(u.AreaId ?? 0) || sale.AreaIds.Contains(u.CircleId ?? 0));
         }
 
@@ -69,8 +69,7 @@ namespace StubServer
         /// <summary>The logged-in account's customer (a buyer partner) the parameter key names, or null.</summary>
         static Account OwnCustomer(Call c, string key)
         {
-            var me = c.User;
-            return me == null || c.Store.Partner(c.Int(key), me.Id) == null ? null : c.Store.User(c.Int(key));
+            return CircleApi.MyCustomer(c, key) == null ? null : c.Store.User(c.Int(key));
         }
 
         /// <summary>The lines of the logged-in salesperson's cart.</summary>
@@ -140,13 +139,13 @@ namespace StubServer
             {
                 return Reply.Fail("购物车中没有该商品");
             }
-            if (!decimal.TryParse(c["price"].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out var price) || price <= 0)
+            if (!c.Decimal("price", out var price) || price <= 0)
             {
                 return Reply.Fail("价格不正确");
             }
             var st = c.Store;
             line.EditedPrice = price;
-            if (string.Equals(c["isAdd"], "true", StringComparison.OrdinalIgnoreCase))
+            if (c.Bool("isAdd"))
             {
                 st.PriceTracks.Add(new PriceTrack
                 {
@@ -280,13 +279,6 @@ namespace StubServer
             return customer == null ? Reply.Fail("不是您的客户") : Reply.Ok(OrderApi.MessagePage(c, customer.Id));
         }
 
-        /// <summary>A time as the app writes it (its short date, a space, HH:mm:ss), or null.</summary>
-        static DateTime? Time(string text)
-        {
-            return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out var t)
-                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out t) ? t : null;
-        }
-
         /// <summary>
         /// typeid (0 all, 1 未付款, 2 已付款), starttime, endtime, and the customer the parameter
         /// customerKey names (0 all): the orders the seller (a salesperson's employer) got from its
@@ -301,7 +293,7 @@ namespace StubServer
             }
             var mine = c.Sale == null ? null : new HashSet<int>(Customers(c).Select(u => u.Id));
             int type = c.Int("typeid"), customer = c.Int(customerKey);
-            DateTime? from = Time(c["starttime"]), to = Time(c["endtime"]);
+            DateTime? from = c.Time("starttime"), to = c.Time("endtime");
             return c.Store.Orders.Where(o => o.SellerId == me.Id && (mine == null || mine.Contains(o.BuyerId))
                 && (customer == 0 || o.BuyerId == customer)
                 && (type == 0 || (o.Status == 2) == (type == 2))
@@ -340,7 +332,7 @@ namespace StubServer
                     {
                         GoodId = grp.Key.GoodsId,
                         grp.First().Title,
-                        GImage = g == null ? null : string.Join(",", g.Images.Select(i => "/images/" + i)),
+                        GImage = g?.ImagePaths(),
                         Price = g == null ? 0 : st.UnitPrice(buyer, g, unit) ?? 0,
                         guige = grp.First().GuiGe,
                         grp.First().PinPai,

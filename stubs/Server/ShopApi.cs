@@ -277,9 +277,8 @@ namespace StubServer
             }
             var status = c.Int("typeId") == 1 ? 1 : 0;
             var all = st.ShopOrders.Where(o => o.Status == status && mine(o))
-                .OrderByDescending(o => o.CreateTime).ThenByDescending(o => o.Id).ToList();
-            var page = Math.Max(1, c.Int("page", 1));
-            var rows = all.Skip((page - 1) * PageSize).Take(PageSize).Select(o =>
+                .OrderByDescending(o => o.CreateTime).ThenByDescending(o => o.Id);
+            var rows = c.Page(all, PageSize, out var more).Select(o =>
             {
                 var u = st.User(other(o));
                 return new
@@ -294,7 +293,7 @@ namespace StubServer
                     UserShopOrderGoods = o.Lines.Select(l => new { GoodId = l.GoodsId, GoodTitle = l.Title, Img = c.Image(l.Image), l.IsReply }).ToList(),
                 };
             }).ToList();
-            return new { IsSuccess = true, Error = string.Empty, StatusCode = page * PageSize < all.Count ? 1 : -1, Data = rows };
+            return Reply.Ok(rows, more ? 1 : -1);
         }
 
         /// <summary>The order named by key, or null.</summary>

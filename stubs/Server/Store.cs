@@ -4,6 +4,7 @@
 // and take prices, units, tiers, employers and regions from these records.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -171,6 +172,15 @@ namespace StubServer
         public Activity ActivityFor(int tier, DateTime day)
         {
             return Activities.FirstOrDefault(a => a.Tier == tier && a.EndDate.Date >= day.Date);
+        }
+
+        /// <summary>
+        /// The pictures' paths, comma-separated: GImage of the pages that put the picture host
+        /// before each.
+        /// </summary>
+        public string ImagePaths()
+        {
+            return string.Join(",", Images.Select(i => "/images/" + i));
         }
     }
 
@@ -537,6 +547,29 @@ namespace StubServer
             return Users.FirstOrDefault(u => u.Id == id);
         }
 
+        /// <summary>Whether an account has the phone as its phone or its account.</summary>
+        public bool Registered(string phone)
+        {
+            return Users.Any(u => u.Phone == phone || u.UserAccount == phone);
+        }
+
+        /// <summary>Why a new account may not have the phone (not a mobile number, or registered), or null.</summary>
+        public string PhoneRefusal(string phone)
+        {
+            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            {
+                return "手机号码格式不正确";
+            }
+            return Registered(phone) ? "该手机号已注册" : null;
+        }
+
+        /// <summary>The seller's customers: the buyers of its active partnerships.</summary>
+        public IEnumerable<Account> Customers(int sellerId)
+        {
+            return Partnerships.Where(p => p.SellerId == sellerId && p.Status == 1)
+                .Select(p => User(p.BuyerId)).Where(u => u != null);
+        }
+
         /// <summary>
         /// The buyer's active partnership with the seller, or null; its Price(goods) is the tier
         /// price the buyer pays for the seller's goods.
@@ -572,14 +605,19 @@ namespace StubServer
         /// <summary>A price of one Unit as the price of one unitType (to the fen, no trailing zeros).</summary>
         public static decimal PerUnit(Goods g, decimal unitPrice, short unitType)
         {
-            return unitType == 2 && g.UnitNum > 1
-                ? Math.Round(unitPrice / g.UnitNum, 2) / 1.000000000000000000000000000000000m : unitPrice;
+            return unitType == 2 && g.UnitNum > 1 ? Plain(Math.Round(unitPrice / g.UnitNum, 2)) : unitPrice;
         }
 
         /// <summary>An amount without trailing zeros (a price 95.5 times 2 shows as 191, not 191.0).</summary>
         public static decimal Plain(decimal amount)
         {
             return amount / 1.000000000000000000000000000000000m;
+        }
+
+        /// <summary>An amount as text, to the fen without trailing zeros ("95.5", "100").</summary>
+        public static string Money(decimal amount)
+        {
+            return amount.ToString("0.##", CultureInfo.InvariantCulture);
         }
 
         /// <summary>The unit a cart line is in: 1 or 2 as asked, else the goods' default.</summary>
@@ -628,7 +666,7 @@ namespace StubServer
             order.Owed = order.Price;
             Orders.Add(order);
             Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + (order.Price < 0 ? "的退货，退货单号：" : "的新订单，订单号：") + order.Id
-                + "，金额：￥" + order.Price.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+                + "，金额：￥" + Money(order.Price));
             return order;
         }
 

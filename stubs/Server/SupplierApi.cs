@@ -36,16 +36,6 @@ namespace StubServer
             routes["DdlinterApi/GetGoodForlook4"] = GetGoodForlook4;
         }
 
-        static string Money(decimal d)
-        {
-            return d.ToString("0.##", CultureInfo.InvariantCulture);
-        }
-
-        static bool TryMoney(string s, out decimal d)
-        {
-            return decimal.TryParse(s.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) && d > 0;
-        }
-
         /// <summary>The first activity in force on any tier (lowest tier first), null if none.</summary>
         static Activity AnyActivity(Goods g)
         {
@@ -84,7 +74,7 @@ namespace StubServer
             {
                 return false;
             }
-            c.Store.AddLeBi(c.User, -fee, what + "扣除" + fee.ToString("0.##") + "乐币");
+            c.Store.AddLeBi(c.User, -fee, what + "扣除" + Store.Money(fee) + "乐币");
             return true;
         }
 
@@ -95,10 +85,7 @@ namespace StubServer
             {
                 return new List<object>();
             }
-            return c.Store.Goods.Where(g => g.UserId == c.User.Id)
-                .OrderByDescending(g => g.Id)
-                .Skip((Math.Max(c.Int("page", 1), 1) - 1) * PageSize)
-                .Take(PageSize)
+            return c.Page(c.Store.Goods.Where(g => g.UserId == c.User.Id).OrderByDescending(g => g.Id), PageSize, out _)
                 .Select(g => new
                 {
                     g.Id,
@@ -191,9 +178,9 @@ namespace StubServer
             return new
             {
                 isquan = g.IsQuan,
-                price = g.IsQuan ? Money(g.QuanPrice) : string.Empty,
+                price = g.IsQuan ? Store.Money(g.QuanPrice) : string.Empty,
                 num = g.IsQuan ? g.QuanNum : 0,
-                lebi = Money(QuanFee),
+                lebi = Store.Money(QuanFee),
             };
         }
 
@@ -205,7 +192,7 @@ namespace StubServer
             {
                 return refusal;
             }
-            if (!TryMoney(c["price"], out var price))
+            if (!c.Decimal("price", out var price) || price <= 0)
             {
                 return Reply.Pm(0, "请输入正确的优惠券价格");
             }
@@ -259,15 +246,15 @@ namespace StubServer
             return new
             {
                 ishd = a[0]?.Kind ?? 0,
-                price = a[0]?.Kind == 1 ? Money(a[0].Price) : string.Empty,
+                price = a[0]?.Kind == 1 ? Store.Money(a[0].Price) : string.Empty,
                 text = a[0]?.Kind == 2 ? a[0].Text : string.Empty,
                 hendtime = a[0]?.EndDate ?? default(DateTime),
                 ishd1 = a[1]?.Kind ?? 0,
-                price1 = a[1]?.Kind == 1 ? Money(a[1].Price) : string.Empty,
+                price1 = a[1]?.Kind == 1 ? Store.Money(a[1].Price) : string.Empty,
                 text1 = a[1]?.Kind == 2 ? a[1].Text : string.Empty,
                 hendtime1 = a[1]?.EndDate ?? default(DateTime),
                 ishd2 = a[2]?.Kind ?? 0,
-                price2 = a[2]?.Kind == 1 ? Money(a[2].Price) : string.Empty,
+                price2 = a[2]?.Kind == 1 ? Store.Money(a[2].Price) : string.Empty,
                 text2 = a[2]?.Kind == 2 ? a[2].Text : string.Empty,
                 hendtime2 = a[2]?.EndDate ?? default(DateTime),
             };
@@ -297,7 +284,7 @@ namespace StubServer
             var a = new Activity { Tier = tier, Kind = (short)kind, EndDate = end };
             if (kind == 1)
             {
-                if (!TryMoney(c["price"], out var price))
+                if (!c.Decimal("price", out var price) || price <= 0)
                 {
                     return Reply.Pm(0, "请输入正确的活动价格");
                 }
@@ -369,7 +356,7 @@ namespace StubServer
             return new
             {
                 StatusId = 0,
-                GImage = string.Join(",", g.Images.Select(i => "/images/" + i)),
+                GImage = g.ImagePaths(),
                 ShowPrice = price,
                 IsHuoDong = a?.Kind ?? 0,
                 HPrice = a?.Kind == 1 ? a.Price : 0,
@@ -387,8 +374,7 @@ namespace StubServer
         /// <summary>A user's view: its own, or with isDown the view of bookUserID, who ordered from it.</summary>
         static object GetGoodForlook2(Call c)
         {
-            var down = string.Equals(c["isDown"], "true", StringComparison.OrdinalIgnoreCase);
-            return GoodModel(c, down ? c.Int("bookUserID") : c.User?.Id ?? 0);
+            return GoodModel(c, c.Bool("isDown") ? c.Int("bookUserID") : c.User?.Id ?? 0);
         }
 
         /// <summary>A salesperson's view: as his employer's customer bid sees it.</summary>

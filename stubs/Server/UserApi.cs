@@ -31,16 +31,11 @@ namespace StubServer
             routes["PayApi/PayPrice"] = PayPrice;
         }
 
-        static string Money(decimal d)
-        {
-            return d.ToString("0.##", CultureInfo.InvariantCulture);
-        }
-
         /// <summary>getUserMoney: coupon money and coins, as text.</summary>
         static object GetUserLeBis(Call c)
         {
             var u = c.User;
-            return u == null ? null : new { favorableGold = Money(u.YouHuiJin), userLebi = Money(u.LeBi) };
+            return u == null ? null : new { favorableGold = Store.Money(u.YouHuiJin), userLebi = Store.Money(u.LeBi) };
         }
 
         /// <summary>Status 1 with the last day while the VIP plan runs, else 0.</summary>
@@ -91,8 +86,8 @@ namespace StubServer
             }
             st.CheckIns.Add(new CheckIn { UserId = u.Id, Day = DateTime.Today });
             var reward = st.Prices.QianDao;
-            st.AddLeBi(u, reward, "每日签到奖励" + Money(reward) + "乐币");
-            return Reply.Pm(1, "签到成功，获得" + Money(reward) + "乐币");
+            st.AddLeBi(u, reward, "每日签到奖励" + Store.Money(reward) + "乐币");
+            return Reply.Pm(1, "签到成功，获得" + Store.Money(reward) + "乐币");
         }
 
         /// <summary>VerifyModelPhone: company name, the three pictures' URLs, region, state.</summary>
@@ -193,8 +188,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "公司名称不能为空");
             }
-            var region = new[] { "circleId", "AreaId", "CityId", "ProvinceId" }
-                .Select(k => st.Region(c.Int(k))).FirstOrDefault(r => r != null);
+            var region = c.Region();
             if (region == null)
             {
                 return Reply.Pm(0, "请选择所在区域");
@@ -221,13 +215,10 @@ namespace StubServer
             }
             var phone = c["Phone"].Trim();
             var content = c["yContent"].Trim();
-            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            var refusal = st.PhoneRefusal(phone);
+            if (refusal != null)
             {
-                return Reply.Pm(0, "手机号码格式不正确");
-            }
-            if (st.Users.Any(a => a.Phone == phone || a.UserAccount == phone))
-            {
-                return Reply.Pm(0, "该手机号已注册");
+                return Reply.Pm(0, refusal);
             }
             if (content.Length == 0)
             {
@@ -279,18 +270,12 @@ namespace StubServer
             var page = c.Int("getid") == 0
                 ? mine.Where(l => Seconds(l.CreateTime) <= date && (id == 0 || l.Id < id)).OrderByDescending(l => l.Id).Take(PageSize)
                 : mine.Where(l => Seconds(l.CreateTime) > date).OrderBy(l => l.Id);
-            return page.Select(l => new { l.Id, l.Content, CreateTime = JsonDate(l.CreateTime) }).ToList();
+            return page.Select(l => new { l.Id, l.Content, CreateTime = Reply.JsonDate(l.CreateTime) }).ToList();
         }
 
         static DateTime Seconds(DateTime t)
         {
             return new DateTime(t.Ticks - t.Ticks % TimeSpan.TicksPerSecond, t.Kind);
-        }
-
-        /// <summary>"/Date(ms)/", milliseconds since 1970 UTC, as the page reads dates.</summary>
-        static string JsonDate(DateTime t)
-        {
-            return "/Date(" + (long)(t.ToUniversalTime() - DateTime.UnixEpoch).TotalMilliseconds + ")/";
         }
 
         /// <summary>
@@ -308,7 +293,7 @@ namespace StubServer
             }
             var type = c.Int("payType", -1);
             var num = c.Int("payNum");
-            decimal.TryParse(c["payPrice"], NumberStyles.Number, CultureInfo.InvariantCulture, out var price);
+            c.Decimal("payPrice", out var price);
             var p = st.Prices;
             decimal amount;
             string subject;
@@ -320,7 +305,7 @@ namespace StubServer
                         return Reply.Fail("请填写充值金额");
                     }
                     amount = price;
-                    subject = "充值" + Money(price) + "乐币";
+                    subject = "充值" + Store.Money(price) + "乐币";
                     break;
                 case 1: amount = p.BaoYue; subject = "VIP包月"; break;
                 case 2: amount = p.BaoNian; subject = "VIP包年"; break;
