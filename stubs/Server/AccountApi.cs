@@ -1,6 +1,6 @@
 // Stands in for the backend's account endpoints (AccountApi/*, accountapi/phonevalicode and the
 // account calls of DdlinterApi): login of users and salespeople, tokens, registration with
-// captcha and SMS code, profile, password, feedback, version check, CMS texts.
+// captcha and SMS code, profile, password, feedback (checked, not kept), version check, CMS texts.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,7 @@
 // Stands in for the backend's region and home-page endpoints (DdlinterApi GetAreaByName,
-// GetCityArea, GetArea; MerchantApi GetCityList, Index, GetMerchantTop): the region tree, and a
-// city's newest shop goods and nearest merchants by category.
+// GetCityArea, GetArea; MerchantApi GetCityList, Index, GetMerchantTop): the region tree and the
+// cities by letter, and a city's banners, newest shop goods and nearest merchants by category.
+// Its goods and merchant rows, shops of a city and distance serve GoodsApi's lists too.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -2,10 +2,9 @@
 // SalesApi GetPrintUser): what PrinterViewPage shows and BluetoothListPage prints, as OrderTjModel
 // lists: a received restock order (its seller), a shop's customer order (its shop), the customers'
 // lines in a salesperson's cart. Orders print for a VIP account, as their pages offer it; a cart for
-// a salesperson who keeps stock (进销存), as his cart offers it. Each receipt
-// carries the seller's print settings (Store's PrintSets) as header (OrderUserNike) and footer
-// (BeiZhu); without them, as the app's own offline receipt does, "<name>销售单" and the order
-// phone and address.
+// a salesperson who keeps stock (进销存), as his cart offers it. Each receipt carries the seller's
+// print settings (Store's PrintSets) as header (OrderUserNike) and footer (BeiZhu); without them,
+// as the app's own offline receipt does, "<name>销售单" and the order phone and address.
 using System;
 using System.Collections.Generic;
 using System.Linq;

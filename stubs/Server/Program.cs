@@ -1,12 +1,15 @@
 // Stands in for the app's backend, the server at UrlBind's addresses (AccountApi, DdlinterApi,
-// MerchantApi, ...): an ASP.NET Core minimal API on 127.0.0.1 that does the work with the data of
-// Store, seeded from seed.json.
+// MerchantApi, GoodsOrderApi, SalesApi, UsersApi, PayApi, OfflineApi): an ASP.NET Core minimal API
+// on 127.0.0.1 that does the work with the data of Store, seeded from seed.json. Each endpoint
+// file (AccountApi.cs ... OfflineApi.cs) maps its routes in ServerApp.Build; Call and Reply are
+// what they share: a request's parameters and login, and the app's reply envelopes.
 //
 //   dotnet run --project stubs/Server -- --port 5080
 //
 // The port comes from --port, else 5080 (0 picks a free one). The first line written is
 // "StubServer listening on http://127.0.0.1:PORT".
-// Pictures the app uploads are kept in Store and served back under /images/.
+// Pictures the app uploads are kept in Store and served back under /images/; any other name there
+// gets a plain picture (Png), so every picture URL the data carries loads.
 // Requests are read the way the app sends them: the query string, plus a form or a text body
 // "a=1&b=2" taken as it is (nothing is URL-decoded, '+' stays '+').
 // Paths match case-insensitively; every handled call answers HTTP 200 (JSON, or plain text where

@@ -1,7 +1,10 @@
 // Stands in for the backend's database: the records the app's replies are made from, kept in
-// memory and seeded at start from seed.json. One record per thing the app deals with; later
-// endpoints (carts, orders, messages, balances, sign-ins, offline data) add their own lists here
-// and take prices, units, tiers, employers and regions from these records.
+// memory and seeded at start from seed.json (regions, registration categories, accounts and
+// salespeople, goods with their tier prices and activities, banners, comments, CMS texts, the
+// partners circle, plan prices and fees, coin logs, restock carts and orders, messages, price
+// tracks, shop carts and orders, visits, print settings); logins, registration codes, check-ins,
+// Alipay payments and uploaded pictures start empty. The queries several endpoint files share
+// (a buyer's partnership and prices, a seller's customers, placing an order) are here too.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -368,8 +371,9 @@ namespace StubServer
 
     /// <summary>
     /// What the shop charges: the plans by Alipay (BaoYue a month of VIP, BaoNian a year,
-    /// Invoicing and FinancialLink per day, Year10 the ten-year bundle) and the coins a daily
-    /// check-in gives (QianDao).
+    /// Invoicing and FinancialLink per day, Year10 the ten-year bundle), the coins a daily
+    /// check-in gives (QianDao), and the LeBi a supplier pays for a DM advert of type 1 新品,
+    /// 2 促销, 3 热卖, 4 抢购 (DmFees, in that order) and for each coupon it offers (QuanFee).
     /// </summary>
     public class Prices
     {
@@ -379,6 +383,8 @@ namespace StubServer
         public decimal FinancialLink { get; set; }
         public decimal Year10 { get; set; }
         public decimal QianDao { get; set; }
+        public List<decimal> DmFees { get; set; } = new List<decimal>();
+        public decimal QuanFee { get; set; }
     }
 
     /// <summary>A change of an account's coins, with what it was for; ids grow with time.</summary>

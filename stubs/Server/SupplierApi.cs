@@ -1,7 +1,8 @@
 // Stands in for the backend's supplier goods admin endpoints (DdlinterApi Goods, EditQueHuo,
 // GetDm, SetDm, RemoveDm, GetQuan, SetQuan, RemoveQuan, GetActitvyNew, AddActitvyNew,
 // RmoveActitvyNew) and the goods view of LookGoodPage (GetGoodForlook2/3/4): a seller's own goods,
-// its out-of-stock mark, DM adverts and coupons paid in LeBi, and activities per price tier.
+// its out-of-stock mark, DM adverts and coupons paid in LeBi (at Store.Prices' fees), and
+// activities per price tier.
 // Only the account that owns a goods may read or change its admin settings.
 using System;
 using System.Collections.Generic;
@@ -13,10 +14,6 @@ namespace StubServer
     public static class SupplierApi
     {
         const int PageSize = 10;
-        /// <summary>LeBi a DM advert of type 1 新品, 2 促销, 3 热卖, 4 抢购 costs when booked.</summary>
-        static readonly decimal[] DmFees = { 10, 10, 15, 20 };
-        /// <summary>LeBi each coupon costs when a coupon is set.</summary>
-        const decimal QuanFee = 1;
 
         public static void Map(Dictionary<string, Func<Call, object>> routes)
         {
@@ -117,7 +114,7 @@ namespace StubServer
             return Reply.Pm(1, g.IsQueHuo ? "已标记缺货" : "已标记有货");
         }
 
-        /// <summary>DmModel: the booked type (0 none) and the fee of each type.</summary>
+        /// <summary>DmModel: the booked type (0 none) and the fee of each type (Store.Prices.DmFees).</summary>
         static object GetDm(Call c)
         {
             var g = Owned(c, out var refusal);
@@ -125,13 +122,14 @@ namespace StubServer
             {
                 return refusal;
             }
+            var fees = c.Store.Prices.DmFees;
             return new
             {
                 TypeId = (int)g.DmTypeId,
-                dmxinpin = DmFees[0],
-                dmcuxiao = DmFees[1],
-                dmremai = DmFees[2],
-                dmqianggou = DmFees[3],
+                dmxinpin = fees[0],
+                dmcuxiao = fees[1],
+                dmremai = fees[2],
+                dmqianggou = fees[3],
             };
         }
 
@@ -144,11 +142,12 @@ namespace StubServer
                 return refusal;
             }
             var tid = c.Int("tid");
-            if (tid < 1 || tid > DmFees.Length)
+            var fees = c.Store.Prices.DmFees;
+            if (tid < 1 || tid > fees.Count)
             {
                 return Reply.Pm(0, "请选择DM广告类型");
             }
-            if (!Pay(c, DmFees[tid - 1], "DM广告"))
+            if (!Pay(c, fees[tid - 1], "DM广告"))
             {
                 return Reply.Pm(0, "乐币不足，请先充值");
             }
@@ -180,11 +179,11 @@ namespace StubServer
                 isquan = g.IsQuan,
                 price = g.IsQuan ? Store.Money(g.QuanPrice) : string.Empty,
                 num = g.IsQuan ? g.QuanNum : 0,
-                lebi = Store.Money(QuanFee),
+                lebi = Store.Money(c.Store.Prices.QuanFee),
             };
         }
 
-        /// <summary>Sets a coupon of price yuan, num of them, on gid; each costs QuanFee LeBi.</summary>
+        /// <summary>Sets a coupon of price yuan, num of them, on gid; each costs Store.Prices.QuanFee LeBi.</summary>
         static object SetQuan(Call c)
         {
             var g = Owned(c, out var refusal);
@@ -200,7 +199,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请输入正确的优惠券数量");
             }
-            if (!Pay(c, QuanFee * num, "优惠券"))
+            if (!Pay(c, c.Store.Prices.QuanFee * num, "优惠券"))
             {
                 return Reply.Pm(0, "乐币不足，请先充值");
             }
