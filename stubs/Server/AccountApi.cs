@@ -1,6 +1,6 @@
 // Stands in for the backend's account endpoints (AccountApi/*, accountapi/phonevalicode and the
 // account calls of DdlinterApi): login of users and salespeople, tokens, registration with
-// captcha and SMS code, profile, password, feedback, version check, CMS texts.
+// captcha and SMS code, profile, password, feedback (checked, not kept), version check, CMS texts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,7 +52,6 @@ namespace StubServer
                 SaleAccount = s == null ? string.Empty : s.UserAccount,
                 SaleNike = s == null ? string.Empty : s.Nike,
                 u.ProvinceId,
-                u.YouHuiJin,
                 u.ComyzInfo,
                 IsAddress = !string.IsNullOrWhiteSpace(u.ShouAddress),
             };
@@ -188,13 +187,10 @@ namespace StubServer
             {
                 return Reply.Fail("图片验证码错误");
             }
-            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            var refusal = st.PhoneRefusal(phone);
+            if (refusal != null)
             {
-                return Reply.Fail("手机号码格式不正确");
-            }
-            if (st.Users.Any(u => u.Phone == phone || u.UserAccount == phone))
-            {
-                return Reply.Fail("该手机号已注册");
+                return Reply.Fail(refusal);
             }
             var sms = new SentCode { Key = phone, Code = st.Digits(6), CreateTime = DateTime.Now };
             st.SmsCodes.Add(sms);
@@ -206,7 +202,7 @@ namespace StubServer
         static string CheckSmsCode(Store st, string phone, string code, bool use)
         {
             phone = (phone ?? string.Empty).Trim();
-            if (st.Users.Any(u => u.Phone == phone || u.UserAccount == phone))
+            if (st.Registered(phone))
             {
                 return "该手机号已注册";
             }
@@ -287,8 +283,7 @@ namespace StubServer
                     u.Nike = value;
                     break;
                 case 7:
-                    var region = new[] { "areaId", "cityId", "provinceId" }
-                        .Select(k => c.Store.Region(c.Int(k))).FirstOrDefault(r => r != null);
+                    var region = c.Region();
                     if (region == null) return Reply.Pm(0, "地区不存在");
                     c.Store.SetRegion(u, region);
                     break;
@@ -325,12 +320,10 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请重新登录");
             }
-            var content = c["Content"].Trim();
-            if (content.Length == 0)
+            if (c["Content"].Trim().Length == 0)
             {
                 return Reply.Pm(0, "反馈内容不能为空！");
             }
-            c.Store.Feedbacks.Add(new Feedback { UserId = c.User.Id, Content = content });
             return Reply.Pm(1, "感谢您的反馈");
         }
     }

@@ -96,11 +96,11 @@ namespace StubServer
                 && (ptype != 3 || ordered.Contains(g.Id))
                 && (key.Length == 0 || Has(g.Title, key) || Has(g.PinPai, key) || Has(g.BarCode, key))
                 && (barcode.Length == 0 || g.BarCode == barcode)).ToList();
-            var page = Math.Max(c.Int("page", 1), 1);
+            var page = c.Page(list, PageSize, out var more);
             return new
             {
-                List = list.Skip((page - 1) * PageSize).Take(PageSize).Select(g => Row(c, g, buyerId)).ToList(),
-                IsHasData = list.Count > page * PageSize,
+                List = page.Select(g => Row(c, g, buyerId)).ToList(),
+                IsHasData = more,
                 PinPaiList = BrandNames(all),
                 HuoDongCount = all.Count(g => st.Activity(buyerId, g) != null),
                 FeaturedCount = all.Count(g => g.IsFeatured),
@@ -135,7 +135,6 @@ namespace StubServer
                 HPrice = a?.Kind == 1 ? Store.PerUnit(g, a.Price, unit) : 0,
                 Htext = a?.Text,
                 EndTime = a?.EndDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
-                g.UserId,
                 g.GuiGe,
                 g.PinPai,
                 g.BarCode,
@@ -173,11 +172,7 @@ namespace StubServer
             var a = st.Activity(buyerId, g);
             return Reply.Ok(new
             {
-                g.Id,
                 g.Title,
-                g.CateName,
-                g.UserId,
-                UserNike = st.User(g.UserId)?.Nike,
                 GImage = g.Images.Select(c.Image).ToList(),
                 Price = st.UnitPrice(buyerId, g, unit) ?? 0,
                 UnitPrice = st.UnitPrice(buyerId, g, (short)(3 - unit)) ?? 0,
@@ -191,7 +186,6 @@ namespace StubServer
                 g.BarCode,
                 g.PinPai,
                 g.Attribute,
-                g.IsQueHuo,
             });
         }
 
@@ -259,7 +253,7 @@ namespace StubServer
             }
             if (refused > 0)
             {
-                return new { IsSuccess = true, StatusCode = -1, Error = "已加入购物车，" + refused + "件商品已停售或不可订购" };
+                return Reply.Ok(null, -1, "已加入购物车，" + refused + "件商品已停售或不可订购");
             }
             return Reply.Ok();
         }
@@ -367,7 +361,7 @@ namespace StubServer
             return Reply.Ok();
         }
 
-        /// <summary>token, Id, remark: a line's remark, kept on its order line.</summary>
+        /// <summary>token, Id, remark: a line's remark, which the cart shows.</summary>
         static object SetRemark(Call c)
         {
             var me = c.User;

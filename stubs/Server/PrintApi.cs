@@ -2,10 +2,9 @@
 // SalesApi GetPrintUser): what PrinterViewPage shows and BluetoothListPage prints, as OrderTjModel
 // lists: a received restock order (its seller), a shop's customer order (its shop), the customers'
 // lines in a salesperson's cart. Orders print for a VIP account, as their pages offer it; a cart for
-// a salesperson who keeps stock (进销存), as his cart offers it. Each receipt
-// carries the seller's print settings (Store's PrintSets) as header (OrderUserNike) and footer
-// (BeiZhu); without them, as the app's own offline receipt does, "<name>销售单" and the order
-// phone and address.
+// a salesperson who keeps stock (进销存), as his cart offers it. Each receipt carries the seller's
+// print settings (Store's PrintSets) as header (OrderUserNike) and footer (BeiZhu); without them,
+// as the app's own offline receipt does, "<name>销售单" and the order phone and address.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -83,17 +82,14 @@ namespace StubServer
             {
                 new
                 {
-                    Id = o.Id.ToString(),
-                    o.UserId,
                     UserNike = buyer?.Nike,
                     OrderUserNike = header,
-                    MovePhone = string.IsNullOrEmpty(buyer?.Tel) ? buyer?.Phone : buyer.Tel,
+                    MovePhone = OrderApi.MovePhone(buyer),
                     Addreess = buyer?.ShouAddress,
                     o.Price,
                     BeiZhu = footer,
                     UsersOrderGoods = o.Lines.Select(l => new
                     {
-                        GoodId = l.GoodsId,
                         GoodTitle = l.Title,
                         GoodNum = l.Num,
                         GoodPrice = l.Price,
@@ -127,10 +123,9 @@ namespace StubServer
                     var customer = st.User(grp.Key);
                     return (object)new
                     {
-                        UserId = grp.Key,
                         UserNike = customer?.Nike,
                         OrderUserNike = header,
-                        MovePhone = string.IsNullOrEmpty(customer?.Tel) ? customer?.Phone : customer.Tel,
+                        MovePhone = OrderApi.MovePhone(customer),
                         Addreess = customer?.ShouAddress,
                         IsSales = true,
                         SalesName = sale.Nike,
@@ -141,7 +136,6 @@ namespace StubServer
                             var g = st.Goods.First(x => x.Id == l.GoodsId);
                             return new
                             {
-                                GoodId = g.Id,
                                 GoodTitle = g.Title,
                                 GoodNum = l.Num,
                                 GoodPrice = CartApi.LinePrice(st, l),

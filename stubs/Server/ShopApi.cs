@@ -277,9 +277,8 @@ namespace StubServer
             }
             var status = c.Int("typeId") == 1 ? 1 : 0;
             var all = st.ShopOrders.Where(o => o.Status == status && mine(o))
-                .OrderByDescending(o => o.CreateTime).ThenByDescending(o => o.Id).ToList();
-            var page = Math.Max(1, c.Int("page", 1));
-            var rows = all.Skip((page - 1) * PageSize).Take(PageSize).Select(o =>
+                .OrderByDescending(o => o.CreateTime).ThenByDescending(o => o.Id);
+            var rows = c.Page(all, PageSize, out var more).Select(o =>
             {
                 var u = st.User(other(o));
                 return new
@@ -294,7 +293,7 @@ namespace StubServer
                     UserShopOrderGoods = o.Lines.Select(l => new { GoodId = l.GoodsId, GoodTitle = l.Title, Img = c.Image(l.Image), l.IsReply }).ToList(),
                 };
             }).ToList();
-            return new { IsSuccess = true, Error = string.Empty, StatusCode = page * PageSize < all.Count ? 1 : -1, Data = rows };
+            return Reply.Ok(rows, more ? 1 : -1);
         }
 
         /// <summary>The order named by key, or null.</summary>
@@ -319,7 +318,6 @@ namespace StubServer
                 return o.Status == 1 ? "该订单已经完成" : "该订单已取消";
             }
             o.Status = 1;
-            o.FinishTime = DateTime.Now;
             foreach (var l in o.Lines)
             {
                 var g = c.Store.Goods.FirstOrDefault(x => x.Id == l.GoodsId);
@@ -404,7 +402,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// A review photo as base64 ("+" sent as "%2B"): kept, msg the name PublicAssess then gets.
+        /// A review photo as base64 ("+" sent as "%2B"): kept under /images/, msg the name it is
+        /// served under.
         /// </summary>
         static object UpAssessImg(Call c)
         {
@@ -423,8 +422,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// The buyer reviews goods gid of a completed order of his not yet reviewed: start stars,
-        /// AContent, and the photos img1..img3 UpAssessImg kept. The comment joins the goods' comments.
+        /// The buyer reviews goods gid of a completed order of his not yet reviewed: start stars
+        /// (1-5) and AContent. The comment joins the goods' comments.
         /// </summary>
         static object PublicAssess(Call c)
         {
@@ -452,9 +451,7 @@ namespace StubServer
                 Id = Store.NextId(st.Comments, m => m.Id),
                 GoodsId = gid,
                 UserId = c.User.Id,
-                Star = star,
                 Text = text,
-                Images = new[] { c["img1"], c["img2"], c["img3"] }.Where(i => st.Uploads.ContainsKey(i)).ToList(),
                 Time = DateTime.Now,
             });
             return Reply.Pm(1, "评价成功");

@@ -1,9 +1,13 @@
 // Stands in for the backend's database: the records the app's replies are made from, kept in
-// memory and seeded at start from seed.json. One record per thing the app deals with; later
-// endpoints (carts, orders, messages, balances, sign-ins, offline data) add their own lists here
-// and take prices, units, tiers, employers and regions from these records.
+// memory and seeded at start from seed.json (regions, registration categories, accounts and
+// salespeople, goods with their tier prices and activities, banners, comments, CMS texts, the
+// partners circle, plan prices and fees, coin logs, restock carts and orders, messages, price
+// tracks, shop carts and orders, visits, print settings); logins, registration codes, check-ins,
+// Alipay payments and uploaded pictures start empty. The queries several endpoint files share
+// (a buyer's partnership and prices, a seller's customers, placing an order) are here too.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -40,7 +44,6 @@ namespace StubServer
         public string Avatar { get; set; }
         public string Tel { get; set; }
         public string QQ { get; set; }
-        public string ContactPeople { get; set; }
         public string ShouAddress { get; set; }
         /// <summary>Introduction of a business.</summary>
         public string CompInfo { get; set; }
@@ -95,7 +98,6 @@ namespace StubServer
         public string UserAccount { get; set; }
         public string Pwd { get; set; }
         public string Nike { get; set; }
-        public string Phone { get; set; }
         public List<int> AreaIds { get; set; } = new List<int>();
         public string Address { get; set; }
         /// <summary>Whether the salesperson keeps stock (sells from the van).</summary>
@@ -125,7 +127,6 @@ namespace StubServer
         public string BarCode { get; set; }
         public string Attribute { get; set; }
         public decimal Price { get; set; }
-        public decimal YPrice { get; set; }
         public decimal Price1 { get; set; }
         public decimal Price2 { get; set; }
         public decimal Price3 { get; set; }
@@ -175,6 +176,15 @@ namespace StubServer
         {
             return Activities.FirstOrDefault(a => a.Tier == tier && a.EndDate.Date >= day.Date);
         }
+
+        /// <summary>
+        /// The pictures' paths, comma-separated: GImage of the pages that put the picture host
+        /// before each.
+        /// </summary>
+        public string ImagePaths()
+        {
+            return string.Join(",", Images.Select(i => "/images/" + i));
+        }
     }
 
     /// <summary>
@@ -201,20 +211,14 @@ namespace StubServer
         public int CityId { get; set; }
     }
 
-    /// <summary>
-    /// A buyer's review of goods: Star 1..5, the text, pictures (file names served under /images/),
-    /// when it was written, and the seller's reply (null until replied).
-    /// </summary>
+    /// <summary>A buyer's review of goods: the text and when it was written.</summary>
     public class Comment
     {
         public int Id { get; set; }
         public int GoodsId { get; set; }
         public int UserId { get; set; }
-        public int Star { get; set; }
         public string Text { get; set; }
-        public List<string> Images { get; set; } = new List<string>();
         public DateTime Time { get; set; }
-        public string Reply { get; set; }
     }
 
     /// <summary>A login: the token the app sends; for a salesperson it names the employer and SalesId him.</summary>
@@ -337,22 +341,6 @@ namespace StubServer
         public string GuiGe { get; set; }
         public string PinPai { get; set; }
         public string BarCode { get; set; }
-        public string Remark { get; set; }
-    }
-
-    /// <summary>
-    /// A payment the seller recorded on an order: TypeId 1 paid (Amount received), 2 left unpaid
-    /// (Amount still owed); UseBalance taken from the buyer's balance, BalanceLeft after it.
-    /// </summary>
-    public class OrderPayment
-    {
-        public int Id { get; set; }
-        public string OrderId { get; set; }
-        public int TypeId { get; set; }
-        public decimal Amount { get; set; }
-        public decimal UseBalance { get; set; }
-        public decimal BalanceLeft { get; set; }
-        public DateTime CreateTime { get; set; }
     }
 
     /// <summary>
@@ -381,16 +369,11 @@ namespace StubServer
         public DateTime CreateTime { get; set; }
     }
 
-    public class Feedback
-    {
-        public int UserId { get; set; }
-        public string Content { get; set; }
-    }
-
     /// <summary>
     /// What the shop charges: the plans by Alipay (BaoYue a month of VIP, BaoNian a year,
-    /// Invoicing and FinancialLink per day, Year10 the ten-year bundle) and the coins a daily
-    /// check-in gives (QianDao).
+    /// Invoicing and FinancialLink per day, Year10 the ten-year bundle), the coins a daily
+    /// check-in gives (QianDao), and the LeBi a supplier pays for a DM advert of type 1 新品,
+    /// 2 促销, 3 热卖, 4 抢购 (DmFees, in that order) and for each coupon it offers (QuanFee).
     /// </summary>
     public class Prices
     {
@@ -400,6 +383,8 @@ namespace StubServer
         public decimal FinancialLink { get; set; }
         public decimal Year10 { get; set; }
         public decimal QianDao { get; set; }
+        public List<decimal> DmFees { get; set; } = new List<decimal>();
+        public decimal QuanFee { get; set; }
     }
 
     /// <summary>A change of an account's coins, with what it was for; ids grow with time.</summary>
@@ -408,7 +393,6 @@ namespace StubServer
         public int Id { get; set; }
         public int UserId { get; set; }
         public string Content { get; set; }
-        public decimal Amount { get; set; }
         public DateTime CreateTime { get; set; }
     }
 
@@ -420,28 +404,14 @@ namespace StubServer
     }
 
     /// <summary>
-    /// A payment asked of Alipay (PayType 0 coins, 1 VIP month, 2 VIP year, 3 invoicing days,
-    /// 4 finance days, 5 ten-year bundle; Num the days). Alipay never answers paid here, so each
-    /// stays pending.
+    /// A payment asked of Alipay, by the trade number its order string carries. Alipay never
+    /// answers paid here, so each stays pending.
     /// </summary>
     public class Payment
     {
         public int Id { get; set; }
         public string TradeNo { get; set; }
-        public int UserId { get; set; }
-        public int PayType { get; set; }
-        public int Num { get; set; }
-        public decimal Amount { get; set; }
-        public string Subject { get; set; }
         public DateTime CreateTime { get; set; }
-    }
-
-    /// <summary>A friend an account invited (logged, not sent).</summary>
-    public class Invitation
-    {
-        public int UserId { get; set; }
-        public string Phone { get; set; }
-        public string Content { get; set; }
     }
 
     /// <summary>A line of an account's shop cart: Num of a shop's goods, bought at the goods' Price.</summary>
@@ -456,7 +426,7 @@ namespace StubServer
     /// <summary>
     /// A shop order: UserId buys from the shop MerchantId, who hands the goods over (or delivers
     /// them when IsDelivery) and completes the order. Status 0 placed (未结算), 1 completed by the
-    /// shop at FinishTime (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
+    /// shop (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
     /// lines less their coupons, plus DeliveryPrice (the shop's service fee for a delivery under
     /// its minimum). UserDeleted: the buyer took it off his list (the shop still sees it).
     /// </summary>
@@ -470,7 +440,6 @@ namespace StubServer
         public decimal DeliveryPrice { get; set; }
         public decimal Price { get; set; }
         public DateTime CreateTime { get; set; }
-        public DateTime? FinishTime { get; set; }
         public bool UserDeleted { get; set; }
         public List<ShopOrderLine> Lines { get; set; } = new List<ShopOrderLine>();
     }
@@ -499,14 +468,11 @@ namespace StubServer
         public int UserId { get; set; }
         public string HeaderInfo { get; set; }
         public string FooterInfo { get; set; }
-        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>
     /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
-    /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
-    /// without a position), Seconds the countdown waited before signing, Latitude/Longitude the
-    /// position the app sent. StayTime is the last time the phone reported being in range,
+    /// sign distance), 2 a free one. StayTime is the last time the phone reported being in range,
     /// LeaveTime when it reported leaving; the stay runs from SignTime to the later of them.
     /// </summary>
     public class SignIn
@@ -516,10 +482,6 @@ namespace StubServer
         public int CustomerId { get; set; }
         public int TypeId { get; set; }
         public string Content { get; set; }
-        public double Latitude { get; set; }
-        public double Longitude { get; set; }
-        public int Distance { get; set; }
-        public int Seconds { get; set; }
         /// <summary>Photo file names, served under /images/.</summary>
         public List<string> Images { get; set; } = new List<string>();
         public DateTime SignTime { get; set; }
@@ -552,7 +514,6 @@ namespace StubServer
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
         public List<CartLine> CartLines { get; set; } = new List<CartLine>();
         public List<Order> Orders { get; set; } = new List<Order>();
-        public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
         public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
         public List<PriceTrack> PriceTracks { get; set; } = new List<PriceTrack>();
         public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
@@ -565,10 +526,8 @@ namespace StubServer
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
         public List<SentCode> SmsCodes { get; } = new List<SentCode>();
-        public List<Feedback> Feedbacks { get; } = new List<Feedback>();
         public List<CheckIn> CheckIns { get; } = new List<CheckIn>();
         public List<Payment> Payments { get; } = new List<Payment>();
-        public List<Invitation> Invitations { get; } = new List<Invitation>();
         /// <summary>Pictures the app uploaded, by the file name they are served under in /images/.</summary>
         public Dictionary<string, byte[]> Uploads { get; } = new Dictionary<string, byte[]>();
         public Random Random { get; } = new Random();
@@ -592,6 +551,29 @@ namespace StubServer
         public Account User(int id)
         {
             return Users.FirstOrDefault(u => u.Id == id);
+        }
+
+        /// <summary>Whether an account has the phone as its phone or its account.</summary>
+        public bool Registered(string phone)
+        {
+            return Users.Any(u => u.Phone == phone || u.UserAccount == phone);
+        }
+
+        /// <summary>Why a new account may not have the phone (not a mobile number, or registered), or null.</summary>
+        public string PhoneRefusal(string phone)
+        {
+            if (phone.Length != 11 || phone[0] != '1' || !phone.All(char.IsDigit))
+            {
+                return "手机号码格式不正确";
+            }
+            return Registered(phone) ? "该手机号已注册" : null;
+        }
+
+        /// <summary>The seller's customers: the buyers of its active partnerships.</summary>
+        public IEnumerable<Account> Customers(int sellerId)
+        {
+            return Partnerships.Where(p => p.SellerId == sellerId && p.Status == 1)
+                .Select(p => User(p.BuyerId)).Where(u => u != null);
         }
 
         /// <summary>
@@ -629,14 +611,19 @@ namespace StubServer
         /// <summary>A price of one Unit as the price of one unitType (to the fen, no trailing zeros).</summary>
         public static decimal PerUnit(Goods g, decimal unitPrice, short unitType)
         {
-            return unitType == 2 && g.UnitNum > 1
-                ? Math.Round(unitPrice / g.UnitNum, 2) / 1.000000000000000000000000000000000m : unitPrice;
+            return unitType == 2 && g.UnitNum > 1 ? Plain(Math.Round(unitPrice / g.UnitNum, 2)) : unitPrice;
         }
 
         /// <summary>An amount without trailing zeros (a price 95.5 times 2 shows as 191, not 191.0).</summary>
         public static decimal Plain(decimal amount)
         {
             return amount / 1.000000000000000000000000000000000m;
+        }
+
+        /// <summary>An amount as text, to the fen without trailing zeros ("95.5", "100").</summary>
+        public static string Money(decimal amount)
+        {
+            return amount.ToString("0.##", CultureInfo.InvariantCulture);
         }
 
         /// <summary>The unit a cart line is in: 1 or 2 as asked, else the goods' default.</summary>
@@ -677,7 +664,6 @@ namespace StubServer
                     GuiGe = g.GuiGe,
                     PinPai = g.PinPai,
                     BarCode = g.BarCode,
-                    Remark = l.Remark,
                 });
                 CartLines.Remove(l);
             }
@@ -686,7 +672,7 @@ namespace StubServer
             order.Owed = order.Price;
             Orders.Add(order);
             Message(sellerId, buyerId, "您收到" + User(buyerId)?.Nike + (order.Price < 0 ? "的退货，退货单号：" : "的新订单，订单号：") + order.Id
-                + "，金额：￥" + order.Price.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+                + "，金额：￥" + Money(order.Price));
             return order;
         }
 
@@ -758,7 +744,6 @@ namespace StubServer
                 Id = NextId(LeBiLogs, l => l.Id),
                 UserId = a.Id,
                 Content = content,
-                Amount = amount,
                 CreateTime = DateTime.Now,
             });
         }

@@ -1,7 +1,8 @@
 // Stands in for the backend's supplier goods admin endpoints (DdlinterApi Goods, EditQueHuo,
 // GetDm, SetDm, RemoveDm, GetQuan, SetQuan, RemoveQuan, GetActitvyNew, AddActitvyNew,
 // RmoveActitvyNew) and the goods view of LookGoodPage (GetGoodForlook2/3/4): a seller's own goods,
-// its out-of-stock mark, DM adverts and coupons paid in LeBi, and activities per price tier.
+// its out-of-stock mark, DM adverts and coupons paid in LeBi (at Store.Prices' fees), and
+// activities per price tier.
 // Only the account that owns a goods may read or change its admin settings.
 using System;
 using System.Collections.Generic;
@@ -13,10 +14,6 @@ namespace StubServer
     public static class SupplierApi
     {
         const int PageSize = 10;
-        /// <summary>LeBi a DM advert of type 1 新品, 2 促销, 3 热卖, 4 抢购 costs when booked.</summary>
-        static readonly decimal[] DmFees = { 10, 10, 15, 20 };
-        /// <summary>LeBi each coupon costs when a coupon is set.</summary>
-        const decimal QuanFee = 1;
 
         public static void Map(Dictionary<string, Func<Call, object>> routes)
         {
@@ -34,16 +31,6 @@ namespace StubServer
             routes["DdlinterApi/GetGoodForlook2"] = GetGoodForlook2;
             routes["DdlinterApi/GetGoodForlook3"] = GetGoodForlook3;
             routes["DdlinterApi/GetGoodForlook4"] = GetGoodForlook4;
-        }
-
-        static string Money(decimal d)
-        {
-            return d.ToString("0.##", CultureInfo.InvariantCulture);
-        }
-
-        static bool TryMoney(string s, out decimal d)
-        {
-            return decimal.TryParse(s.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) && d > 0;
         }
 
         /// <summary>The first activity in force on any tier (lowest tier first), null if none.</summary>
@@ -84,7 +71,7 @@ namespace StubServer
             {
                 return false;
             }
-            c.Store.AddLeBi(c.User, -fee, what + "扣除" + fee.ToString("0.##") + "乐币");
+            c.Store.AddLeBi(c.User, -fee, what + "扣除" + Store.Money(fee) + "乐币");
             return true;
         }
 
@@ -95,10 +82,7 @@ namespace StubServer
             {
                 return new List<object>();
             }
-            return c.Store.Goods.Where(g => g.UserId == c.User.Id)
-                .OrderByDescending(g => g.Id)
-                .Skip((Math.Max(c.Int("page", 1), 1) - 1) * PageSize)
-                .Take(PageSize)
+            return c.Page(c.Store.Goods.Where(g => g.UserId == c.User.Id).OrderByDescending(g => g.Id), PageSize, out _)
                 .Select(g => new
                 {
                     g.Id,
@@ -130,7 +114,7 @@ namespace StubServer
             return Reply.Pm(1, g.IsQueHuo ? "已标记缺货" : "已标记有货");
         }
 
-        /// <summary>DmModel: the booked type (0 none) and the fee of each type.</summary>
+        /// <summary>DmModel: the booked type (0 none) and the fee of each type (Store.Prices.DmFees).</summary>
         static object GetDm(Call c)
         {
             var g = Owned(c, out var refusal);
@@ -138,13 +122,14 @@ namespace StubServer
             {
                 return refusal;
             }
+            var fees = c.Store.Prices.DmFees;
             return new
             {
                 TypeId = (int)g.DmTypeId,
-                dmxinpin = DmFees[0],
-                dmcuxiao = DmFees[1],
-                dmremai = DmFees[2],
-                dmqianggou = DmFees[3],
+                dmxinpin = fees[0],
+                dmcuxiao = fees[1],
+                dmremai = fees[2],
+                dmqianggou = fees[3],
             };
         }
 
@@ -157,11 +142,12 @@ namespace StubServer
                 return refusal;
             }
             var tid = c.Int("tid");
-            if (tid < 1 || tid > DmFees.Length)
+            var fees = c.Store.Prices.DmFees;
+            if (tid < 1 || tid > fees.Count)
             {
                 return Reply.Pm(0, "请选择DM广告类型");
             }
-            if (!Pay(c, DmFees[tid - 1], "DM广告"))
+            if (!Pay(c, fees[tid - 1], "DM广告"))
             {
                 return Reply.Pm(0, "乐币不足，请先充值");
             }
@@ -191,13 +177,13 @@ namespace StubServer
             return new
             {
                 isquan = g.IsQuan,
-                price = g.IsQuan ? Money(g.QuanPrice) : string.Empty,
+                price = g.IsQuan ? Store.Money(g.QuanPrice) : string.Empty,
                 num = g.IsQuan ? g.QuanNum : 0,
-                lebi = Money(QuanFee),
+                lebi = Store.Money(c.Store.Prices.QuanFee),
             };
         }
 
-        /// <summary>Sets a coupon of price yuan, num of them, on gid; each costs QuanFee LeBi.</summary>
+        /// <summary>Sets a coupon of price yuan, num of them, on gid; each costs Store.Prices.QuanFee LeBi.</summary>
         static object SetQuan(Call c)
         {
             var g = Owned(c, out var refusal);
@@ -205,7 +191,7 @@ namespace StubServer
             {
                 return refusal;
             }
-            if (!TryMoney(c["price"], out var price))
+            if (!c.Decimal("price", out var price) || price <= 0)
             {
                 return Reply.Pm(0, "请输入正确的优惠券价格");
             }
@@ -213,7 +199,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请输入正确的优惠券数量");
             }
-            if (!Pay(c, QuanFee * num, "优惠券"))
+            if (!Pay(c, c.Store.Prices.QuanFee * num, "优惠券"))
             {
                 return Reply.Pm(0, "乐币不足，请先充值");
             }
@@ -259,15 +245,15 @@ namespace StubServer
             return new
             {
                 ishd = a[0]?.Kind ?? 0,
-                price = a[0]?.Kind == 1 ? Money(a[0].Price) : string.Empty,
+                price = a[0]?.Kind == 1 ? Store.Money(a[0].Price) : string.Empty,
                 text = a[0]?.Kind == 2 ? a[0].Text : string.Empty,
                 hendtime = a[0]?.EndDate ?? default(DateTime),
                 ishd1 = a[1]?.Kind ?? 0,
-                price1 = a[1]?.Kind == 1 ? Money(a[1].Price) : string.Empty,
+                price1 = a[1]?.Kind == 1 ? Store.Money(a[1].Price) : string.Empty,
                 text1 = a[1]?.Kind == 2 ? a[1].Text : string.Empty,
                 hendtime1 = a[1]?.EndDate ?? default(DateTime),
                 ishd2 = a[2]?.Kind ?? 0,
-                price2 = a[2]?.Kind == 1 ? Money(a[2].Price) : string.Empty,
+                price2 = a[2]?.Kind == 1 ? Store.Money(a[2].Price) : string.Empty,
                 text2 = a[2]?.Kind == 2 ? a[2].Text : string.Empty,
                 hendtime2 = a[2]?.EndDate ?? default(DateTime),
             };
@@ -297,7 +283,7 @@ namespace StubServer
             var a = new Activity { Tier = tier, Kind = (short)kind, EndDate = end };
             if (kind == 1)
             {
-                if (!TryMoney(c["price"], out var price))
+                if (!c.Decimal("price", out var price) || price <= 0)
                 {
                     return Reply.Pm(0, "请输入正确的活动价格");
                 }
@@ -369,7 +355,7 @@ namespace StubServer
             return new
             {
                 StatusId = 0,
-                GImage = string.Join(",", g.Images.Select(i => "/images/" + i)),
+                GImage = g.ImagePaths(),
                 ShowPrice = price,
                 IsHuoDong = a?.Kind ?? 0,
                 HPrice = a?.Kind == 1 ? a.Price : 0,
@@ -387,8 +373,7 @@ namespace StubServer
         /// <summary>A user's view: its own, or with isDown the view of bookUserID, who ordered from it.</summary>
         static object GetGoodForlook2(Call c)
         {
-            var down = string.Equals(c["isDown"], "true", StringComparison.OrdinalIgnoreCase);
-            return GoodModel(c, down ? c.Int("bookUserID") : c.User?.Id ?? 0);
+            return GoodModel(c, c.Bool("isDown") ? c.Int("bookUserID") : c.User?.Id ?? 0);
         }
 
         /// <summary>A salesperson's view: as his employer's customer bid sees it.</summary>
