@@ -320,10 +320,12 @@ namespace StubServer
             {
                 return Reply.Pm(0, "请重新登录");
             }
-            if (c["Content"].Trim().Length == 0)
+            var content = c["Content"].Trim();
+            if (content.Length == 0)
             {
                 return Reply.Pm(0, "反馈内容不能为空！");
             }
+            c.Store.Feedbacks.Add(new Feedback { UserId = c.User.Id, Content = content });
             return Reply.Pm(1, "感谢您的反馈");
         }
     }

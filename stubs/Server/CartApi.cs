@@ -186,6 +186,7 @@ namespace StubServer
                 g.BarCode,
                 g.PinPai,
                 g.Attribute,
+                g.GContent,
             });
         }
 
@@ -361,7 +362,7 @@ namespace StubServer
             return Reply.Ok();
         }
 
-        /// <summary>token, Id, remark: a line's remark, which the cart shows.</summary>
+        /// <summary>token, Id, remark: a line's remark, kept on its order line.</summary>
         static object SetRemark(Call c)
         {
             var me = c.User;

@@ -214,6 +214,7 @@ namespace StubServer
             public short GoodUnitType { get; set; }
             public decimal GoodPrice { get; set; }
             public bool IsEditPrice { get; set; }
+            public string Remark { get; set; }
         }
 
         /// <summary>
@@ -275,6 +276,7 @@ namespace StubServer
                         GoodsId = g.Id,
                         Num = l.GoodNum,
                         UnitType = Store.UnitOf(g, l.GoodUnitType),
+                        Remark = l.Remark,
                         EditedPrice = l.IsEditPrice && l.GoodPrice > 0 ? Store.Plain(l.GoodPrice) : null,
                     });
                 }

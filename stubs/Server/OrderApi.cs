@@ -2,8 +2,8 @@
 // DelOtherOrder, ReceiveOrder, SreachUser, GetPayment, AreadyPayment, NuPayment, CheckHasnew;
 // GoodsOrderApi CheckSecondPwd; UsersApi GetUserMessage): the orders a buyer submitted and a
 // seller received, by status, receiving and deleting them, the payments the seller records (with
-// the buyer's balance, kept as the order's PayInfo), the second password that shows gross profit,
-// the new-order badge and the user's messages, over Store's Orders and Messages.
+// the buyer's balance), the second password that shows gross profit, the new-order badge and the
+// user's messages, over Store's Orders, OrderPayments and Messages.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -275,6 +275,16 @@ namespace StubServer
                 o.Owed = payment - use;
                 o.PayInfo = "未付款：￥" + Store.Money(o.Owed) + used;
             }
+            st.OrderPayments.Add(new OrderPayment
+            {
+                Id = Store.NextId(st.OrderPayments, p => p.Id),
+                OrderId = o.Id,
+                TypeId = type,
+                Amount = type == 1 ? payment : o.Owed,
+                UseBalance = use,
+                BalanceLeft = balance - use,
+                CreateTime = DateTime.Now,
+            });
             st.Message(o.BuyerId, o.SellerId, "订单" + o.Id + "：" + o.PayInfo);
             return new { status = 1, msg = "设置成功", payInfo = o.PayInfo };
         }

@@ -146,8 +146,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// Query userId, Content, typeId (1 by location, 2 free), juli (metres from the customer
-        /// the phone measured, negative without a position), files file0..n (photos): signs the
+        /// Query userId, Content, lng, lat, second, typeId (1 by location, 2 free), juli (metres
+        /// from the customer, negative without a position), files file0..n (photos): signs the
         /// salesperson in at one of his employer's customers, once a day; a location sign-in only
         /// within the sign distance.
         /// </summary>
@@ -180,6 +180,10 @@ namespace StubServer
                 CustomerId = customer.Id,
                 TypeId = typeId == 1 ? 1 : 2,
                 Content = c["Content"],
+                Latitude = c.Double("lat"),
+                Longitude = c.Double("lng"),
+                Distance = juli,
+                Seconds = c.Int("second"),
                 Images = c.Files.Select(st.Keep).ToList(),
                 SignTime = DateTime.Now,
             };

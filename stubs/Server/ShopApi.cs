@@ -318,6 +318,7 @@ namespace StubServer
                 return o.Status == 1 ? "该订单已经完成" : "该订单已取消";
             }
             o.Status = 1;
+            o.FinishTime = DateTime.Now;
             foreach (var l in o.Lines)
             {
                 var g = c.Store.Goods.FirstOrDefault(x => x.Id == l.GoodsId);
@@ -402,8 +403,7 @@ namespace StubServer
         }
 
         /// <summary>
-        /// A review photo as base64 ("+" sent as "%2B"): kept under /images/, msg the name it is
-        /// served under.
+        /// A review photo as base64 ("+" sent as "%2B"): kept, msg the name PublicAssess then gets.
         /// </summary>
         static object UpAssessImg(Call c)
         {
@@ -422,8 +422,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// The buyer reviews goods gid of a completed order of his not yet reviewed: start stars
-        /// (1-5) and AContent. The comment joins the goods' comments.
+        /// The buyer reviews goods gid of a completed order of his not yet reviewed: start stars,
+        /// AContent, and the photos img1..img3 UpAssessImg kept. The comment joins the goods' comments.
         /// </summary>
         static object PublicAssess(Call c)
         {
@@ -451,7 +451,9 @@ namespace StubServer
                 Id = Store.NextId(st.Comments, m => m.Id),
                 GoodsId = gid,
                 UserId = c.User.Id,
+                Star = star,
                 Text = text,
+                Images = new[] { c["img1"], c["img2"], c["img3"] }.Where(i => st.Uploads.ContainsKey(i)).ToList(),
                 Time = DateTime.Now,
             });
             return Reply.Pm(1, "评价成功");

@@ -211,13 +211,18 @@ namespace StubServer
         public int CityId { get; set; }
     }
 
-    /// <summary>A buyer's review of goods: the text and when it was written.</summary>
+    /// <summary>
+    /// A buyer's review of goods: Star 1..5, the text, pictures (file names served under /images/),
+    /// and when it was written.
+    /// </summary>
     public class Comment
     {
         public int Id { get; set; }
         public int GoodsId { get; set; }
         public int UserId { get; set; }
+        public int Star { get; set; }
         public string Text { get; set; }
+        public List<string> Images { get; set; } = new List<string>();
         public DateTime Time { get; set; }
     }
 
@@ -341,6 +346,22 @@ namespace StubServer
         public string GuiGe { get; set; }
         public string PinPai { get; set; }
         public string BarCode { get; set; }
+        public string Remark { get; set; }
+    }
+
+    /// <summary>
+    /// A payment the seller recorded on an order: TypeId 1 paid (Amount received), 2 left unpaid
+    /// (Amount still owed); UseBalance taken from the buyer's balance, BalanceLeft after it.
+    /// </summary>
+    public class OrderPayment
+    {
+        public int Id { get; set; }
+        public string OrderId { get; set; }
+        public int TypeId { get; set; }
+        public decimal Amount { get; set; }
+        public decimal UseBalance { get; set; }
+        public decimal BalanceLeft { get; set; }
+        public DateTime CreateTime { get; set; }
     }
 
     /// <summary>
@@ -369,6 +390,12 @@ namespace StubServer
         public DateTime CreateTime { get; set; }
     }
 
+    public class Feedback
+    {
+        public int UserId { get; set; }
+        public string Content { get; set; }
+    }
+
     /// <summary>
     /// What the shop charges: the plans by Alipay (BaoYue a month of VIP, BaoNian a year,
     /// Invoicing and FinancialLink per day, Year10 the ten-year bundle), the coins a daily
@@ -393,6 +420,7 @@ namespace StubServer
         public int Id { get; set; }
         public int UserId { get; set; }
         public string Content { get; set; }
+        public decimal Amount { get; set; }
         public DateTime CreateTime { get; set; }
     }
 
@@ -404,14 +432,28 @@ namespace StubServer
     }
 
     /// <summary>
-    /// A payment asked of Alipay, by the trade number its order string carries. Alipay never
-    /// answers paid here, so each stays pending.
+    /// A payment asked of Alipay (PayType 0 coins, 1 VIP month, 2 VIP year, 3 invoicing days,
+    /// 4 finance days, 5 ten-year bundle; Num the days). Alipay never answers paid here, so each
+    /// stays pending.
     /// </summary>
     public class Payment
     {
         public int Id { get; set; }
         public string TradeNo { get; set; }
+        public int UserId { get; set; }
+        public int PayType { get; set; }
+        public int Num { get; set; }
+        public decimal Amount { get; set; }
+        public string Subject { get; set; }
         public DateTime CreateTime { get; set; }
+    }
+
+    /// <summary>A friend an account invited (logged, not sent).</summary>
+    public class Invitation
+    {
+        public int UserId { get; set; }
+        public string Phone { get; set; }
+        public string Content { get; set; }
     }
 
     /// <summary>A line of an account's shop cart: Num of a shop's goods, bought at the goods' Price.</summary>
@@ -426,7 +468,7 @@ namespace StubServer
     /// <summary>
     /// A shop order: UserId buys from the shop MerchantId, who hands the goods over (or delivers
     /// them when IsDelivery) and completes the order. Status 0 placed (未结算), 1 completed by the
-    /// shop (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
+    /// shop at FinishTime (已完成), 2 cancelled by the buyer. Price is what the buyer pays: the
     /// lines less their coupons, plus DeliveryPrice (the shop's service fee for a delivery under
     /// its minimum). UserDeleted: the buyer took it off his list (the shop still sees it).
     /// </summary>
@@ -440,6 +482,7 @@ namespace StubServer
         public decimal DeliveryPrice { get; set; }
         public decimal Price { get; set; }
         public DateTime CreateTime { get; set; }
+        public DateTime? FinishTime { get; set; }
         public bool UserDeleted { get; set; }
         public List<ShopOrderLine> Lines { get; set; } = new List<ShopOrderLine>();
     }
@@ -468,11 +511,14 @@ namespace StubServer
         public int UserId { get; set; }
         public string HeaderInfo { get; set; }
         public string FooterInfo { get; set; }
+        public DateTime UpdateTime { get; set; }
     }
 
     /// <summary>
     /// A salesperson's visit at a customer on one day: TypeId 1 a location sign-in (within the
-    /// sign distance), 2 a free one. StayTime is the last time the phone reported being in range,
+    /// sign distance), 2 a free one; Distance the metres from the customer the phone measured (-1
+    /// without a position), Seconds the countdown waited before signing, Latitude/Longitude the
+    /// position the app sent. StayTime is the last time the phone reported being in range,
     /// LeaveTime when it reported leaving; the stay runs from SignTime to the later of them.
     /// </summary>
     public class SignIn
@@ -482,6 +528,10 @@ namespace StubServer
         public int CustomerId { get; set; }
         public int TypeId { get; set; }
         public string Content { get; set; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
+        public int Distance { get; set; }
+        public int Seconds { get; set; }
         /// <summary>Photo file names, served under /images/.</summary>
         public List<string> Images { get; set; } = new List<string>();
         public DateTime SignTime { get; set; }
@@ -514,6 +564,7 @@ namespace StubServer
         public List<LeBiLog> LeBiLogs { get; set; } = new List<LeBiLog>();
         public List<CartLine> CartLines { get; set; } = new List<CartLine>();
         public List<Order> Orders { get; set; } = new List<Order>();
+        public List<OrderPayment> OrderPayments { get; set; } = new List<OrderPayment>();
         public List<UserMessage> Messages { get; set; } = new List<UserMessage>();
         public List<PriceTrack> PriceTracks { get; set; } = new List<PriceTrack>();
         public List<ShopCartLine> ShopCartLines { get; set; } = new List<ShopCartLine>();
@@ -526,8 +577,10 @@ namespace StubServer
         public Dictionary<string, Session> Sessions { get; } = new Dictionary<string, Session>();
         public List<SentCode> ImageCodes { get; } = new List<SentCode>();
         public List<SentCode> SmsCodes { get; } = new List<SentCode>();
+        public List<Feedback> Feedbacks { get; } = new List<Feedback>();
         public List<CheckIn> CheckIns { get; } = new List<CheckIn>();
         public List<Payment> Payments { get; } = new List<Payment>();
+        public List<Invitation> Invitations { get; } = new List<Invitation>();
         /// <summary>Pictures the app uploaded, by the file name they are served under in /images/.</summary>
         public Dictionary<string, byte[]> Uploads { get; } = new Dictionary<string, byte[]>();
         public Random Random { get; } = new Random();
@@ -664,6 +717,7 @@ namespace StubServer
                     GuiGe = g.GuiGe,
                     PinPai = g.PinPai,
                     BarCode = g.BarCode,
+                    Remark = l.Remark,
                 });
                 CartLines.Remove(l);
             }
@@ -744,6 +798,7 @@ namespace StubServer
                 Id = NextId(LeBiLogs, l => l.Id),
                 UserId = a.Id,
                 Content = content,
+                Amount = amount,
                 CreateTime = DateTime.Now,
             });
         }

@@ -363,6 +363,7 @@ namespace StubServer
                 g.PinPai,
                 g.GuiGe,
                 GoodNum = (int)g.Stock,
+                g.GContent,
                 owner.Phone,
                 owner.Tel,
                 Address = owner.ShouAddress,

@@ -224,6 +224,7 @@ namespace StubServer
             {
                 return Reply.Pm(0, "内容不能为空");
             }
+            st.Invitations.Add(new Invitation { UserId = u.Id, Phone = phone, Content = content });
             Console.WriteLine("Invitation to " + phone + " from " + u.UserAccount + ": " + content);
             return Reply.Pm(1, "邀请已发送");
         }
@@ -322,7 +323,16 @@ namespace StubServer
                 default:
                     return Reply.Fail("充值类型错误");
             }
-            var pay = new Payment { Id = Store.NextId(st.Payments, x => x.Id), CreateTime = DateTime.Now };
+            var pay = new Payment
+            {
+                Id = Store.NextId(st.Payments, x => x.Id),
+                UserId = u.Id,
+                PayType = type,
+                Num = num,
+                Amount = amount,
+                Subject = subject,
+                CreateTime = DateTime.Now,
+            };
             pay.TradeNo = pay.CreateTime.ToString("yyyyMMddHHmmss") + pay.Id.ToString("D4");
             st.Payments.Add(pay);
             return Reply.Ok("out_trade_no=\"" + pay.TradeNo + "\"&subject=\"" + subject + "\"&total_fee=\""
