@@ -104,7 +104,7 @@ namespace Lorsalia.ZenroLia
                 if (st != null)
                 {
                     //小单位数量
-                    if (unitType == (short)1)
+                    if (unitType == (short)2)
                     {
                         stockNum = st.SmallUnitStockNum;
                     }
@@ -285,7 +285,7 @@ namespace Lorsalia.ZenroLia
                 {
                     // The main stock is truncated to an int before comparison. Example: 4.7 in
                     // stock allows at most 4.
-                    int sn = t.UnitType == 1 ? st.SmallUnitStockNum : (int)st.StockNum;
+                    int sn = t.UnitType == 2 ? st.SmallUnitStockNum : (int)st.StockNum;
                     // num replaces the line's quantity. It is not added to it.
                     if (sn < num)
                     {

@@ -689,7 +689,8 @@ namespace StubServer
         /// Makes the order of the buyer with the lines' seller from cart lines (all of one seller,
         /// for one buyer), each at its edited or tier price, removes the lines from the cart and
         /// tells the seller. salesId: the salesperson placing it, or 0. Lines of negative Num make a
-        /// return.
+        /// return. Each line is taken from the goods' stock (a small-unit line as Num / UnitNum); a
+        /// return puts it back.
         /// </summary>
         public Order PlaceOrder(int buyerId, int sellerId, int salesId, List<CartLine> lines, string remark)
         {
@@ -719,6 +720,8 @@ namespace StubServer
                     BarCode = g.BarCode,
                     Remark = l.Remark,
                 });
+                g.Stock -= l.UnitType == 2 ? (decimal)l.Num / Math.Max(g.UnitNum, 1) : l.Num;
+                g.UpdateTime = DateTime.Now;
                 CartLines.Remove(l);
             }
             order.Price = Plain(order.Lines.Sum(l => l.Price * l.Num));

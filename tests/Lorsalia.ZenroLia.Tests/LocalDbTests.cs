@@ -65,6 +65,22 @@ namespace Lorsalia.ZenroLia.Tests
 			Assert.Empty (service.GetList (9, 3, 2));
 		}
 
+		[Fact]
+		public void WithInvoicingTheCartChecksTheBigUnitAgainstStockNumAndTheSmallUnitAgainstSmallUnitStockNum ()
+		{
+			new GoodsService ().Add (new GoodsServiceModel { Id = 5, Title = "香脆薯片", UnitNum = 24 });
+			new GoodsStockService ().Add (new GoodsStockServiceModel { GoodsId = 5, StockNum = 200, SmallUnitStockNum = 4800 });
+			var cart = new OrderGoodsTempService ();
+
+			// 250 箱 with 200 箱 in stock: refused, nothing in the cart.
+			Assert.Equal ("“香脆薯片”，", cart.AddTemp (5, 250, 9, "客户", 1, true));
+			// 600 袋: more than StockNum, within SmallUnitStockNum, so taken.
+			Assert.Equal (string.Empty, cart.AddTemp (5, 600, 9, "客户", 2, true));
+			var line = Assert.Single (conn.Table<OrderGoodsTempServiceModel> ());
+			Assert.Equal (600, line.GoodNum);
+			Assert.Equal (2, line.UnitType);
+		}
+
 		static SalesPriceTrackServiceModel Mark (decimal price)
 		{
 			return new SalesPriceTrackServiceModel { TiUserId = 9, GoodsId = 3, GoodsUnitType = 1, Price = price, CreateTime = DateTime.Now, IsOffline = true };

@@ -161,6 +161,15 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Equal ("下午送", order.GetProperty ("BeiZhu").GetString ());
 				Assert.Equal (345M, order.GetProperty ("Price").GetDecimal ());
 				Assert.Null (Rows (phone, "select Id v from OrderGoodsTempServiceModel"));
+
+				// The server took the order from the agent's stock, and an update brings it.
+				while (!phone.Screen.Contains ("tab 2 \"订单中心\""))
+					phone.Do ("back");
+				phone.Do ("tab 2");
+				phone.TapLater ("离线订单");
+				Download (phone, "离线数据更新");
+				Assert.Equal ("7 197.0 4728,8 500.0 12000", Rows (phone,
+					"select GoodsId || ' ' || StockNum || ' ' || SmallUnitStockNum v from GoodsStockServiceModel order by GoodsId"));
 			}
 		}
 
