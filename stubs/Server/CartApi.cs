@@ -117,7 +117,8 @@ namespace StubServer
         /// <summary>
         /// The app's GoodsPlaceModel: Price is one DefaultUnit at the buyer's tier, HPrice at the
         /// tier's 特价 activity (IsHuoDong 1; 2 is a 惠 activity, Htext), UnitPrice what one of the
-        /// other unit costs the buyer; OrderGoodId the row's key on ReturnGoods.
+        /// other unit costs the buyer; OrderGoodId the row's key on ReturnGoods; IsInvoicing whether
+        /// the calling salesperson keeps stock, GoodsStock the goods' stock in each unit.
         /// </summary>
         static object Row(Call c, Goods g, int buyerId)
         {
@@ -145,6 +146,8 @@ namespace StubServer
                 g.SmallUnit,
                 g.UnitNum,
                 OrderGoodId = g.Id,
+                IsInvoicing = c.Sale?.IsInvoicing ?? false,
+                GoodsStock = new { StockNum = g.Stock, SmallUnitStockNum = (int)(g.Stock * Math.Max(g.UnitNum, 1)) },
             };
         }
 

@@ -45,6 +45,7 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("page PlaceOrderPage", phone.Screen);
 				Assert.Contains ("6900000000011 70g×24  原味 ￥ 120 ", phone.Screen);
 				Assert.Contains ("6900000000028 550ml×24 ￥ 33 ", phone.Screen);
+				Assert.Contains ("原味 ￥ 120 库存：200 箱/24袋", phone.Screen);
 			}
 		}
 
