@@ -702,12 +702,12 @@ namespace Lorsalia.ZenroLia
                 // must change together. The price goes out as typed, untrimmed, and the date as
                 // year-month-day, for example a four-digit year, "-", two-digit month, "-",
                 // two-digit day.
-                param = string.Format("gid={0}&price={1}&tid={2}&token={3}&useTypeId={4}&date={5}", goodId, price.Text, 1, mUser.Token, useTypeId,epicker.Date.ToString("yyyy-MM-dd"));
+                param = string.Format("gid={0}&price={1}&tid={2}&token={3}&useTypeId={4}&date={5}", goodId, Uri.EscapeDataString(price.Text), 1, mUser.Token, useTypeId,epicker.Date.ToString("yyyy-MM-dd"));
 			}
 			else {
                 // A text promotion always sends price=0 alongside the text, so the server receives
                 // a price field for both kinds.
-                param = string.Format("gid={0}&txt={1}&tid={2}&token={3}&useTypeId={4}&price=0&date={5}", goodId, txt.Text, 2, mUser.Token, useTypeId,epicker.Date.ToString("yyyy-MM-dd"));
+                param = string.Format("gid={0}&txt={1}&tid={2}&token={3}&useTypeId={4}&price=0&date={5}", goodId, Uri.EscapeDataString(txt.Text), 2, mUser.Token, useTypeId,epicker.Date.ToString("yyyy-MM-dd"));
 			}
 			try
 			{
