@@ -288,10 +288,10 @@ namespace Lorsalia.ZenroLia
                 }
 
                 // Empty photo slots are still sent: a null string formats as empty, so the server
-                // always gets img1, img2 and img3 keys. The comment text is not URL-encoded, so
-                // "&" or "+" in it would change how the form is read.
+                // always gets img1, img2 and img3 keys. The comment text is URL-encoded, so
+                // "&", "+" or "%" in it keeps its meaning in the form.
                 string parm = string.Format("gid={0}&token={1}&start={2}&AContent={3}&img1={4}&img2={5}&img3={6}",
-                   gID, mUser.Token, strat, editer.Text.Trim(),img1,img2,img3);
+                   gID, mUser.Token, strat, Uri.EscapeDataString(editer.Text.Trim()),img1,img2,img3);
                 // The last argument, 25, is the same value used for the photo uploads.
                 HttpClient.PostAsync<PublicModel>(UrlBind.PublicAssess, parm, new Callback<PublicModel>((m) =>
                 {
@@ -345,7 +345,8 @@ namespace Lorsalia.ZenroLia
         async Task SelectPicture(int typePic)
         {
             // Any failure here is swallowed, including a cancelled picker. If it happens after the
-            // loading dialog is shown, that dialog is not closed by this method.
+            // loading dialog is shown, that dialog is closed and an upload failure is shown.
+            bool loading = false;
             try
             {
                 // Gallery photos are compressed at 50, camera shots at 30. MaxPixelDimension 400
@@ -353,6 +354,7 @@ namespace Lorsalia.ZenroLia
                 selMediaFile = await _mediaPicker.SelectPhotoAsync(new CameraMediaStorageOptions { DefaultCamera = CameraDevice.Front, MaxPixelDimension = 400 });
 
                 AllInterface.Dialog.Loadding("上传中...");
+                loading = true;
 
                 //获取选择照片的大小
                 Stream soruce = null;
@@ -378,6 +380,11 @@ namespace Lorsalia.ZenroLia
             }
             catch (Exception)
             {
+                if (loading)
+                {
+                    AllInterface.Dialog.ClosedLoadding();
+                    AllInterface.Dialog.Toast("图片上传失败", 2.5);
+                }
             }
         }
 
@@ -387,6 +394,7 @@ namespace Lorsalia.ZenroLia
         /// <returns></returns>
         async Task TakePicture(int typePic)
         {
+            bool loading = false;
             try
             {
                 // The capture uses the same 400-pixel cap as the gallery path, so both kinds of
@@ -394,6 +402,7 @@ namespace Lorsalia.ZenroLia
                 var mediaFile = await _mediaPicker.TakePhotoAsync(new CameraMediaStorageOptions { DefaultCamera = CameraDevice.Front, MaxPixelDimension = 400 });
 
                 AllInterface.Dialog.Loadding("上传中...");
+                loading = true;
 
                 //获取拍摄后的照片大小
                 Stream soruce = null;
@@ -411,6 +420,11 @@ namespace Lorsalia.ZenroLia
 
             catch (Exception)
             {
+                if (loading)
+                {
+                    AllInterface.Dialog.ClosedLoadding();
+                    AllInterface.Dialog.Toast("图片上传失败", 2.5);
+                }
             }
         }
      
