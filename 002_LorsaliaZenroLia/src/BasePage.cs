@@ -22,6 +22,15 @@ namespace Lorsalia.ZenroLia
 
         protected System.Action OnBackPressAction;
         protected int backType;
+        List<Func<bool>> carouselTicks = new List<Func<bool>>();
+        int carouselTimerRound;
+        bool carouselHidden;
+
+        void StartCarouselTimer(Func<bool> tick)
+        {
+            var round = carouselTimerRound;
+            Xamarin.Forms.Device.StartTimer(new TimeSpan(0, 0, 5), () => round == carouselTimerRound && tick());
+        }
         public BasePage()
         {
             stack = new StackLayout
@@ -29,6 +38,24 @@ namespace Lorsalia.ZenroLia
                 Spacing = 0,
             };
             this.BackgroundColor = Color.FromHex("F3F2F3");
+            this.Appearing += (s, e) =>
+            {
+                if (!carouselHidden)
+                {
+                    return;
+                }
+                carouselHidden = false;
+                carouselTimerRound++;
+                foreach (var tick in carouselTicks)
+                {
+                    StartCarouselTimer(tick);
+                }
+            };
+            this.Disappearing += (s, e) =>
+            {
+                carouselHidden = true;
+                carouselTimerRound++;
+            };
 
             Head();
             
@@ -279,9 +306,9 @@ namespace Lorsalia.ZenroLia
                      });
             };
 
-            // The timer fires every 5 seconds for as long as it returns true. Returning true on
+            // The timer fires every 5 seconds while the page is shown. Returning true on
             // every tick keeps it running and advancing one page at a time.
-            Xamarin.Forms.Device.StartTimer(new TimeSpan(0, 0, 5), () =>
+            Func<bool> tick = () =>
             {
                 // From the last page, the strip jumps back to the first page with no animation.
                 if (advPageCurrentNum == advPageSum)
@@ -308,7 +335,9 @@ namespace Lorsalia.ZenroLia
                      });
                 }
                 return true;
-            });
+            };
+            carouselTicks.Add(tick);
+            StartCarouselTimer(tick);
 
             //轮播广告布局视图
             var advStackLayout = new StackLayout(){Spacing=0,
@@ -478,7 +507,7 @@ namespace Lorsalia.ZenroLia
                      });
             };
 
-            Xamarin.Forms.Device.StartTimer(new TimeSpan(0, 0, 5), () =>
+            Func<bool> tick = () =>
             {
                 if (advPageCurrentNum == advPageSum)
                 {
@@ -501,7 +530,9 @@ namespace Lorsalia.ZenroLia
                      });
                 }
                 return true;
-            });
+            };
+            carouselTicks.Add(tick);
+            StartCarouselTimer(tick);
 
             //轮播广告布局视图
             var advStackLayout = new StackLayout
