@@ -147,16 +147,20 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
+                    int startPage = advPageCurrentNum;
                     this.Animate("autoleftanmaer" + carouselFigureIndex, (d) =>
                     {
                         // Measures the offset from the current page start in screen widths, so any
                         // leftover drag offset is overwritten.
-                        advContent.TranslationX = -(Common.GetWidth()*(advPageCurrentNum-1))-d;
+                        advContent.TranslationX = -(Common.GetWidth()*(startPage-1))-d;
                     }, 0, Common.GetWidth(), 16, 250, Easing.Linear, (d, b) =>
                     {
                         // The page number only increments when the animation finishes, so a pan
                         // during these 250 ms still sees the old page.
-                        advPageCurrentNum = advPageCurrentNum + 1;
+                        if (advPageCurrentNum == startPage)
+                        {
+                            advPageCurrentNum = advPageCurrentNum + 1;
+                        }
                         UpdateImageBottom(advPageCurrentNum, circleDotsView, ref lastCircleDot);
                     });
                 }
@@ -270,12 +274,16 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
+                    int startPage = advPageCurrentNum;
                     this.Animate("autoleftanmaer" + carouselFigureIndex, (d) =>
                     {
-                        advContent.TranslationX = -(Common.GetWidth() * (advPageCurrentNum - 1)) - d;
+                        advContent.TranslationX = -(Common.GetWidth() * (startPage - 1)) - d;
                     }, 0, Common.GetWidth(), 16, 250, Easing.Linear, (d, b) =>
                     {
-                        advPageCurrentNum = advPageCurrentNum + 1;
+                        if (advPageCurrentNum == startPage)
+                        {
+                            advPageCurrentNum = advPageCurrentNum + 1;
+                        }
                     });
                 }
                 return true;
