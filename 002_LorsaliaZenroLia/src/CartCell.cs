@@ -201,6 +201,7 @@ namespace Lorsalia.ZenroLia
                         AllInterface.Dialog.ClosedLoadding();
                         if (!result.IsSuccess)
                         {
+                            trackList = null;
                             AllInterface.Dialog.Toast(result.Error);
                             return;
                         }
@@ -212,6 +213,7 @@ namespace Lorsalia.ZenroLia
                     }, (error) =>
                     {
                         AllInterface.Dialog.ClosedLoadding();
+                        trackList = null;
                         if (error == 404)
                         {
                             AllInterface.Dialog.Toast("请检查网络连接是否可用");
@@ -404,6 +406,7 @@ namespace Lorsalia.ZenroLia
                         // just this row.
                         if (result.Data <= 0)
                         {
+                            _myCartPage.CheckBoxList.Remove(this.cbox);
                             _myCartPage.DleteUser(model.GoodsUserId, this);
                         }
                         else
