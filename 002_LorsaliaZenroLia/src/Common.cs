@@ -106,16 +106,21 @@ namespace Lorsalia.ZenroLia
 		{
 			string result = string.Empty;
 			string pattern = @"\d";
-			// Keeps every digit and drops all other characters, so a JSON date such as
-			// "/Date(1500000000000)/" becomes 1500000000000 ms. Any offset suffix like "+0800"
-			// would have its digits appended too, and a minus sign is dropped.
+			// Keeps the first run of digits, with a minus sign directly before it, so a JSON date
+			// such as "/Date(1500000000000)/" becomes 1500000000000 ms. Any offset suffix like
+			// "+0800" after that run is ignored.
 			var strChars = timeStamp.ToCharArray ();
 			StringBuilder timeNumber = new StringBuilder ();
 
 			System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex (pattern);
 			for (int i = 0; i < strChars.Length; i++) {
 				if (r.IsMatch (strChars [i].ToString ())) {
+					if (timeNumber.Length == 0 && i > 0 && strChars [i - 1] == '-') {
+						timeNumber.Append ('-');
+					}
 					timeNumber.Append (strChars [i]);
+				} else if (timeNumber.Length > 0) {
+					break;
 				}
 			}
 
