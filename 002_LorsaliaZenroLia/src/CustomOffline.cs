@@ -182,7 +182,7 @@ namespace Lorsalia.ZenroLia
 								// three parts, strAddRess[2] throws IndexOutOfRangeException.
 								string[] strAddRess = addRess.Text.Split(','); 
 								string[] strStyleId=addRess.StyleId.Split(',');
-								string parameter="CompanyName="+company.Text.Trim();
+								string parameter="CompanyName="+Uri.EscapeDataString(company.Text.Trim());
 								// An empty third name means the region was set as city,area, with
 								// ids at positions 0 and 1. ProvinceId is then sent as -1 and no
 								// ProvinceName is sent. For example, names "X,Y," with ids "5,9"
@@ -193,10 +193,9 @@ namespace Lorsalia.ZenroLia
 								}else{
 									parameter+="&ProvinceId="+strStyleId[0]+"&ProvinceName="+strAddRess[0]+"&CityId="+strStyleId[1]+"&CityName="+strAddRess[1]+"&AreaId="+strStyleId[2]+"&AreaName="+strAddRess[2];
 								}
-								// Values are joined into the form body without URL encoding, so an
-								// '&' or '=' in the company name or phone splits the body into
-								// other parameters.
-								parameter+="&token="+CurrentUser.GetUser().Token+"&hztype="+classify.StyleId+"&Phone="+userPhone.Text.Trim();
+								// The company name and phone are URL encoded before they are
+								// joined into the form body.
+								parameter+="&token="+CurrentUser.GetUser().Token+"&hztype="+classify.StyleId+"&Phone="+Uri.EscapeDataString(userPhone.Text.Trim());
 								HttpClient.PostAsync<PublicModel>(UrlBind.CustromRegister,parameter,new Callback<PublicModel>((m)=>{
 								    // m is used without a null check. Both branches show the
 								    // server's message, but only status 1 closes the page.
