@@ -302,10 +302,10 @@ namespace Lorsalia.ZenroLia
 													// value throws here rather than showing a toast.
 													var of=addRess.Text.Split(',');
 													var styleIds=addRess.StyleId.Split(',');
-													// Values are joined into the form body without URL
-													// encoding, so a company name containing "&" or "="
-													// would split into extra fields on the server side.
-													var param = "CompanyName=" + company.Text.Trim()
+													// The company name and phone are URL-encoded, so an
+													// "&" or "=" in them cannot split into extra fields
+													// on the server side.
+													var param = "CompanyName=" + Uri.EscapeDataString(company.Text.Trim())
 														    +"&ProvinceId=" +styleIds[0] +
                                                     		"&ProvinceName=" + of[0] +
                                                     		"&CityId=" + styleIds[1] +
@@ -315,7 +315,7 @@ namespace Lorsalia.ZenroLia
 															"&circleId=" + styleIds[3] +
                                                     		"&token=" + CurrentUser.GetUser().Token +
 															"&hztype=" + classify.StyleId +
-															"&Phone="+userPhone.Text.Trim()+
+															"&Phone="+Uri.EscapeDataString(userPhone.Text.Trim())+
 															"&lng="+AllInterface.MapLocation.Lng+
 															"&lat="+AllInterface.MapLocation.Lat;
 													// The response callback both toasts and pops the
