@@ -61,8 +61,8 @@ namespace Lorsalia.ZenroLia
 						return;
 					}
 					AllInterface.Dialog.Loadding("修改中...");
-					// The passwords are concatenated into the body without encoding.
-					HttpClient.PostAsync<PublicModel> (UrlBind.EditPwd, "ypwd="+ypwd.Text+"&xpwd="+xpwd.Text+"&token=" + user.Token, (model) => {
+					// The passwords are percent-encoded before being concatenated into the body.
+					HttpClient.PostAsync<PublicModel> (UrlBind.EditPwd, "ypwd="+Uri.EscapeDataString(ypwd.Text)+"&xpwd="+Uri.EscapeDataString(xpwd.Text)+"&token=" + user.Token, (model) => {
 						// The loading dialog is closed before the result is checked, so it closes
 						// on success and on failure alike.
 						AllInterface.Dialog.ClosedLoadding();
