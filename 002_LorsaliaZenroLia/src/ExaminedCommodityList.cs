@@ -17,6 +17,8 @@ namespace Lorsalia.ZenroLia {
 
 		//默认第一页
 		int pageNum = 1;
+		// True while a page request is waiting for its reply.
+		bool isLoading = false;
 		/// <summary>
 		/// Read once when the page is built; every request below sends this user's token.
 		/// </summary>
@@ -48,6 +50,9 @@ namespace Lorsalia.ZenroLia {
 			// Each time the scroll view reports reaching the bottom, the next page is requested
 			// and its rows are appended after the existing ones.
 			sv.BottomCommand = new Command ((t) => {
+				if (isLoading) {
+					return;
+				}
 				isFirst = false;
 				pageNum++;
 				ListBind ();
@@ -66,7 +71,9 @@ namespace Lorsalia.ZenroLia {
 		void ListBind ()
 		{
 			string tqstr = string.Format ("page={0}&token={1}",pageNum,mUser.Token);
+			isLoading = true;
 			HttpClient.PostAsync<List<examineGood>> (UrlBind.Goods, tqstr, mlist => {
+				isLoading = false;
 				foreach (var m in mlist) {
 					slAll.Children.Add (GetContent (m));
 					slAll.Children.Add (Common.GetLine ());
