@@ -48,9 +48,9 @@ namespace Lorsalia.ZenroLia
 				else
 			  	{
 					AllInterface.Dialog.Loadding("提交中...");
-					// The text goes into the body without encoding, so an '&' in the feedback cuts
-					// off the content.
-					HttpClient.PostAsync<PublicModel> (UrlBind.Feedback, "Content="+editor.Text+"&token=" + user.Token, (model) => {
+					// The text is encoded before it goes into the body, so an '&' in the feedback
+					// stays part of the content.
+					HttpClient.PostAsync<PublicModel> (UrlBind.Feedback, "Content="+System.Uri.EscapeDataString(editor.Text)+"&token=" + user.Token, (model) => {
 						AllInterface.Dialog.ClosedLoadding();
 						// Only status 0 counts as failure here. Any other status is treated as
 						// success.
