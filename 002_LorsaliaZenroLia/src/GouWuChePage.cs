@@ -53,6 +53,7 @@ namespace Lorsalia.ZenroLia
 		/// the order is submitted.
 		/// </summary>
 		List<int> idlist;
+		bool loading;
 		public GouWuChePage()
 		{
 			showLabel.Text = "购物车";
@@ -83,7 +84,7 @@ namespace Lorsalia.ZenroLia
 						Content = csl,
 						BottomCommand = new Command(delegate(object e) {
 							// Stops further requests once the server has returned an empty page.
-							if(!ispage) return;
+							if(!ispage || loading) return;
 							Bind ();
 						})
 					}
@@ -119,6 +120,12 @@ namespace Lorsalia.ZenroLia
 							// Clears the old rows so the reload does not stack new content under
 							// the submitted items.
 							csl.Children.Clear ();
+							page = 1;
+							ispage = true;
+							delDic.Clear ();
+							sjDic.Clear ();
+							sjslDic.Clear ();
+							idlist.Clear ();
 							Bind ();
 						}
 					}), null,25);
@@ -129,10 +136,12 @@ namespace Lorsalia.ZenroLia
 		}
 		void Bind()
 		{
+			loading = true;
 			try
 			{
 				HttpClient.PostAsync<List<GouWuCheModel>> (UrlBind.GouWuCheList, "page="+page+"&token=" + user.Token, 
 					new Callback<List<GouWuCheModel>> ((List<GouWuCheModel> model) => {
+						loading = false;
 						// A null or empty page ends paging. Only a page with items advances the
 						// page index.
 						if(model==null || model.Count<=0) ispage = false;
@@ -204,8 +213,8 @@ namespace Lorsalia.ZenroLia
 				});
 				cl.Children.Add (pl);
 				sl.Children.Add (cl);
-				sjDic.Add (nGroup.Key,sljg);
-				sjslDic.Add (nGroup.Key, cl);
+				sjDic[nGroup.Key] = sljg;
+				sjslDic[nGroup.Key] = cl;
 			}
 			csl.Children.Add (sl);
 		}
