@@ -96,7 +96,7 @@ namespace Lorsalia.ZenroLia
 			};
 
 			// A second pull while a load is still running is ignored. BindGoods clears
-			// IsRefreshing only on success; the failure callback leaves it set.
+			// IsRefreshing in both the result and the failure callbacks.
 			refreshView.RefreshCommand = new Command (e => {
 				if (refreshView.IsRefreshing) {
 					return;
@@ -313,10 +313,11 @@ namespace Lorsalia.ZenroLia
 					// The response is cached under "indexViewInfo". BindCahceGoods judges its age
 					// by info.BindTime, which comes from the stored object and is not set here.
 					StorageCache.Set ("indexViewInfo", result.Data);
-					SetGoods (result.Data, isRefresh); 
+					SetGoods (result.Data, isRefresh && seg != null); 
 				} 
 			}
 			, code => {
+				refreshView.IsRefreshing = false;
 			}
 			, 25);
 		}
