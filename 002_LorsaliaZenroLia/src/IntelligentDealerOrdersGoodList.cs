@@ -24,7 +24,7 @@ namespace Lorsalia.ZenroLia
 		private StackLayout sl = new StackLayout();
 
         /// <summary>
-        /// Every quantity entry created by GetCell is collected here, so the cart submission can
+        /// Every quantity entry created by GetCell for the current rows is collected here, so the cart submission can
         /// read all of them without walking the view tree.
         /// </summary>
         private List<ExtendedEntry> entryList = new List<ExtendedEntry>();
@@ -214,6 +214,7 @@ namespace Lorsalia.ZenroLia
                 key = searchKey.Text.Trim();
                 page = 1;
                 sl.Children.Clear();
+                entryList.Clear();
                 // Passing false means no blocking loading dialog is shown for a search.
                 Bind(false);
 
