@@ -152,7 +152,7 @@ namespace Lorsalia.ZenroLia
                 // the next one.
                 islogining = true;
                 AllInterface.Dialog.Loadding("登录中...");
-                HttpClient.PostAsync<ServiceBaseModel<User>>(UrlBind.Login, "uname=" + this.uname.Text + "&upwd=" + this.upwd.Text + "&typeId=" + typeId + "&parentName=" + this.ushanghu.Text
+                HttpClient.PostAsync<ServiceBaseModel<User>>(UrlBind.Login, "uname=" + Uri.EscapeDataString(this.uname.Text) + "&upwd=" + Uri.EscapeDataString(this.upwd.Text) + "&typeId=" + typeId + "&parentName=" + Uri.EscapeDataString(this.ushanghu.Text ?? string.Empty)
                     , (user) =>
                     {
                         islogining = false;

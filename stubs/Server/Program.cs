@@ -276,8 +276,8 @@ namespace StubServer
         }
 
         /// <summary>
-        /// Query string plus body. A form is read as a form; any other body as "a=1&b=2" pairs,
-        /// raw (empty pairs skipped, later keys win).
+        /// Query string plus body. A form is read as a form; any other body as "a=1&b=2" pairs
+        /// whose %XX escapes are decoded ('+' stays '+'; empty pairs skipped, later keys win).
         /// </summary>
         static async Task<Dictionary<string, string>> ReadParams(HttpRequest request)
         {
@@ -299,10 +299,10 @@ namespace StubServer
             foreach (var pair in body.Split('&'))
             {
                 int eq = pair.IndexOf('=');
-                var key = eq < 0 ? pair : pair.Substring(0, eq);
+                var key = Uri.UnescapeDataString(eq < 0 ? pair : pair.Substring(0, eq));
                 if (key.Length > 0)
                 {
-                    p[key] = eq < 0 ? string.Empty : pair.Substring(eq + 1);
+                    p[key] = eq < 0 ? string.Empty : Uri.UnescapeDataString(pair.Substring(eq + 1));
                 }
             }
             return p;

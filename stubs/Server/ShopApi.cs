@@ -413,7 +413,7 @@ namespace StubServer
             }
             try
             {
-                return Reply.Pm(1, c.Store.Keep(Convert.FromBase64String(c["file"].Replace("%2B", "+"))));
+                return Reply.Pm(1, c.Store.Keep(Convert.FromBase64String(c["file"])));
             }
             catch (FormatException)
             {

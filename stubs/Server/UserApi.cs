@@ -146,7 +146,7 @@ namespace StubServer
             byte[] picture;
             try
             {
-                picture = Convert.FromBase64String(c["file"].Replace("%2B", "+"));
+                picture = Convert.FromBase64String(c["file"]);
             }
             catch (FormatException)
             {
