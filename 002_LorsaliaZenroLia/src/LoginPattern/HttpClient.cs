@@ -49,7 +49,10 @@ namespace LoginPattern
                     }
                     catch (Exception ex)
                     {
-                        throw ex;
+                        if (callback != null)
+                        {
+                            callback(default(T));
+                        }
                     }
                 }, request);
 
@@ -159,7 +162,10 @@ namespace LoginPattern
             }
             catch (Exception ex)
             {
-                throw ex;
+                if (callback != null)
+                {
+                    callback(default(T));
+                }
             }
         }
 
@@ -183,7 +189,10 @@ namespace LoginPattern
             }
             catch (Exception ex)
             {
-                throw ex;
+                if (callback != null)
+                {
+                    callback(null);
+                }
             }
         }
 
@@ -217,7 +226,10 @@ namespace LoginPattern
             }
             catch (Exception ex)
             {
-                throw ex;
+                if (callback != null)
+                {
+                    callback(default(T));
+                }
             }
         }
 
@@ -248,7 +260,10 @@ namespace LoginPattern
             }
             catch (Exception ex)
             {
-                throw ex;
+                if (callback != null)
+                {
+                    callback(null);
+                }
             }
         }
 
@@ -395,7 +410,10 @@ namespace LoginPattern
             }
             catch (Exception ex)
             {
-                throw ex;
+                if (callback != null)
+                {
+                    callback(null);
+                }
             }
         }
 
