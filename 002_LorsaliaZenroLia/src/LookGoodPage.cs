@@ -106,14 +106,16 @@ namespace Lorsalia.ZenroLia
 						// tab is selected and the last fetch still returned rows; an empty page
 						// sets isLoad false and stops further requests for the life of the page.
 						scrollView.BottomCommand = new Command ((m) => {
-							if(selectMark && isLoad)
+							if(selectMark && isLoad && !isCommentLoading)
 							{
+								isCommentLoading = true;
 							
 								// Requests the current page number; page is only advanced after a
 								// non-empty result, so a null reply leaves page unchanged and the
 								// same page is asked for again on the next bottom scroll.
 								HttpClient.PostAsync<CommentModel>(UrlBind.GetCommentInfo,"page="+page+"&goodId="+goodId,new Callback<CommentModel>((CommentModel c)=>
 								{
+									isCommentLoading = false;
 									if(c!= null)
 									{
 										if(c.clist.Count >0)
@@ -357,6 +359,7 @@ namespace Lorsalia.ZenroLia
 			};
 		}
 		bool isLoad = true;
+		bool isCommentLoading;
 		StackLayout GetSeg(Good model)
 		{
 
