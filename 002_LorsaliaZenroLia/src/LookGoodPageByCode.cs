@@ -391,8 +391,8 @@ namespace Lorsalia.ZenroLia
 
             var source = new HtmlWebViewSource();
             // Relative image paths in the description are made absolute so the WebView can load
-            // them. GContent is dereferenced with no null check.
-            var iStr = model.GContent.Replace("/content/ctgood/", "http://www.shop.example/content/ctgood/");
+            // them. A null GContent is treated as empty.
+            var iStr = (model.GContent ?? string.Empty).Replace("/content/ctgood/", "http://www.shop.example/content/ctgood/");
             if (iStr.Length > 0)
             {
                 // Each <img tag gets a fixed pixel width of the screen width minus 15, so images
