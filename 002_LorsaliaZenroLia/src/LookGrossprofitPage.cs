@@ -32,9 +32,11 @@ namespace Lorsalia.ZenroLia
         public int page = 1;
         /// <summary>
         /// Cleared once a page comes back empty or null, after which bottom hits stop requesting;
-        /// refresh does not set it back to true.
+        /// refresh sets it back to true.
         /// </summary>
         public bool ispage = true;
+        private bool isLoading = false;
+        private int loadVersion = 0;
         /// <summary>
         /// Maps order id to its card; only the first card added for an id is kept, so a repeated id
         /// on a later page still renders but is not recorded again.
@@ -72,6 +74,7 @@ namespace Lorsalia.ZenroLia
                 if (listView.IsRefreshing) return;
                 listView.IsRefreshing = true;
                 page = 1;
+                ispage = true;
                 contentInfo.Children.Clear();
                 Bind();
             });
@@ -79,7 +82,7 @@ namespace Lorsalia.ZenroLia
             // that page is not asked for again.
             sv.BottomCommand = new Command(() =>
             {
-                if (ispage)
+                if (ispage && !isLoading && !listView.IsRefreshing)
                 {
                     page++;
                     Bind();
@@ -109,14 +112,18 @@ namespace Lorsalia.ZenroLia
         void Bind(bool isCreate = false)
         {
             if (isCreate) AllInterface.Dialog.BackLoadding("加载中...");
+            isLoading = true;
+            int version = ++loadVersion;
             // The password and token are URL-escaped, and a null value is sent as an empty
             // parameter; the request times out after 15.
             HttpClient.GetAsync<List<OrderTjModel>>(UrlBind.GetOrderGrossprofitApi + "?page=" + page + "&pwd=" + Uri.EscapeDataString(_pwd ?? string.Empty) + "&token=" + Uri.EscapeDataString(user.Token ?? string.Empty), mList =>
             {
                 // The refresh indicator is cleared on both success and error so the next pull is
                 // not ignored by the IsRefreshing check.
-                listView.IsRefreshing = false;
                 if (isCreate) AllInterface.Dialog.HideBackLoading();
+                if (version != loadVersion) return;
+                isLoading = false;
+                listView.IsRefreshing = false;
                 // A null or empty list means the last page was passed, so paging stops and nothing
                 // is added.
                 if (mList == null || mList.Count <= 0)
@@ -129,8 +136,10 @@ namespace Lorsalia.ZenroLia
                 }
             }, (error) =>
             {
-                listView.IsRefreshing = false;
                 if (isCreate) AllInterface.Dialog.HideBackLoading();
+                if (version != loadVersion) return;
+                isLoading = false;
+                listView.IsRefreshing = false;
             }, 15);
         }
         /// <summary>
