@@ -46,11 +46,14 @@ namespace Lorsalia.ZenroLia
 
         /// <summary>
         /// Only set by the Action constructor; for a command built from a Func, _command is null
-        /// here.
+        /// here and the Func is started instead.
         /// </summary>
         public void Execute(object parameter)
         {
-            _command(parameter);
+            if (_command != null)
+                _command(parameter);
+            else
+                _taskCommand(parameter);
         }
 
         /// <summary>
