@@ -75,9 +75,10 @@ namespace Lorsalia.ZenroLia
             base.Content = this.stack;
             this.sc.BottomCommand = new Command((e) =>
             {
-                // Further pages load only while ispage is true. The Bind response handler sets it
-                // back to true on every reply.
+                // Further pages load only while ispage is true. It is cleared while a page loads,
+                // and the Bind response handler sets it back to true when the reply holds rows.
                 if (!ispage) return;
+                ispage = false;
 
 
                 // The page number advances before the request and is not rolled back, so later
@@ -103,7 +104,7 @@ namespace Lorsalia.ZenroLia
 
             // Example: page 2, keyword "abc" gives "page=2&key=abc&token=…". The keyword goes in
             // as typed, and an empty entry sends an empty key.
-            var cmd = string.Format("page={0}&key={1}&token={2}", page,searchTxt.Text, mUser.Token);
+            var cmd = string.Format("page={0}&key={1}&token={2}", page,Uri.EscapeDataString(searchTxt.Text ?? string.Empty), mUser.Token);
 
             // Only user types 4 and 2 send tid=0. Other types leave tid out of the query.
             if (mUser.UserType.Equals(4) || mUser.UserType.Equals(2))
@@ -128,7 +129,7 @@ namespace Lorsalia.ZenroLia
 
                     // Rows are appended in the order the server returns them, each followed by a
                     // one-pixel divider. An empty list adds nothing.
-                    ispage = true;
+                    ispage = mlist.Count > 0;
                     for (int i = 0; i < mlist.Count; i++)
                     {
                         this.slContent.Children.Add(GetCell(mlist[i], i));
