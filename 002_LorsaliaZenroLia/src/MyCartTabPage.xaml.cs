@@ -130,7 +130,7 @@ namespace Lorsalia.ZenroLia
         /// </summary>
         public override void OnCreate()
         {
-            if (_type == 1)
+            if (_type == 1 && !_isSale)
             {
                  isShopCartLoad = true;
                 _myShopCartView.OnCreate();
