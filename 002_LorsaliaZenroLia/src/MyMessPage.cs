@@ -13,6 +13,7 @@ namespace Lorsalia.ZenroLia
 		int id=0;
 		private DateTime date=default(DateTime);
 		private bool ispage=true;
+		private bool isloading=false;
 		public MyMessPage ()
 		{
 			showLabel.Text = "我的消息";
@@ -30,7 +31,7 @@ namespace Lorsalia.ZenroLia
 			// Scroll-down is ignored once paging has stopped, so the indicator is not shown for
 			// requests that are never sent.
 			lv.ScrollBottomCommand = new LorsaliaCommand (e => {
-				if(ispage)
+				if(ispage && !isloading)
 				{
 					load.IsVisible = true;
 					Bind();
@@ -56,6 +57,9 @@ namespace Lorsalia.ZenroLia
 		}
 
 		private void Bind(int getid=0){
+			if (getid==0) {
+				isloading=true;
+			}
 			// Only a scroll-down page moves the cursor to the last message held; a pull-down keeps
 			// the previous id.
 			if (dataList.Count>0 && getid==0) {
@@ -65,6 +69,9 @@ namespace Lorsalia.ZenroLia
 			// time of the last non-empty reply, which stays at default(DateTime) until a page
 			// arrives.
 			HttpClient.PostAsync<List<UserMessage>> (UrlBind.GetUserMessage, "getid="+getid+"&id="+id+"&date="+date+"&token="+user.Token, new Callback<List<UserMessage>> (model => {
+				if(getid==0){
+					isloading=false;
+				}
 				if(load.IsVisible){
 					load.IsVisible=false;
 				}
