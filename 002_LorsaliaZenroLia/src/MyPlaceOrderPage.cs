@@ -77,13 +77,15 @@ namespace Lorsalia.ZenroLia
                 image.HorizontalOptions = LayoutOptions.EndAndExpand;
             }
            
-            // Picking a customer filters the list, but page and ispage stay as they were, so the
-            // reload asks for whatever page the list had reached.
+            // Picking a customer filters the list and resets paging, so the reload starts at
+            // page 1.
             LorsaliaExpand.OnClick(image, () =>
             {
                 AllInterface.NavigationPage.PushPage(new FindUser(otid == 1 ? 1 : 2, (UserInformation u) =>
                 {
                     userId = u.Id;
+                    ispage = true;
+                    page = 1;
                     contentInfo.Children.Clear();
                     BindList();
                 }));
