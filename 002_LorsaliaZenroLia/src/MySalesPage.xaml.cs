@@ -92,7 +92,7 @@ namespace Lorsalia.ZenroLia
                         return;
                     }
 
-                    HttpClient.PostAsync<ServiceBaseModel>(UrlBind.CheckSecondPwdApi, "pwd=" + str + "&token=" + CurrentUser.User.Token, new Callback<ServiceBaseModel>(delegate (ServiceBaseModel result)
+                    HttpClient.PostAsync<ServiceBaseModel>(UrlBind.CheckSecondPwdApi, "pwd=" + Uri.EscapeDataString(str) + "&token=" + CurrentUser.User.Token, new Callback<ServiceBaseModel>(delegate (ServiceBaseModel result)
                     {
                         if (!result.IsSuccess)
                         {
@@ -103,19 +103,22 @@ namespace Lorsalia.ZenroLia
                         showGross = true;
 
                         //刷新表面值
-                        salesRecodInfo.Children.Clear();
-                        // The profit figure was stored in StyleId when the summary was built, so
-                        // it can be appended without reloading.
-                        string str2 = totalLabel.Html + "，总毛利 <font color='red'>￥" + totalLabel.StyleId + "</font>";
-                        totalLabel = new LorsaliaLabel()
+                        if (totalLabel != null)
                         {
-                            FontSize = 13,
-                            TextColor = Color.Black,
-                            StyleId = totalLabel.StyleId,
-                            Html = str2,
-                            Lines = 2
-                        };
-                        this.salesRecodInfo.Children.Add(totalLabel);
+                            salesRecodInfo.Children.Clear();
+                            // The profit figure was stored in StyleId when the summary was built, so
+                            // it can be appended without reloading.
+                            string str2 = totalLabel.Html + "，总毛利 <font color='red'>￥" + totalLabel.StyleId + "</font>";
+                            totalLabel = new LorsaliaLabel()
+                            {
+                                FontSize = 13,
+                                TextColor = Color.Black,
+                                StyleId = totalLabel.StyleId,
+                                Html = str2,
+                                Lines = 2
+                            };
+                            this.salesRecodInfo.Children.Add(totalLabel);
+                        }
 
                         //加上毛利字段
                         foreach (var item in this.priceLabList)
@@ -140,7 +143,15 @@ namespace Lorsalia.ZenroLia
             {
                 // Scrolling to the bottom asks for the next page and appends it.
                 _page++;
-                await Bind(false);
+                try
+                {
+                    await Bind(false);
+                }
+                catch (Exception)
+                {
+                    // A failed page is asked for again on the next scroll.
+                    this._page--;
+                }
             });
 
             listView.ItemTapped += delegate (object sender, ItemTappedEventArgs e)
