@@ -184,6 +184,7 @@ namespace Lorsalia.ZenroLia
 		{
 			this.CurrentDate = time;
 			this.timeLab.Text = " 日期：" + time.ToString("yyyy-MM-dd");
+			this.ClearListView();
 			this.listView.BeginRefreshing();
 		}
 		#endregion
