@@ -38,7 +38,7 @@ namespace Lorsalia.ZenroLia
 
                 refreshLy.IsRefreshing = true;
                 // The lists must be emptied before Bind so the new ShopCartCells fill them with
-                // fresh boxes only; VlyCheckBoxList is not cleared here.
+                // fresh boxes only; both lists are cleared here.
                 ResetCheckBox();
                 Bind(false);
             });
@@ -219,6 +219,7 @@ namespace Lorsalia.ZenroLia
         private void ResetCheckBox()
         {
             CheckBoxList.Clear();
+            VlyCheckBoxList.Clear();
             quanxuanBtn.Text = "全选";
         }
     }
