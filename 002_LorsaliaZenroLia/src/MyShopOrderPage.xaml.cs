@@ -89,6 +89,7 @@ namespace Lorsalia.ZenroLia
         /// </summary>
         async Task Bind(bool isPullRefresing)
         {
+            var typeId = _typeId;
             string url = "?token={0}&page={1}&typeId={2}";
             // Example: on the completed list after two load-mores, _page1 is 3, so the query asks
             // for page=3&typeId=1.
@@ -99,10 +100,10 @@ namespace Lorsalia.ZenroLia
                 {
                     var data = result.Data;
                     // A StatusCode of -1 marks the final page: paging stops on that list, and if
-                    // the page is also empty nothing is shown or appended.
+                    // the page is also empty nothing is appended (a pull refresh still clears).
                     if (result.StatusCode == -1)
                     {
-                        if(_typeId == 0)
+                        if(typeId == 0)
                         {
                            noList.IsHasMoreData = false;
                         }
@@ -111,10 +112,10 @@ namespace Lorsalia.ZenroLia
                              succList.IsHasMoreData = false;
                         }
                         
-                        if (!data.Any()) return;
+                        if (!data.Any() && !isPullRefresing) return;
                     }
 
-                    if (_typeId == 0)
+                    if (typeId == 0)
                     {
                         if (isPullRefresing)
                         {
@@ -140,8 +141,19 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
-                    // On failure the lists and their page counters are left as they were; the
-                    // error is shown for 2.5 seconds.
+                    // On failure the lists are left as they were and a load-more's page counter is
+                    // stepped back; the error is shown for 2.5 seconds.
+                    if (!isPullRefresing)
+                    {
+                        if (typeId == 0)
+                        {
+                            _page--;
+                        }
+                        else
+                        {
+                            _page1--;
+                        }
+                    }
                     AllInterface.Dialog.Toast(result.Error, 2.5);
                 }
             });
