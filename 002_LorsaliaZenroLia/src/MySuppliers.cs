@@ -132,6 +132,7 @@ namespace Lorsalia.ZenroLia
             sc.BottomCommand = new Command(e =>
             {
                 if (!ispage) return;
+                ispage = false;
                 page++;
                 Bind();
             });
@@ -155,12 +156,12 @@ namespace Lorsalia.ZenroLia
         {
             // Query for one page of suppliers. tid is always 0, key is the current search box
             // text, and token comes from the user read once in the constructor.
-            var data = "page=" + page + "&tid=0&key=" + searchTxt.Text + "&token=" + mUser.Token;
+            var data = "page=" + page + "&tid=0&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
             HttpClient.PostAsync<List<circleUser>>(UrlBind.MyRegUser, data, mlist =>
             {
                 // The bottom-scroll handler loads more only while this flag is true. It is set on
-                // every response, empty pages included.
-                ispage = true;
+                // every response, and stays false after an empty page.
+                ispage = mlist.Count > 0;
                 // i restarts at 0 for every page, so the index passed to GetCell is the position
                 // within this page, not within the whole list.
                 for (int i = 0; i < mlist.Count; i++)
