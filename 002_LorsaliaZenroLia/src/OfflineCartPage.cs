@@ -281,9 +281,17 @@ namespace Lorsalia.ZenroLia
                     {
                         CheckBoxList.Remove(cbx);
                     }
-                    // Removal is by position. A cell deleted earlier shifts the later cells, so a
-                    // stored index can point to the wrong cell.
-                    scrollSly.Children.RemoveAt(index);
+                    // The cell is found from the price label it contains, because a cell deleted
+                    // earlier shifts the later cells and a stored position would be out of date.
+                    Element cell = _priceLab;
+                    while (cell != null && cell.Parent != scrollSly)
+                    {
+                        cell = cell.Parent;
+                    }
+                    if (cell is View cellView)
+                    {
+                        scrollSly.Children.Remove(cellView);
+                    }
                 }
                 else
                 {

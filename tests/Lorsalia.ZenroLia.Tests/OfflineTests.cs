@@ -174,6 +174,31 @@ namespace Lorsalia.ZenroLia.Tests
 		}
 
 		[Fact]
+		public void DeletingTheOnlyLinesOfTwoCustomersRemovesBothFromTheOfflineCart ()
+		{
+			using (var phone = new Phone ()) {
+				OpenOffline (phone);
+				Download (phone, "离线数据下载");
+				phone.TapLater ("离线下单");
+				phone.Tap ("row \"锦江便利店");
+				OrderAndOpenCart (phone, "香脆薯片", 2);
+				phone.Do ("back");
+				phone.Do ("back");
+				phone.TapLater ("tap \"武侯区\"");
+				phone.Tap ("row \"武侯小吃店");
+				OrderAndOpenCart (phone, "山泉矿泉水", 1);
+				Assert.Contains ("锦江便利店", phone.Screen);
+				Assert.Contains ("武侯小吃店", phone.Screen);
+				for (int i = 0; i < 2; i++) {
+					phone.Tap ("button \"×\"");
+					phone.Tap ("button \"确定\"");
+				}
+				Assert.DoesNotContain ("锦江便利店", phone.Screen);
+				Assert.DoesNotContain ("武侯小吃店", phone.Screen);
+			}
+		}
+
+		[Fact]
 		public void TheOfflineCartPrintsOnAPairedPrinterWithTheDownloadedPrintSettings ()
 		{
 			const string printer = "AA:BB:CC:DD:EE:FF";
