@@ -173,9 +173,10 @@ namespace Lorsalia.ZenroLia
                 HideSreachAm();
                 // The scanned code stays applied through brand changes and searches. Only picking
                 // a category clears it.
-                erweima = await AllInterface.Common.NewBarCode();
-                if (!string.IsNullOrWhiteSpace(erweima))
+                var code = await AllInterface.Common.NewBarCode();
+                if (!string.IsNullOrWhiteSpace(code))
                 {
+                    erweima = code;
                     _page = 1;
                     listView.IsHasMoreData = true;
                     ClearListView();
@@ -520,6 +521,7 @@ namespace Lorsalia.ZenroLia
                 // filters, together with brand.
                 baseView.SetTitle(text);
                 _ptype = ptype;
+                _page = 1;
                 lab.TextColor = Color.FromHex("3385ff");
                 lastOperateLab.TextColor = Color.FromHex("888");
                 lastOperateLab = lab;
