@@ -15,6 +15,8 @@ namespace Lorsalia.ZenroLia
 
 		private bool _isInvoicing;
 		private GoodsStockService _goodsStockService;
+		private StackLayout _unitSly;
+		private System.EventHandler<TextChangedEventArgs> _numChanged;
 
 		public OfflinePlaceGoodsCell (OfflineOrderPage laceOrderPage,short hzType,bool isInvoicing, GoodsStockService goodsStockService)
 		{
@@ -67,7 +69,7 @@ namespace Lorsalia.ZenroLia
 				else if(hdModel.IsHuoDong == 1)
 				{
 					titleLab.Text = model.Title;
-					defaultPrice = model.HPrice;
+					defaultPrice = hdModel.HPrice;
 					priceLab.Text = "特价：￥ " + hdModel.HPrice.ToString("G0") + "  (" + lastDay + ")";
 				}
 				else {
@@ -100,6 +102,12 @@ namespace Lorsalia.ZenroLia
 				}
 
 
+				defaultUnit = 0;
+				if (_unitSly != null) {
+					aly.Children.Remove (_unitSly);
+					_unitSly = null;
+					aly.HeightRequest = 116;
+				}
 				if (model.DefaultUnit > 0) {
 					defaultUnit = model.DefaultUnit;
 					// The row grows from 116 to 150 to fit the unit selector, which is placed at y
@@ -181,6 +189,7 @@ namespace Lorsalia.ZenroLia
 					};
 					unitSly.Children.Add (bigBtn);
 					unitSly.Children.Add (smallBtn);
+					_unitSly = unitSly;
 					aly.Children.Add(unitSly,new Point(0,110));
 
 					int goodId = model.Id;
@@ -196,11 +205,25 @@ namespace Lorsalia.ZenroLia
 							SetUnitBtn(bigBtn,false);
 							SetUnitBtn(smallBtn,true);
 						}
+						var pInfo = model.DefaultUnit == defaultUnit ? defaultPrice : unitPrice;
+						if(hdModel.IsHuoDong == 1)
+						{
+							priceLab.Html = "<font>特价：￥ " + pInfo.ToString("G0") + "</font>&nbsp;&nbsp;<font color=\"red\">(" + lastDay + ")</font>";
+						}else{
+							priceLab.Text = "￥ " + pInfo.ToString("G0");
+						}
+						if (_isInvoicing && stockModel != null) {
+							shengyuLabel.Text = "库存：" + (defaultUnit == 1 ? stockModel.StockNum.ToString () : stockModel.SmallUnitStockNum.ToString ());
+						}
 
 					}
 				}
 
 
+				if (_numChanged != null) {
+					numEntry.TextChanged -= _numChanged;
+					_numChanged = null;
+				}
 				// When IsQueHuo and no stock both apply, the IsQueHuo text overrides the
 				// out-of-stock text.
 				if (model.IsQueHuo || hasStock) {
@@ -219,6 +242,9 @@ namespace Lorsalia.ZenroLia
 
 					numEntry.IsVisible = true;
 					numEntry.IsEnabled = true;
+					if (!aly.Children.Contains (numEntry)) {
+						aly.Children.Add (numEntry);
+					}
 					numLabel.IsVisible = false;
 
 					int goodId = model.Id;
@@ -226,9 +252,11 @@ namespace Lorsalia.ZenroLia
 					if (_laceOrderPage.goodsNumDic.ContainsKey (goodId)) {
 						numEntry.Text = _laceOrderPage.goodsNumDic [goodId].ToString();
 						_laceOrderPage.goodsEntryDic [goodId] = numEntry;
-					} 
+					} else {
+						numEntry.Text = string.Empty;
+					}
 
-					numEntry.TextChanged += (sender, e) => {
+					numEntry.TextChanged += _numChanged = (sender, e) => {
 
 						int num = 0;
 						if (int.TryParse (numEntry.Text, out num)) {
