@@ -153,6 +153,7 @@ namespace Lorsalia.ZenroLia
                             return;
                         }
                         _page = 1;
+                        listView.IsHasMoreData = true;
                         _lastAreaLab.TextColor = Color.FromHex("949494");
                         lab.TextColor = Color.Red;
                         _lastAreaLab = lab;
