@@ -93,10 +93,12 @@ namespace Lorsalia.ZenroLia
 				img.HorizontalOptions = LayoutOptions.EndAndExpand;
 			}
 			LorsaliaExpand.OnClick (img, () => {
-				// Picking a customer clears the rows and reloads with the current tab and page,
+				// Picking a customer clears the rows and reloads the first page of the current tab,
 				// filtered to that user's Id.
 				AllInterface.NavigationPage.PushPage (new FindUser (otid==1?1:2,u=>{
 					userId=u.Id;
+					page=1;
+					ispage=true;
 					contentInfo.Children.Clear();
 					BindList();
 				}));
