@@ -12,6 +12,8 @@ namespace Lorsalia.ZenroLia
         private short defaultUnit = 0;//标记选择单位：0没有单位设置，1大单位，2小单位
         private decimal defaultPrice = 0;//定义原价
         private int _selectUserId = 0;
+        private StackLayout unitSelectRow;
+        private EventHandler<TextChangedEventArgs> numTextChanged;
         public PlaceGoodsCell(PlaceOrderPage laceOrderPage, int selectUserId)
         {
             InitializeComponent();
@@ -24,6 +26,17 @@ namespace Lorsalia.ZenroLia
         private void Bind(GoodsPlaceModel model)
         {
             int w = 150;
+            if (unitSelectRow != null)
+            {
+                aly.Children.Remove(unitSelectRow);
+                unitSelectRow = null;
+            }
+            aly.HeightRequest = 8 + 108;
+            defaultUnit = 0;
+            if (numTextChanged != null)
+            {
+                numEntry.TextChanged -= numTextChanged;
+            }
 
             // The 110 is taken off for the image and the left and right margins.
             titleLab.WidthRequest = AllInterface.Common.DeviceWidth - 110;//减去图片文字偏移左和右边偏移
@@ -188,6 +201,7 @@ namespace Lorsalia.ZenroLia
                 unitSelectView.Children.Add(bigBtn);
                 unitSelectView.Children.Add(smallBtn);
                 aly.Children.Add(unitSelectView, new Point(0, 110));
+                unitSelectRow = unitSelectView;
                 //重绘
                 int id = model.GoodId;
                 // When the page already holds a quantity for this good, the unit stored in
@@ -205,6 +219,19 @@ namespace Lorsalia.ZenroLia
                     {
                         SetUnitBtn(bigBtn, false);
                         SetUnitBtn(smallBtn, true);
+                    }
+                    decimal shownPrice = model.DefaultUnit == defaultUnit ? defaultPrice : model.UnitPrice;
+                    if (model.IsHuoDong == (int)GoodHuodongEnum.Tejia)
+                    {
+                        priceLab.Html = "<font>" + "特价：￥ " + shownPrice.ToString("G0") + "</font>&nbsp;&nbsp;" + "<font color=\"red\">(" + model.EndTime + ")</font>";
+                    }
+                    else
+                    {
+                        priceLab.Text = "￥ " + shownPrice.ToString("G0");
+                    }
+                    if (model.IsInvoicing && model.GoodsStock != null)
+                    {
+                        shengyuLabel.Text = "库存：" + (defaultUnit == (short)DefaultUnitEnum.MAXUNIT ? model.GoodsStock.StockNum.ToString() : model.GoodsStock.SmallUnitStockNum.ToString());
                     }
                 }
             }
@@ -233,6 +260,10 @@ namespace Lorsalia.ZenroLia
                 numEntry.IsVisible = true;
                 numEntry.IsEnabled = true;
                 numEntry.Opacity = 1;
+                if (!aly.Children.Contains(numEntry))
+                {
+                    aly.Children.Add(numEntry);
+                }
                 numLabel.IsVisible = false;
                 int key = model.GoodId;
                 //缓存更新数量事件
@@ -243,7 +274,11 @@ namespace Lorsalia.ZenroLia
                     // by an earlier row for the same good.
                     _laceOrderPage.goodsEntryDic[key] = numEntry;
                 }
-                numEntry.TextChanged += (sender, e) =>
+                else
+                {
+                    numEntry.Text = string.Empty;
+                }
+                numTextChanged = (sender, e) =>
                 {
                     var num = 0;
                     // Text that does not parse as an int, including an empty box, leaves the
@@ -267,6 +302,7 @@ namespace Lorsalia.ZenroLia
                         }
                     }
                 };
+                numEntry.TextChanged += numTextChanged;
             }
             pinPaiCodeLab.Html = "<font>" + model.PinPai + "</font>&nbsp;&nbsp;" + "<font color=\"#969696\">" + model.BarCode + "</font>";
             guigeLab.Text = model.GuiGe + "  " + model.Attribute;
