@@ -118,7 +118,7 @@ namespace Lorsalia.ZenroLia
             // lng and lat are whatever the location service, started in the constructor, holds at
             // submit time.
             var parameters = string.Format("UserType={0}&Pwd={1}&Phone={2}&Code={3}&UserCates={4}&lng={5}&lat={6}", utype,
-                pwdEntry.Text, _phone, _code, cate, AllInterface.MapLocation.Lng, AllInterface.MapLocation.Lat);
+                Uri.EscapeDataString(pwdEntry.Text), _phone, _code, Uri.EscapeDataString(cate), AllInterface.MapLocation.Lng, AllInterface.MapLocation.Lat);
             HttpClient.PostAsync<ServiceBaseModel<User>>(UrlBind.Registered, parameters, (m) =>
             {
                 AllInterface.Dialog.ClosedLoadding();
