@@ -139,12 +139,13 @@ namespace Lorsalia.ZenroLia
             {
                 this.HideSreachAm();
 
-                this.erweima = await AllInterface.Common.NewBarCode();
+                var code = await AllInterface.Common.NewBarCode();
 
                 // An empty or cancelled scan leaves the list as it is. A successful scan replaces
                 // the keyword search and restarts from page 1.
-                if (!string.IsNullOrWhiteSpace(this.erweima))
+                if (!string.IsNullOrWhiteSpace(code))
                 {
+                    this.erweima = code;
                     this._page = 1;
                     // Scroll paging was turned off when the last page loaded, so it has to be
                     // turned back on for the new barcode query.
@@ -217,7 +218,7 @@ namespace Lorsalia.ZenroLia
             // Every filter goes into one query string: brand, ptype, keyword and barcode. The
             // callers clear whichever filters should not combine before they trigger a refresh.
             var path = "?token=" + CurrentUser.User.Token + "&page=" + this._page + "&isFrist=" + this.isFrist
-                + "&pinpai=" + pinpai + "&ptype=" + this._ptype + "&key=" + this.sreachText + "&barcode=" + this.erweima;
+                + "&pinpai=" + pinpai + "&ptype=" + this._ptype + "&key=" + Uri.EscapeDataString(this.sreachText) + "&barcode=" + this.erweima;
 
             path = path + "&uId=" + this._selectUserId;
 
@@ -275,10 +276,18 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
+                    if (!isPullRefresing)
+                    {
+                        this._page--;
+                    }
                     AllInterface.Dialog.Toast(result.Error, 2.5);
                 }
             }, (error) =>
             {
+                if (!isPullRefresing)
+                {
+                    this._page--;
+                }
                 // A 404 is shown as a connectivity problem, and every other error code gets a
                 // generic failure message.
                 if (error == 404)
