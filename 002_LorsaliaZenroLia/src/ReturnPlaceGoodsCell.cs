@@ -13,17 +13,21 @@ namespace Lorsalia.ZenroLia
 
         private short defaultUnit;
         private decimal defaultPrice;
+        private double baseAlyHeight;
+        private StackLayout unitRow;
+        private EventHandler<TextChangedEventArgs> numChangedHandler;
         int _selectUserId=0;
         public ReturnPlaceGoodsCell(ReturnGoods laceOrderPage, int selectUserId)
 		{
 			InitializeComponent (); 
             _laceOrderPage = laceOrderPage;
             _selectUserId = selectUserId;
+            baseAlyHeight = aly.HeightRequest;
         }
 
         /// <summary>
-        /// This runs on every binding change. Every control the method creates or subscribes is
-        /// added again each time, and nothing created here is ever removed.
+        /// This runs on every binding change. The unit row and quantity handler from the previous
+        /// bind are removed before new ones are added.
         /// </summary>
         private void Bind(GoodsPlaceModel model)
         {
@@ -43,6 +47,13 @@ namespace Lorsalia.ZenroLia
             // A DefaultUnit of zero or less means the product has no unit choice, so the row stays
             // at its base height with no selector. Values above zero are expected to be 1 for the
             // large unit or 2 for the small unit.
+            defaultUnit = 0;
+            aly.HeightRequest = baseAlyHeight;
+            if (unitRow != null)
+            {
+                aly.Children.Remove(unitRow);
+                unitRow = null;
+            }
             if (model.DefaultUnit > 0)
             {
                 //大单位
@@ -88,6 +99,7 @@ namespace Lorsalia.ZenroLia
                 stck.Children.Add(bigBtn);
                 stck.Children.Add(smallBtn);
                 aly.Children.Add(stck, new Point(0, 110));
+                unitRow = stck;
             }
 
             //**************************************************数量
@@ -98,17 +110,24 @@ namespace Lorsalia.ZenroLia
             // A quantity already recorded for this row is put back into the entry. The page's
             // entry and model references are then pointed at this cell, since the one that held
             // them before may have been recycled.
+            if (numChangedHandler != null)
+            {
+                numEntry.TextChanged -= numChangedHandler;
+            }
             if (_laceOrderPage.goodsNumDic.ContainsKey(outInId))
             {
                 numEntry.Text = _laceOrderPage.goodsNumDic[outInId].ToString();
                 _laceOrderPage.goodsEntryDic[outInId] = numEntry;   
                 _laceOrderPage.placeModelList[outInId] = model;
             }
+            else
+            {
+                numEntry.Text = string.Empty;
+            }
 
-            // Every time this cell is bound, another handler is added to the same entry. A
-            // recycled cell therefore also runs the handlers of earlier models, each with its own
-            // outInId.
-            numEntry.TextChanged += (sender, e) =>
+            // The handler from the previous bind was detached above, so only this model's
+            // outInId is written.
+            numChangedHandler = (sender, e) =>
             {
                 int number = 0;
                 if (int.TryParse(numEntry.Text, out number))
@@ -145,6 +164,7 @@ namespace Lorsalia.ZenroLia
                 }
 
             };
+            numEntry.TextChanged += numChangedHandler;
             pinPaiCodeLab.Html = "<font>" + model.PinPai + "</font>&nbsp;&nbsp;<font color=\"#969696\">" + model.BarCode + "</font>"; 
             guigeLab.Text = model.GuiGe + "  " + model.Attribute;
             LorsaliaExpand.OnClick(imgSly, () => {
