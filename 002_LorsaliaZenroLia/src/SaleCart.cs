@@ -20,6 +20,7 @@ namespace Lorsalia.ZenroLia
 		Dictionary<int,StackLayout> sjslDic;
 		List<int> idlist;
 		bool falge;
+		bool loading;
 		public SaleCart(bool pop = false)
 		{
 			// When true, a successful submit pops three pages instead of one.
@@ -74,7 +75,7 @@ namespace Lorsalia.ZenroLia
 			// Fired when the scroll view reaches its bottom; loads the next page unless paging has
 			// ended.
 			csv.BottomCommand = new Command((e) => {
-				if (!ispage)
+				if (!ispage || loading)
 				{
 					return;
 				}
@@ -134,8 +135,10 @@ namespace Lorsalia.ZenroLia
 		}
 		void Bind()
 		{
+			loading = true;
 			HttpClient.PostAsync<List<GouWuCheModel>>(UrlBind.YeWuCartList, "page=" + page + "&token=" + user.Token,
 			                                          (model) => {
+				loading = false;
 				if (ai.IsVisible)
 				{
 					ai.IsVisible = false;
@@ -154,12 +157,14 @@ namespace Lorsalia.ZenroLia
 					BindContent(model);
 				}
 				
-				             }, null, 25);
+				             }, (code) => {
+				loading = false;
+			}, 25);
 		}
 		void BindContent(List<GouWuCheModel> list)
 		{
 			// Grouping is per loaded page, so one supplier spread over two pages gets two cards;
-			// the second Add of the same key to sjDic or sjslDic would then throw.
+			// the later card then replaces the earlier one in sjDic and sjslDic.
 			List<IGrouping<int, GouWuCheModel>> buyList = list.GroupBy(a => a.GoodUserId).ToList();
 			StackLayout s = new StackLayout();
 			foreach (var a in buyList)
@@ -259,8 +264,8 @@ namespace Lorsalia.ZenroLia
 
 				// Both maps are keyed by supplier id so the delete and quantity handlers can
 				// update the subtotal label and hide the whole card.
-				sjDic.Add(a.Key, labSP);
-				sjslDic.Add(a.Key, f);
+				sjDic[a.Key] = labSP;
+				sjslDic[a.Key] = f;
 
 			}
 			csl.Children.Add(s);
