@@ -167,7 +167,7 @@ namespace Lorsalia.ZenroLia
 
                 // The name and distance row is nested into the outer vertical stack so the address
                 // line can go below it.
-                var dsView = ret.Children;
+                var dsView = ret;
                 ret = new StackLayout() { Spacing = 2, Orientation = StackOrientation.Horizontal, HorizontalOptions = LayoutOptions.FillAndExpand, Padding = new Thickness(0, 0, 5, 0) };
                 ret.Children.Add(lb);
                 ret.Children.Add(new Label
@@ -178,11 +178,12 @@ namespace Lorsalia.ZenroLia
                     HorizontalOptions = LayoutOptions.End,
                     VerticalOptions = LayoutOptions.CenterAndExpand
                 });
-                dsView.Add(ret);
+                dsView.Children.Add(ret);
+                ret = dsView;
             }
 
-            // Here ret is the horizontal name row when a distance exists, so the address joins
-            // that row; otherwise it goes under the name.
+            // Here ret is the outer vertical stack in both cases, so the address goes under the
+            // name.
             ret.Children.Add(lb2);
             stackLayout.Children.Add(ret);
 
