@@ -120,10 +120,11 @@ namespace Lorsalia.ZenroLia
             stack.Children.Add (AllRl);
             this.Content = stack;
             // Reaching the bottom of the scroll view loads the next page; ispage gates this, and
-            // it is set back to true whenever a response comes in.
+            // it is set back to true when a response with rows comes in.
             sc.BottomCommand = new Xamarin.Forms.Command (e => {
                 if(!ispage)
                     return;
+                ispage = false;
                 this.page ++;
                 this.Bind();
             });
@@ -158,16 +159,16 @@ namespace Lorsalia.ZenroLia
             // Every request rebuilds the query from the current search text, the current page
             // number and the city stored on the region label, so changing the text between pages
             // changes what the next page is filtered by.
-            string postData = "page="+page+"&tid=1&key=" + searchTxt.Text + "&token=" + mUser.Token;
+            string postData = "page="+page+"&tid=1&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
             // The city filter is sent only when the region label's StyleId holds a value; until a
             // city has been chosen it is empty and the search covers every city.
             if (!string.IsNullOrEmpty (addRess.StyleId)) {
                 postData += "&city=" + addRess.StyleId;
             }
             HttpClient.PostAsync(UrlBind.FindUser, postData, new Callback<List<circleUser>>((mlist) => {
-                // Paging is turned back on only when a response arrives, so results are appended
-                // to the existing rows rather than replacing them.
-                this.ispage = true;
+                // Paging is turned back on only when a response with rows arrives, so results are
+                // appended to the existing rows rather than replacing them.
+                this.ispage = mlist.Count > 0;
                 foreach (var m in mlist)
                 {
                     sl.Children.Add(GetCell(m));
