@@ -177,6 +177,7 @@ namespace Lorsalia.ZenroLia
 			// choices belonged to the old province, so they are cleared and hidden.
 			LorsaliaExpand.OnClick(ProvinceInfo,()=>
 				{
+					button.IsVisible = false;
 					CityInfo.IsVisible = false;
 					CountyInfo.IsVisible = false;
 					circleInfo.IsVisible = false;
@@ -191,6 +192,7 @@ namespace Lorsalia.ZenroLia
 
 			LorsaliaExpand.OnClick(CityInfo, () =>
 				{
+					button.IsVisible = false;
 					CountyInfo.IsVisible = false;
 					circleInfo.IsVisible = false;
 					CountyLable.Text = string.Empty;
@@ -205,6 +207,7 @@ namespace Lorsalia.ZenroLia
 			// Reopens the county list for the chosen city and drops only the district choice.
 			LorsaliaExpand.OnClick(CountyInfo, () =>
 				{
+					button.IsVisible = false;
 					circleInfo.IsVisible = false;
 					circleLable.Text = string.Empty;
 					circleLable.StyleId = string.Empty;
