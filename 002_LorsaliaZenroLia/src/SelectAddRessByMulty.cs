@@ -136,6 +136,11 @@ namespace Lorsalia.ZenroLia
 
             btnConfirm.Clicked += (object sender, EventArgs e) =>
              {
+                 if (string.IsNullOrEmpty(ProvinceLable.StyleId) || string.IsNullOrEmpty(CityLable.StyleId))
+                 {
+                     AllInterface.NavigationPage.PopPage();
+                     return;
+                 }
                  // The caller's rows are cleared and rebuilt from the whole of mList, so row i in
                  // stackAll always matches entry i in mList. The delete handler depends on that.
                  stackAll.Children.Clear();
