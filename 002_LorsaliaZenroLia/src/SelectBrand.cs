@@ -66,9 +66,12 @@ namespace Lorsalia.ZenroLia
             confirm.Clicked += (sender, e) =>
             {
                 // Copies whatever BrandLable holds. If nothing was tapped, the caller's label
-                // receives BrandLable's unset Text and StyleId.
-                brandLabel.Text = BrandLable.Text;
-                brandLabel.StyleId = BrandLable.StyleId;
+                // keeps its current Text and StyleId.
+                if (BrandInfo.IsVisible)
+                {
+                    brandLabel.Text = BrandLable.Text;
+                    brandLabel.StyleId = BrandLable.StyleId;
+                }
                 AllInterface.NavigationPage.PopPage();
             };
             stack.Children.Add(new StackLayout() { Padding = new Thickness(10, 0, 10, 5), Children = { confirm } });
