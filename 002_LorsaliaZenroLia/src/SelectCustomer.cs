@@ -128,6 +128,7 @@ namespace Lorsalia.ZenroLia
             sc.BottomCommand = new Command((e) =>
             {
                 if (!ispage) { return; }
+                page++;
                 Bind();
             });
 
@@ -152,8 +153,8 @@ namespace Lorsalia.ZenroLia
             {
                 slContent.Children.Clear();
             }
-            // The keyword and token are joined into the form body exactly as they stand.
-            var param = "page=" + page + "&tid=1&key=" + searchTxt.Text + "&token=" + mUser.Token;
+            // The keyword is URL-encoded and joined into the form body with the token.
+            var param = "page=" + page + "&tid=1&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
             // A StyleId is set only after a district was confirmed, so an unset one means no
             // district filter.
             if (!string.IsNullOrEmpty(addRess.StyleId))
