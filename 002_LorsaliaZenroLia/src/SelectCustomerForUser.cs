@@ -84,12 +84,12 @@ namespace Lorsalia.ZenroLia
 			stack.Children.Add (mlayout);
 			Content=stack;
 			// Scrolling to the bottom loads the next page unless ispage has been set false. This
-			// method never advances page, so each request uses whatever value page holds at that
-			// moment.
+			// method advances page by one before each request.
 			sc.BottomCommand=new Command ((e) => {
 				if (!ispage) {
 					return;
 				}
+				page++;
 				Bind (false, butOrder, orderGoodPage);
 			});
 			LorsaliaExpand.OnClick (searchImg, () => {
@@ -197,13 +197,15 @@ namespace Lorsalia.ZenroLia
 				}
 			});
 			// Tapping a row resets the order page to its first page, clears its content and
-			// reloads it, then pops back to that page. orderGoodPage is used here without a null
-			// check.
+			// reloads it, then pops back to that page. The reload is skipped when orderGoodPage is
+			// null.
 			layout.Tapped+=(sender, e) => {
-				orderGoodPage.page=1;
-				orderGoodPage.ispage=true;
-				orderGoodPage.contentInfo.Children.Clear();
-				orderGoodPage.BindList(butOrder,false);
+				if (orderGoodPage != null) {
+					orderGoodPage.page=1;
+					orderGoodPage.ispage=true;
+					orderGoodPage.contentInfo.Children.Clear();
+					orderGoodPage.BindList(butOrder,false);
+				}
 				AllInterface.NavigationPage.PopPage ();
 			};
 			// The name and the avatar open the customer's details. The rest of the row reloads the
