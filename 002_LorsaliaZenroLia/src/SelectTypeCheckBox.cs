@@ -205,9 +205,8 @@ namespace Lorsalia.ZenroLia
                         WidthRequest = 20,
                         HeightRequest = 20,
                     };
-                    // Substring match against the previous text, so a value that is part of
-                    // another chosen value is checked too.
-                    if (str.Contains(ckBox.Value))
+                    // Exact match against the comma-separated entries of the previous text.
+                    if (str.Split(',').Contains(ckBox.Value))
                     {
                         // Counts pre-checked boxes across all tabs; the confirm handler counts
                         // again and does not read this.
