@@ -92,7 +92,7 @@ namespace Lorsalia.ZenroLia
 					CurrentUser.GetUser().Token, userId, blance), new Callback<PublicModel>(
 						(PublicModel m) =>
 						{
-							if (m.status.Equals(1))
+							if (m != null && m.status.Equals(1))
 							{
 								AllInterface.Dialog.Toast("设置成功", 2.5);
 								// The label shows the typed text, not a value read back from the
@@ -101,7 +101,7 @@ namespace Lorsalia.ZenroLia
                                 AllInterface.NavigationPage.PopPage();
 							}
 							else
-								AllInterface.Dialog.Toast(m.msg, 2.5);
+								AllInterface.Dialog.Toast(m != null ? m.msg : "设置失败", 2.5);
 						}));
 
 			
