@@ -143,6 +143,8 @@ namespace Lorsalia.ZenroLia
 					// Unregister the checkbox before the page drops this cell so page-level
 					// selection no longer sees it.
 					_myCartPage.CheckBoxList.Remove(cbox);
+					if (vlyCheck != null)
+						_myCartPage.VlyCheckBoxList.Remove(vlyCheck);
 					_myCartPage.DleteUser(_userId,this);
 				}), (int error) => {
 					btn.IsEnabled=true;
@@ -192,9 +194,9 @@ namespace Lorsalia.ZenroLia
 			abLy.Children.Add (new Separator{ HeightRequest = 0.5, WidthRequest = AllInterface.Common.DeviceWidth - 20, Color = Color.FromHex ("d6d3d3") }, new Point (0, 108));
 
 
-			// PositionProportional makes x 0.98 a fraction of the width while y stays absolute; -1
+			// XProportional makes x 0.98 a fraction of the width while y stays absolute; -1
 			// size means auto-size.
-			abLy.Children.Add (GetEdit (model.GoodNum, model.Id,abLy,userId), new Rectangle (0.98, 70, -1, 25), AbsoluteLayoutFlags.PositionProportional);
+			abLy.Children.Add (GetEdit (model.GoodNum, model.Id,abLy,userId), new Rectangle (0.98, 70, -1, 25), AbsoluteLayoutFlags.XProportional);
 			return abLy;
 		}
 
@@ -229,6 +231,9 @@ namespace Lorsalia.ZenroLia
 						// items left, so the whole merchant block is removed instead of just this
 						// row.
 						if(result.Data<=0){
+							_myCartPage.CheckBoxList.Remove(cbox);
+							if (vlyCheck != null)
+								_myCartPage.VlyCheckBoxList.Remove(vlyCheck);
 							_myCartPage.DleteUser(model.GoodsUserId,this);
 						}else{
 							s.Children.Remove(abLy);
