@@ -94,7 +94,8 @@ namespace Lorsalia.ZenroLia
             // _typeId picks both the tab filter and which page counter goes out: _page for
             // unsettled (0), _page1 for completed (1); e.g. completed tab on its third page sends
             // page=3&typeId=1.
-            string url = "?token={0}&page={1}&typeId={2}".FormatTo(CurrentUser.User.Token, _typeId == 0 ? _page : _page1, _typeId);
+            var typeId = _typeId;
+            string url = "?token={0}&page={1}&typeId={2}".FormatTo(CurrentUser.User.Token, typeId == 0 ? _page : _page1, typeId);
             await HttpClient.GetAsyncTask<ServiceBaseModel<ObservableCollectionFast<MyShopOrderModel>>>(UrlBind.ShopOrderApi + url, result =>
             {
                 if (result.IsSuccess)
@@ -102,10 +103,10 @@ namespace Lorsalia.ZenroLia
                     var data = result.Data;
 
                     // StatusCode -1 on a successful result marks the last page; the list stops
-                    // asking for more, and an empty last page leaves the current items untouched.
+                    // asking for more, and an empty last page from scrolling leaves the current items untouched.
                     if (result.StatusCode == -1)
                     {//当无更多数据时        
-                        if (_typeId == 0)
+                        if (typeId == 0)
                         {
                             noList.IsHasMoreData = false;
                         }
@@ -113,11 +114,11 @@ namespace Lorsalia.ZenroLia
                         {
                             succList.IsHasMoreData = false;
                         }
-                        if (!data.Any()) return;
+                        if (!data.Any() && !isPullRefresing) return;
                     }
 
                     //当未结算列表时
-                    if (_typeId == 0)
+                    if (typeId == 0)
                     {
                         // A pull refresh replaces the whole source with the new first page instead
                         // of appending to it.
@@ -146,6 +147,17 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
+                    if (!isPullRefresing)
+                    {
+                        if (typeId == 0)
+                        {
+                            _page--;
+                        }
+                        else
+                        {
+                            _page1--;
+                        }
+                    }
                     AllInterface.Dialog.Toast(result.Error, 2.5);
                 }
             });
