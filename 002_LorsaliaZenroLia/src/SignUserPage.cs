@@ -39,6 +39,10 @@ namespace Lorsalia.ZenroLia
 		private Label _qdLab;
 		private bool isJuliIn;
 		private int _juli;
+		private bool isShown;
+		private int timerVersion;
+		private bool isSignPolling;
+		private bool isLeft;
 
 		public SignUserPage (double lat, double lng, int userId, string userNike, Label qdLab)
 		{
@@ -83,9 +87,15 @@ namespace Lorsalia.ZenroLia
 		private void SignTimer()
 		{
 			// Polls every 5 seconds after the countdown; keeps running until isSignTimer is
-			// cleared, which only SginClick does, so leaving the page without signing does not
-			// stop it.
+			// cleared by SginClick, and pauses while the page is hidden until OnAppearing starts
+			// it again.
+			isSignPolling = true;
+			if (!isShown)
+				return;
+			var version = timerVersion;
 			Device.StartTimer (new TimeSpan (0, 0, 5), () =>{
+				if (version != timerVersion || !isShown)
+					return false;
 				SingTimerAction ();
 				return isSignTimer;
 			});
@@ -188,13 +198,28 @@ namespace Lorsalia.ZenroLia
 					// The entry is removed from the list page's dictionary only once the server
 					// accepts the leave time.
 					SelectSaleAreaPage.RemoveSignDic(_userId);
+					isLeft = true;
 				}, (error) => {
 				}, 15);
 			}
 		}
 
+		protected override void OnAppearing ()
+		{
+			isShown = true;
+			if (isSignPolling && isSignTimer) {
+				_signIn.Start ();
+				SignTimer ();
+			}
+			base.OnAppearing ();
+		}
+
 		protected override void OnDisappearing ()
 		{
+			isShown = false;
+			timerVersion++;
+			if (isSignPolling && isSignTimer)
+				_signIn.Stop ();
 			// NotSign is never assigned in this class, so this branch only runs if the state is
 			// set elsewhere.
 			if (_signUserEnum == SignUserEnum.NotSign) {
@@ -431,7 +456,7 @@ namespace Lorsalia.ZenroLia
 			// _salesLng and _salesLat are never assigned in this class, so they are sent as their
 			// default of 0.
 			string requestUrl = string.Format (UrlBind.AddSignUserApi + "?token={0}&userId={1}&Content={2}&lng={3}&lat={4}&second={5}&typeId={6}&juli={7}",
-			                                  CurrentUser.User.Token, _userId.ToString (), content, _salesLng, _salesLat, second, typeId, _juli);
+			                                  CurrentUser.User.Token, _userId.ToString (), Uri.EscapeDataString (content ?? string.Empty), _salesLng, _salesLat, second, typeId, _juli);
 			HttpClient.PostImageAsync<ServiceBaseModel<SalesSignInModel>> (requestUrl, dic, streams, (ServiceBaseModel<SalesSignInModel> result) => {
 				AllInterface.Dialog.ClosedLoadding ();
 				if (result.IsSuccess) {
@@ -528,9 +553,12 @@ namespace Lorsalia.ZenroLia
 
 			// Only location check-ins track stay and leave. Every minute, being within range
 			// reports a stay time; after having been in range, moving out of range reports a leave
-			// time once. This timer is never stopped.
+			// time once. The list keeps this page while the user is elsewhere, so this timer runs
+			// on until the leave is reported and the list drops the page.
 			if (model.TypeId == 1) {
 				Device.StartTimer (new TimeSpan (0, 1, 0), () => {
+					if (isLeft)
+						return false;
 					_signIn.Start ();
 					_juli = (int)_signIn.GetDistance (_lng, _lat);
 					// A distance of 0 counts as no fix here, so it never reports a stay time.
