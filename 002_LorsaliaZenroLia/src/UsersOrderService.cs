@@ -610,7 +610,7 @@ namespace Lorsalia.ZenroLia
                     {
                         var good = GetTable<GoodsServiceModel>().Where(a => a.Id == item.GoodId).SingleOrDefault();
                         //去掉缺货商品
-                        if (good.IsQueHuo)
+                        if (good == null || good.IsQueHuo)
                         {
                             continue;
                         }
@@ -674,9 +674,9 @@ namespace Lorsalia.ZenroLia
                             }
                             // Profit is recorded only when the cost is positive and differs from
                             // the price.
-                            if (ck_cost>0 && price!=ck_cost)
+                            if (ck_cost>0 && (baseprice?item.EditPrice:price)!=ck_cost)
                             {
-                                profit = (price - ck_cost) * item.GoodNum;
+                                profit = ((baseprice?item.EditPrice:price) - ck_cost) * item.GoodNum;
                                 grossprofit += profit;
                             }
                            
