@@ -19,7 +19,7 @@ namespace Lorsalia.ZenroLia
         StackLayout contentInfo;
         /// <summary>
         /// Cleared once a page comes back empty, after which scrolling to the bottom no longer
-        /// requests more; pull-to-refresh does not set it back.
+        /// requests more; pull-to-refresh sets it back.
         /// </summary>
         bool ispage = true;
         int userId;
@@ -69,6 +69,7 @@ namespace Lorsalia.ZenroLia
                 {
                     listView.IsRefreshing = true;
                     page = 1;
+                    ispage = true;
                     contentInfo.Children.Clear();
                     BindList();
                 }
