@@ -35,9 +35,9 @@ namespace Lorsalia.ZenroLia.Droid
 			setOverflowShowingAlways();
 			mViewPager = (BViewPager)FindViewById(Resource.Id.viewpager);
 
-			// The static flag lets the bar be built only once per process; a second instance of
-			// this activity leaves the bar empty and mTabIndicator unfilled.
-			if (!id_bottomslLoad)
+			// The bar is built once for each instance of this activity, while its own
+			// mTabIndicator is still empty.
+			if (mTabIndicator.Count == 0)
 			{
 				id_bottomslLoad = true;
 				LinearLayout linearLayout = (LinearLayout)FindViewById(Resource.Id.linearlayout);
@@ -98,8 +98,8 @@ namespace Lorsalia.ZenroLia.Droid
 				}
 			}
 
-			// Always fills mTabs with four pages, whatever the count in TabPageList, and appends
-			// to the static list every time the activity is created.
+			// Fills a new mTabs with one page for each entry in TabPageList every time the
+			// activity is created.
 			initDatas1();
 
 			// Lets shared code switch tabs by index; an index past the last tab throws.
@@ -115,8 +115,8 @@ namespace Lorsalia.ZenroLia.Droid
 					throw new Exception("切换的目标索引不正确！");
 				}
 			};
-			// Adapter, reference and tab list are static, so a later instance reuses the adapter
-			// built against the first FragmentManager.
+			// Adapter, reference and tab list are static; each instance builds a new adapter
+			// against its own FragmentManager.
 			BTabPageStartActivity.m_objRef = this;
 			mViewPager.Adapter = mAdapter;
 			mViewPager.CurrentItem = LorsaliaTabPage.CurrentItem;
@@ -163,7 +163,9 @@ namespace Lorsalia.ZenroLia.Droid
 
 		private void initDatas1()
 		{
-			for (int i = 0; i < 4; i++)
+			mTabs = new List<Android.Support.V4.App.Fragment>();
+			mAdapter = null;
+			for (int i = 0; i < LorsaliaTabPage.TabPageList.Count; i++)
 			{
 
 				LocalActivityManager manager = new LocalActivityManager(this, true);
