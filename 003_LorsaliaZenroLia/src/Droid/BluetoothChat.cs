@@ -211,12 +211,19 @@ namespace Lorsalia.ZenroLia.Droid
             _activity.RegisterReceiver(receiver, intent);
             intent = new IntentFilter(BluetoothAdapter.ActionDiscoveryFinished);
             _activity.RegisterReceiver(receiver, intent);
+            intent = new IntentFilter(BluetoothAdapter.ActionDiscoveryStarted);
+            _activity.RegisterReceiver(receiver, intent);
             // A running scan is cancelled so discovery starts again from the beginning.
             if (this.bluetoothAdapter.IsDiscovering)
             {
                 this.bluetoothAdapter.CancelDiscovery();
             }
-            this.bluetoothAdapter.StartDiscovery();
+            if (!this.bluetoothAdapter.StartDiscovery())
+            {
+                _activity.UnregisterReceiver(receiver);
+                if (finished != null)
+                    finished();
+            }
         }
         
 
@@ -288,6 +295,7 @@ namespace Lorsalia.ZenroLia.Droid
             private Activity _chat;
             private BluetoothChat _blue;
             private Action _finised;
+            private bool _started;
             public Receiver(Activity chat, BluetoothChat blue, Action finised)
             {
                 _chat = chat;
@@ -301,8 +309,12 @@ namespace Lorsalia.ZenroLia.Droid
             {
 
                 string action = intent.Action;
+                if (BluetoothAdapter.ActionDiscoveryStarted == action)
+                {
+                    _started = true;
+                }
                 // 搜索到了一个设备
-                if (BluetoothDevice.ActionFound == action)
+                else if (BluetoothDevice.ActionFound == action)
                 {
                     BluetoothDevice dev = (BluetoothDevice)intent.GetParcelableExtra(BluetoothDevice.ExtraDevice);
                     // Paired devices are skipped because GetBluetoothList already returns them.
@@ -317,6 +329,9 @@ namespace Lorsalia.ZenroLia.Droid
                 // 搜索完毕
                 else if (BluetoothAdapter.ActionDiscoveryFinished == action)
                 {
+                    // A finish that arrives before this receiver's own scan has started is ignored.
+                    if (!_started)
+                        return;
                     // Unregistered before the callback, so the receiver does not stay registered.
                     _chat.UnregisterReceiver(this);
                     if (_finised != null)

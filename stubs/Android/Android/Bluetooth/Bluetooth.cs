@@ -1,7 +1,7 @@
 // Stand-in for Android's android.bluetooth package (Mono.Android): the device's Bluetooth radio.
 // Paired devices come from a setting (env LORSALIA_BT_PAIRED, "Name=AA:BB:CC:DD:EE:FF;..."; none
 // when unset). Discovery finds the paired devices again, then the devices in range that are not
-// paired (env LORSALIA_BT_NEARBY, same form; connecting to one fails), and reports it finished.
+// paired (env LORSALIA_BT_NEARBY, same form; connecting to one fails), reporting it started and finished.
 // What the app writes to a device's RFCOMM socket is appended to the file
 // <Host.DataDir>/bluetooth/<address with ':' as '-'>.bin, which stands for the printer's paper.
 using System;
@@ -23,6 +23,7 @@ namespace Android.Bluetooth {
 	[Register ("android/bluetooth/BluetoothAdapter", DoNotGenerateAcw = true)]
 	public sealed class BluetoothAdapter : Java.Lang.Object {
 		public const string ActionRequestEnable = "android.bluetooth.adapter.action.REQUEST_ENABLE";
+		public const string ActionDiscoveryStarted = "android.bluetooth.adapter.action.DISCOVERY_STARTED";
 		public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED";
 
 		static readonly BluetoothAdapter adapter = new BluetoothAdapter ();
@@ -65,6 +66,7 @@ namespace Android.Bluetooth {
 		public bool StartDiscovery ()
 		{
 			IsDiscovering = true;
+			Host.SendBroadcast (new Intent (ActionDiscoveryStarted));
 			foreach (var d in BondedDevices.Concat (Devices (NearbySetting, Bond.None))) {
 				var found = new Intent (BluetoothDevice.ActionFound);
 				found.PutExtra (BluetoothDevice.ExtraDevice, d);
