@@ -43,12 +43,11 @@ namespace Lorsalia.ZenroLia.Droid
 		/// <param name="widthAndHeight">Width and height.</param>
 		public Android.Graphics.Bitmap CreateQRCode(String str,int widthAndHeight) {
 			uint black = 0xff000000;
-			// These hints are built but never passed to encode, so the default character set is
-			// used.
-			Dictionary<EncodeHintType,string> c = new Dictionary<EncodeHintType,string>();
+			// These hints are passed to encode so the text is encoded as UTF-8.
+			Dictionary<EncodeHintType,object> c = new Dictionary<EncodeHintType,object>();
 			c.Add(EncodeHintType.CHARACTER_SET,"utf-8");
-			BitMatrix r = new MultiFormatWriter().encode(str, BarcodeFormat.QR_CODE, widthAndHeight, widthAndHeight
-			                                            );
+			BitMatrix r = new MultiFormatWriter().encode(str, BarcodeFormat.QR_CODE, widthAndHeight, widthAndHeight,
+			                                             c);
 			int w = r.Width;
 			int h = r.Height;
 			//所有相素
