@@ -112,6 +112,7 @@ namespace Lorsalia.ZenroLia.Droid
         /// </summary>
         public void EndRefreshingWithNoMoreData()
         {
+            isDataNoMore = true;
             AllInterface.Dialog.Toast("加载完毕", 2.5);
         }
 
@@ -158,8 +159,8 @@ namespace Lorsalia.ZenroLia.Droid
         {
             get
             {
-                // Throws NullReferenceException if the parent is not a ViewWrapper.
-                return (this.Parent as ViewWrapper).State;
+                // Reads the state from the wrapper that holds the list.
+                return this.headview.State;
             }
         }
 
@@ -167,11 +168,11 @@ namespace Lorsalia.ZenroLia.Droid
         {
             get
             {
-                return (this.Parent as ViewWrapper).IsPullEnabled;
+                return this.headview.IsPullEnabled;
             }
             set
             {
-                (this.Parent as ViewWrapper).IsPullEnabled = value;
+                this.headview.IsPullEnabled = value;
             }
         }
         public bool IsAtTop
@@ -260,7 +261,8 @@ namespace Lorsalia.ZenroLia.Droid
                             || IgnoreTouchEvents
                             || (this.Control).OnTouchEvent(e1.Event);
                     }
-                    (this.Control).OnTouchEvent(e1.Event);
+                    else
+                        (this.Control).OnTouchEvent(e1.Event);
                 };
                 ViewGroup vgDatePanel = (this.Control.Parent as ViewGroup);
                 // The list must leave its old parent before headview.AddView, because Android
