@@ -42,11 +42,12 @@ namespace Lorsalia.ZenroLia.Droid
 		}
 		protected override void OnElementChanged (VisualElementChangedEventArgs e)
 		{
-			if (((ExScrollView)e.NewElement).Orientation == ScrollOrientation.Horizontal) {
+			if (e.NewElement != null && ((ExScrollView)e.NewElement).Orientation == ScrollOrientation.Horizontal) {
 				IsHorizontal = 1;
 			}
 			var element = Element as ExScrollView;
-			_BarEnabled = element.IsScrollBar;
+			if (element != null)
+				_BarEnabled = element.IsScrollBar;
 
 			base.OnElementChanged (e);
 
@@ -55,7 +56,8 @@ namespace Lorsalia.ZenroLia.Droid
 				e.OldElement.PropertyChanged -= OnElementPropertyChanged;
 			}
 
-			e.NewElement.PropertyChanged += OnElementPropertyChanged;
+			if (e.NewElement != null)
+				e.NewElement.PropertyChanged += OnElementPropertyChanged;
 		}
 		protected void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
