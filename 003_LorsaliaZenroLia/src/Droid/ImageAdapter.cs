@@ -23,8 +23,8 @@ namespace Lorsalia.ZenroLia.Droid
 		public override int Count
 		{
 			// Any count above one reports int.MaxValue pages, and each position maps onto
-			// list[position % Count]; an empty list would divide by zero there.
-			get{ return list.Count==1 ? 1 : int.MaxValue;}
+			// list[position % Count]; an empty list reports no pages.
+			get{ return list.Count<=1 ? list.Count : int.MaxValue;}
 		}
 
 		public override bool IsViewFromObject (Android.Views.View view, Java.Lang.Object @object)
