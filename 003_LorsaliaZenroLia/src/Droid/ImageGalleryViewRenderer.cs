@@ -53,6 +53,12 @@ namespace Lorsalia.ZenroLia.Droid
 		{
 			ImageGalleryView formsView = this.Element;
 
+			// Stop the rotation of any previously built pager before replacing it.
+			if (_handler != null) {
+				_handler.RemoveCallbacksAndMessages (null);
+				_handler = null;
+			}
+
 			LayoutInflater inflater = LayoutInflater.From (base.Context);
 
 			Android.Views.View layout = inflater.Inflate (Resource.Layout.imagegallery_layout, null);
@@ -193,6 +199,10 @@ namespace Lorsalia.ZenroLia.Droid
 		protected override void Dispose (bool disposing)
 		{
 			
+			if (disposing && _handler != null) {
+				_handler.RemoveCallbacksAndMessages (null);
+				_handler = null;
+			}
 			base.Dispose (disposing);
 		}
 	}

@@ -134,6 +134,12 @@ namespace Android.App {
 				queue.RemoveAll (e => e.Handler == handler && e.Message.What == what);
 		}
 
+		internal static void RemoveMessages (Handler handler)
+		{
+			lock (gate)
+				queue.RemoveAll (e => e.Handler == handler);
+		}
+
 		/// <summary>Runs func on the main loop and waits for its result (inline when already there);
 		/// its exception is rethrown here.</summary>
 		public static T Invoke<T> (Func<T> func)

@@ -77,6 +77,9 @@ namespace Android.OS {
 
 		public void RemoveMessages (int what) => Host.RemoveMessages (this, what);
 
+		/// <summary>Removes all of the handler's messages (only a null token is asked for).</summary>
+		public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Host.RemoveMessages (this);
+
 		public bool Post (Action action)
 		{
 			Host.Post (action);
