@@ -461,7 +461,7 @@ namespace Lorsalia.ZenroLia.Droid
 
         /// <summary>
         /// Pipeline: sample-decode, rotate to match EXIF, make an ARGB_8888 copy, then encode it as
-        /// JPEG at the given quality (0 to 100) into an in-memory stream.
+        /// JPEG at the given quality (0 to 100) and write it back to the given path.
         /// </summary>
         public static void compress(string path, int maxWidth, int maxHeight, int quality)
         {
@@ -474,6 +474,7 @@ namespace Lorsalia.ZenroLia.Droid
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(path), bitmap);
                 Bitmap alteredBitmap = bitmap.Copy(Bitmap.Config.Argb8888, true);
                 alteredBitmap.Compress(Bitmap.CompressFormat.Jpeg, quality, outputStream);
+                File.WriteAllBytes(path, outputStream.ToArray());
             }
             catch (Java.IO.FileNotFoundException e)
             {
@@ -490,6 +491,7 @@ namespace Lorsalia.ZenroLia.Droid
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(originPath), bitmap);
                 Bitmap alteredBitmap = bitmap.Copy(Bitmap.Config.Argb8888, true);
                 alteredBitmap.Compress(Bitmap.CompressFormat.Jpeg, quality, outputStream);
+                File.WriteAllBytes(outputPath, outputStream.ToArray());
             }
             catch (Java.IO.FileNotFoundException e)
             {
@@ -518,6 +520,7 @@ namespace Lorsalia.ZenroLia.Droid
                 canvas.DrawBitmap(watermarkBitmap, 0, 0, null);
 
                 alteredBitmap.Compress(Bitmap.CompressFormat.Jpeg, quality, outputStream);
+                File.WriteAllBytes(srcPath, outputStream.ToArray());
             }
             catch (Java.IO.FileNotFoundException e)
             {
@@ -553,6 +556,7 @@ namespace Lorsalia.ZenroLia.Droid
                 canvas.DrawBitmap(watermarkBitmap, width, height, null);
 
                 alteredBitmap.Compress(Bitmap.CompressFormat.Jpeg, quality, outputStream);
+                File.WriteAllBytes(srcPath, outputStream.ToArray());
             }
             catch (Java.IO.FileNotFoundException e)
             {
@@ -634,8 +638,8 @@ namespace Lorsalia.ZenroLia.Droid
             }
             else
             {
-                MemoryStream outputStream = new MemoryStream();
-                return bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, outputStream);
+                using (FileStream outputStream = new FileStream(outputPath, FileMode.Create))
+                    return bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, outputStream);
             }
         }
     }
