@@ -339,7 +339,7 @@ namespace Lorsalia.ZenroLia.Droid
 						// decoding, so a stale bitmap is not shown.
 						if (Element != null && Equals(Element.Source, source) && !_isDisposed)
 						{
-							if (FormsImg.IsRadius)
+							if (FormsImg.IsRadius && bmp != null)
 							{
 								bmp = RadiasCornerBitmap (bmp, FormsImg.Radius);
 							}
