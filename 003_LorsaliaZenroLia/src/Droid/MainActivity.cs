@@ -246,13 +246,12 @@ namespace Lorsalia.ZenroLia.Droid
         }
         public string getDis(double lon1, double lat1, double lon2, double lat2)
         {
-            // A longitude of 0 or less means no position, so an empty string is returned. The text
-            // unit is kilometres while DistanceUtil returns metres; the number is not converted.
+            // A longitude of 0 or less means no position, so an empty string is returned.
+            // DistanceUtil returns metres, which are converted to kilometres for the text.
             if (lon1 > 0)
             {
-                // LatLng takes latitude first, so the argument order must follow what callers
-                // pass.
-                return "距离" + DistanceUtil.GetDistance(new LatLng(lon1, lat1), new LatLng(lon2, lat2)).ToString() + "公里";
+                // LatLng takes latitude first.
+                return "距离" + (DistanceUtil.GetDistance(new LatLng(lat1, lon1), new LatLng(lat2, lon2)) / 1000).ToString("0.##") + "公里";
             }
             else
                 return string.Empty;
@@ -425,7 +424,7 @@ namespace Lorsalia.ZenroLia.Droid
             if (location.LastKnownLocation == null)
                 return 0;
             // The result is cut to whole metres.
-            return (int)DistanceUtil.GetDistance(new LatLng(location.LastKnownLocation.Longitude, location.LastKnownLocation.Latitude), new LatLng(x, y));
+            return (int)DistanceUtil.GetDistance(new LatLng(location.LastKnownLocation.Latitude, location.LastKnownLocation.Longitude), new LatLng(y, x));
         }
 
 
