@@ -132,6 +132,8 @@ namespace Lorsalia.ZenroLia.Droid
         {
             if (location == null)
                 return;
+            if (location.IsStarted)
+                location.Stop();
             location.Dispose();
             // Nulling the field lets Start, Stop and Close skip the disposed client, and lets Load
             // build a new one.
