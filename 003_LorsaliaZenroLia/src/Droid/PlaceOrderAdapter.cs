@@ -313,6 +313,19 @@ namespace Lorsalia.ZenroLia.Droid
                             SetCheckedButton(holder.smallBtn);
                             SetCheckButton(holder.bigBtn);
                         }
+                        decimal restoredPrice = (holder.model.DefaultUnit == holder.defaultUnit ? holder.defaultPrice : holder.model.UnitPrice);
+                        if (holder.model.IsHuoDong == 1)
+                        {
+                            holder.priceLab.SetText(Html.FromHtml("<font>特价：￥ " + restoredPrice.ToString("G0") + "</font>&nbsp;&nbsp;<font color=\"red\">（" + holder.model.EndTime + "）</font>"), TextView.BufferType.Normal);
+                        }
+                        else
+                        {
+                            holder.priceLab.Text = "￥ " + restoredPrice.ToString("G0");
+                        }
+                        if (holder.model.IsInvoicing && holder.model.GoodsStock != null)
+                        {
+                            holder.kucunLab.Text = "库存：" + (holder.defaultUnit == 2 ? holder.model.GoodsStock.SmallUnitStockNum.ToString() : holder.model.GoodsStock.StockNum.ToString());
+                        }
                     }
 
                 }
