@@ -29,11 +29,17 @@ namespace Lorsalia.ZenroLia.Droid.Renderer
 			SetPadding();
 
       
-			var textViewClass = JNIEnv.FindClass(typeof(TextView));
-			var mCursorDrawableResProperty = JNIEnv.GetFieldID(textViewClass, "mCursorDrawableRes", "I");
-			// Sets TextView's private cursor drawable to 0 so the cursor follows the text colour;
-			// this is done on every API level.
-			JNIEnv.SetField(Control.Handle, mCursorDrawableResProperty, 0);
+			try
+			{
+				var textViewClass = JNIEnv.FindClass(typeof(TextView));
+				var mCursorDrawableResProperty = JNIEnv.GetFieldID(textViewClass, "mCursorDrawableRes", "I");
+				// Sets TextView's private cursor drawable to 0 so the cursor follows the text colour;
+				// this is attempted on every API level and skipped where the field is not accessible.
+				JNIEnv.SetField(Control.Handle, mCursorDrawableResProperty, 0);
+			}
+			catch (Java.Lang.Throwable)
+			{
+			}
 
 			if (ex.NoLine)
 			{
