@@ -124,11 +124,11 @@ namespace Lorsalia.ZenroLia.Droid
 			{
 				// This replaces the whole input type, so a multi-line layout set above is not
 				// combined with these flags.
-				txtUser.InputType = InputTypes.NumberFlagSigned;
+				txtUser.InputType = InputTypes.ClassNumber | InputTypes.NumberFlagSigned | InputTypes.NumberFlagDecimal;
 			}
 			else if (cursor == 3)
 			{
-				txtUser.InputType = InputTypes.TextVariationPassword;
+				txtUser.InputType = InputTypes.ClassText | InputTypes.TextVariationPassword;
 			}
 			//设置与xml中一致
 			txtUser.SetTextColor(Android.Graphics.Color.Black);

@@ -80,7 +80,9 @@ namespace Android.Text {
 	[Flags]
 	public enum InputTypes {
 		ClassText = 1,
+		ClassNumber = 2,
 		NumberFlagSigned = 4096,
+		NumberFlagDecimal = 8192,
 		TextVariationPassword = 128,
 		TextVariationVisiblePassword = 144,
 		TextFlagMultiLine = 131072,
