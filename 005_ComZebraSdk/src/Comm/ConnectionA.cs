@@ -280,7 +280,7 @@ namespace Com.Zebra.Sdk.Comm {
 				} finally {
 				}
 			} 
-			// The setter always makes a virtual Java call. Registering it still lets Java callers
+			// The setter uses the same virtual or non-virtual split. Registering it still lets Java callers
 			// reach a managed override of the setter.
 			[Register ("setMaxTimeoutForRead", "(I)V", "GetSetMaxTimeoutForRead_IHandler")]
 			set {
@@ -293,7 +293,10 @@ namespace Com.Zebra.Sdk.Comm {
 					// signature.
 					JValue[] __args = new JValue [1];
 					__args [0] = new JValue (value);
-					JNIEnv.CallVoidMethod (Handle, id_setMaxTimeoutForRead_I, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaxTimeoutForRead_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxTimeoutForRead", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -360,7 +363,10 @@ namespace Com.Zebra.Sdk.Comm {
 				try {
 					JValue[] __args = new JValue [1];
 					__args [0] = new JValue (value);
-					JNIEnv.CallVoidMethod (Handle, id_setTimeToWaitForMoreData_I, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTimeToWaitForMoreData_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeToWaitForMoreData", "(I)V"), __args);
 				} finally {
 				}
 			}
