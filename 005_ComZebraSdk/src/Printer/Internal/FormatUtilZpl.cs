@@ -85,7 +85,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 		{
 			if (id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ == IntPtr.Zero)
 				id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "retrieveFormatFromPrinter", "(Ljava/io/OutputStream;Ljava/lang/String;)V");
-			IntPtr native_outputStream = global::Android.Runtime.OutputStreamInvoker.ToLocalJniHandle (outputStream);
+			IntPtr native_outputStream = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (outputStream);
 			IntPtr native_formatName = JNIEnv.NewString (formatName);
 			if (((object)this).GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_retrieveFormatFromPrinter_Ljava_io_OutputStream_Ljava_lang_String_, new JValue (native_outputStream), new JValue (native_formatName));
@@ -105,9 +105,9 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 			IntPtr native_formatName = JNIEnv.NewString (formatName);
 			string[] __ret;
 			if (((object)this).GetType () == ThresholdType)
-				__ret = JNIEnv.GetArray<String> (JNIEnv.CallObjectMethod (Handle, id_retrieveFormatFromPrinter_Ljava_lang_String_, new JValue (native_formatName)));
+				__ret = (string[])JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_retrieveFormatFromPrinter_Ljava_lang_String_, new JValue (native_formatName)), JniHandleOwnership.TransferLocalRef, typeof (string));
 			else
-				__ret = JNIEnv.GetArray<String> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveFormatFromPrinter", "(Ljava/lang/String;)[Ljava/lang/String;"), new JValue (native_formatName)));
+				__ret = (string[])JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveFormatFromPrinter", "(Ljava/lang/String;)[Ljava/lang/String;"), new JValue (native_formatName)), JniHandleOwnership.TransferLocalRef, typeof (string));
 			JNIEnv.DeleteLocalRef (native_formatName);
 			return __ret;
 		}
