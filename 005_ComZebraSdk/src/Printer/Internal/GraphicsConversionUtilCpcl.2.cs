@@ -19,7 +19,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 				id_sendImageToStream_Ljava_lang_String_Lcom_zebra_sdk_graphics_internal_ZebraImageInternal_IILjava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "sendImageToStream", "(Ljava/lang/String;Lcom/zebra/sdk/graphics/internal/ZebraImageInternal;IILjava/io/OutputStream;)V");
 			IntPtr native_printerLanguage = JNIEnv.NewString (printerLanguage);
 			IntPtr native_image = JNIEnv.ToLocalJniHandle (image);
-			IntPtr native_outputStream = global::Android.Runtime.OutputStreamInvoker.ToLocalJniHandle (outputStream);
+			IntPtr native_outputStream = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (outputStream);
 			// Same dispatch rule as elsewhere: virtual for this exact type, nonvirtual for managed
 			// subclasses so an override does not call itself again.
 			if (((object)this).GetType () == ThresholdType)
