@@ -86,7 +86,7 @@ namespace Com.Zebra.Sdk.Printer.Internal {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// The .NET Stream goes to Java as an OutputStream. Its local reference is released
 			// after the call, along with the string's.
-			IntPtr native_p4 = OutputStreamInvoker.ToLocalJniHandle (p4);
+			IntPtr native_p4 = OutputStreamAdapter.ToLocalJniHandle (p4);
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
