@@ -474,13 +474,20 @@ namespace Com.Zebra.Sdk.Printer {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// Unlike the nine-argument form, this constructor always builds a plain PrinterAlert
-			// through NewObject, even when called from a subclass.
+			// Like the nine-argument form, a subclass gets a Java peer of its own type; an exact
+			// PrinterAlert is built through NewObject.
 			if (id_ctor_Lcom_zebra_sdk_settings_AlertCondition_Lcom_zebra_sdk_settings_AlertDestination_ZZLjava_lang_String_IZLjava_lang_String_ == IntPtr.Zero)
 				id_ctor_Lcom_zebra_sdk_settings_AlertCondition_Lcom_zebra_sdk_settings_AlertDestination_ZZLjava_lang_String_IZLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZLjava/lang/String;)V");
 			IntPtr native_p4 = JNIEnv.NewString (p4);
 			IntPtr native_p7 = JNIEnv.NewString (p7);
 			try {
+				if (GetType () != typeof (PrinterAlert)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZLjava/lang/String;)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4), new JValue (p5), new JValue (p6), new JValue (native_p7)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZLjava/lang/String;)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4), new JValue (p5), new JValue (p6), new JValue (native_p7));
+					return;
+				}
 				// The stack array layout must follow the signature: slots 0 to 7 are condition,
 				// destination, two booleans, string, int, boolean, string.
 				JValue* __args = stackalloc JValue [8];
@@ -543,7 +550,7 @@ namespace Com.Zebra.Sdk.Printer {
 		[Register (".ctor", "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZ)V", "")]
 		public unsafe PrinterAlert (global::Com.Zebra.Sdk.Settings.AlertCondition p0, global::Com.Zebra.Sdk.Settings.AlertDestination p1, bool p2, bool p3, string p4, int p5, bool p6) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Seven-argument variant, built directly with NewObject.
+			// Seven-argument variant; an exact PrinterAlert is built directly with NewObject.
 			if (Handle != IntPtr.Zero)
 				return;
 
@@ -551,6 +558,13 @@ namespace Com.Zebra.Sdk.Printer {
 				id_ctor_Lcom_zebra_sdk_settings_AlertCondition_Lcom_zebra_sdk_settings_AlertDestination_ZZLjava_lang_String_IZ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZ)V");
 			IntPtr native_p4 = JNIEnv.NewString (p4);
 			try {
+				if (GetType () != typeof (PrinterAlert)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZ)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4), new JValue (p5), new JValue (p6)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/zebra/sdk/settings/AlertCondition;Lcom/zebra/sdk/settings/AlertDestination;ZZLjava/lang/String;IZ)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (native_p4), new JValue (p5), new JValue (p6));
+					return;
+				}
 				// Seven slots, in signature order: condition, destination, boolean, boolean,
 				// string, int, boolean.
 				JValue* __args = stackalloc JValue [7];
