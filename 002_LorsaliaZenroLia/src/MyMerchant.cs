@@ -136,6 +136,7 @@ namespace Lorsalia.ZenroLia {
 			// shown.
 			sc.BottomCommand = new Command (e => {
 				if (!ispage) return;
+				ispage = false;
 				page++;
 				Bind ();
 			});
@@ -164,10 +165,9 @@ namespace Lorsalia.ZenroLia {
 				slContent.Children.Clear ();
 			}
 
-			// The search text and the user token go into the form body as they are, with no URL
-			// encoding, so an '&' or '=' typed in the search box adds or changes fields in the
-			// request.
-			var parma = $"page={page}&tid=1&key={searchTxt.Text}&token={mUser.Token}";
+			// The search text is URL-encoded into the form body, so an '&' or '=' typed in the
+			// search box stays part of the key.
+			var parma = $"page={page}&tid=1&key={Uri.EscapeDataString(searchTxt.Text ?? string.Empty)}&token={mUser.Token}";
 
 			// The chosen city id is read from the label's StyleId; the city picker is given this
 			// label and is the only place that can set it, and while it is empty no city filter is
@@ -177,9 +177,9 @@ namespace Lorsalia.ZenroLia {
 			}
 
 			HttpClient.PostAsync<List<circleUser>> (UrlBind.MyRegUser, parma, new Callback<List<circleUser>> (mlist => {
-                // ispage is never set to false here, so scrolling to the bottom always requests
-                // the next page, even after the server has returned an empty list.
-                ispage = true;
+                // ispage is set back to true only when the reply holds rows, so scrolling to the
+                // bottom stops requesting pages after the server has returned an empty list.
+                ispage = mlist.Count > 0;
                 for (int i = 0; i < mlist.Count; i++) {
 					slContent.Children.Add (GetCell (mlist [i],i));
 					slContent.Children.Add (Common.GetLine (1));
