@@ -142,6 +142,7 @@ namespace Lorsalia.ZenroLia
             sc.BottomCommand = new Command(e =>
             {
                 if (!ispage) { return; }
+                ispage = false;
                 page++;
                 Bind();
             });
@@ -172,7 +173,7 @@ namespace Lorsalia.ZenroLia
             }
             // Every request rebuilds the query from the current page, search text and region, so a
             // load-more after the text was edited asks for the next page of the new text.
-            var url = "page=" + page + "&key=" + searchTxt.Text + "&token=" + mUser.Token;
+            var url = "page=" + page + "&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
             // User types 4 and 2 add tid=0 to the query; other types send no tid at all.
             if (mUser.UserType.Equals(4) || mUser.UserType.Equals(2))
             {
@@ -196,11 +197,11 @@ namespace Lorsalia.ZenroLia
                                                 new Callback<List<circleUser>>(
                                                     (mlist =>
                                                     {
-                                                        // This is set back to true only when a response
-                                                        // arrives, and nothing in this page sets it to
-                                                        // false, so the bottom-of-scroll handler always
-                                                        // advances the page.
-                                                        ispage = true;
+                                                        // This is cleared while a page loads and set back
+                                                        // to true only when a response with rows arrives,
+                                                        // so the bottom-of-scroll handler stops after an
+                                                        // empty page.
+                                                        ispage = mlist.Count > 0;
                                                         // Each result adds two children, the cell and a
                                                         // divider, so the list holds twice as many views as
                                                         // results; an empty result adds nothing.
