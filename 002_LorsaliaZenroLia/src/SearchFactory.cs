@@ -75,6 +75,7 @@ namespace Lorsalia.ZenroLia
             {
                 // Paging is skipped while ispage is false.
                 if (!ispage) { return; }
+                ispage = false;
                 page++;
                 Bind();
             });
@@ -96,14 +97,13 @@ namespace Lorsalia.ZenroLia
         void Bind()
         {
             // Only page, the search text and the user's token vary; tid=2 is fixed. The key is
-            // added unencoded, so the text goes into the form body exactly as typed.
-            var parme = "page=" + page + "&tid=2&key=" + searchTxt.Text + "&token=" + mUser.Token;
+            // URL-encoded, so the server reads the text exactly as typed.
+            var parme = "page=" + page + "&tid=2&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
             HttpClient.PostAsync<List<circleUser>>(UrlBind.FindUser, parme, mData =>
             {
-                // The callback re-arms paging but never clears ispage, and Bind sets no guard
-                // before posting, so the bottom command can issue a second request before the
-                // first returns.
-                ispage = true;
+                // The bottom command clears ispage before posting, and the callback re-arms paging
+                // only when the reply holds rows.
+                ispage = mData.Count > 0;
                 // Each result adds two children, a cell and a one-pixel divider, so sl holds twice
                 // as many views as loaded users. An empty page adds nothing and leaves the list as
                 // it was.
