@@ -102,11 +102,12 @@ namespace Lorsalia.ZenroLia
             // ExScrollView runs this command when the user reaches the bottom.
             sc.BottomCommand = new Command(e =>
             {//滑倒最低部加载
-                // Once ispage is false, scrolling to the bottom stops requesting pages; Bind
-                // always resets it to true on every response, so paging continues while responses
-                // arrive.
+                // Once ispage is false, scrolling to the bottom stops requesting pages; it is
+                // cleared while a page loads, and Bind sets it back to true when a response holds
+                // rows.
                 if (!ispage)
                     return;
+                ispage = false;
                 // The page number is advanced before the request, so the first scroll after the
                 // constructor's load asks for page 2.
                 page++;
@@ -126,15 +127,15 @@ namespace Lorsalia.ZenroLia
 
         void Bind()
         {
-            // The keyword is put into the form string as typed, so characters such as & or = in
-            // the search text change the posted fields.
-            string str = string.Format("page={0}&tid=0&key={1}&token={2}", page, searchTxt.Text, mUser.Token);
+            // The keyword is URL-encoded into the form string, so characters such as & or = in
+            // the search text stay part of the key.
+            string str = string.Format("page={0}&tid=0&key={1}&token={2}", page, Uri.EscapeDataString(searchTxt.Text ?? string.Empty), mUser.Token);
             HttpClient.PostAsync<List<circleUser>>(UrlBind.FindUser, str,
                 (root) =>
                 {
-                    // ispage is set to true on every response, including an empty list, so an
-                    // empty page does not stop further requests.
-                    ispage = true;
+                    // ispage is set to true only on a response with rows, so an empty page stops
+                    // further requests.
+                    ispage = root.Count > 0;
                     // Each result adds two children, a cell and a 1-pixel line, so sl holds twice
                     // as many children as results loaded.
                     foreach (var model in root)
