@@ -117,6 +117,7 @@ namespace Lorsalia.ZenroLia
 				{
 					return;
 				}
+				ispage = false;
 				page++;
 				Bind();
 			});
@@ -136,14 +137,13 @@ namespace Lorsalia.ZenroLia
 		private void Bind()
 		{
 		   // Each request asks for one page of results filtered by whatever is in the search box.
-		   // The text and token are concatenated without escaping, so the keyword is sent as
-		   // typed.
-		   string vars = "page=" + page + "&tid=2&key=" + searchTxt.Text + "&token=" + mUser.Token;
+		   // The text is URL-encoded, so the keyword arrives as typed.
+		   string vars = "page=" + page + "&tid=2&key=" + Uri.EscapeDataString(searchTxt.Text ?? string.Empty) + "&token=" + mUser.Token;
 		  HttpClient.PostAsync<List<circleUser>>(UrlBind.MyRegUser, vars, mlist =>
 		  {
-			  // This only ever sets the flag back to true, so scrolling to the bottom always asks
-			  // for the next page, even after an empty page comes back.
-			  ispage = true;
+			  // The flag is set back to true only when the reply holds rows, so scrolling to the
+			  // bottom stops asking for pages after an empty page comes back.
+			  ispage = mlist.Count > 0;
 		   // Rows are appended after the existing ones, so page 2 follows page 1. A separator line
 		   // is added after each row.
 		   for (int i = 0; i < mlist.Count; i++)
