@@ -18,6 +18,8 @@ namespace Lorsalia.ZenroLia
 
         //默认第一页
         int pageNum = 1;
+        // True while a page request is waiting for its reply.
+        bool isLoading = false;
         User mUser = CurrentUser.GetUser();
 
         public ExaminedFactoryCommodityList()
@@ -47,15 +49,15 @@ namespace Lorsalia.ZenroLia
 
             sv.BottomCommand = new Command((t) =>
             {
-                if (isFirst)
+                if (isFirst || isLoading)
                 {
                     return;
                 }
                 isFirst = true;
                 pageNum++;
                 ListBind();
-                // ListBind returns before the reply arrives, so the guard is released straight
-                // away and does not cover the request in flight.
+                // ListBind returns before the reply arrives, so isFirst is released straight
+                // away; isLoading covers the request in flight.
                 isFirst = false;
             });
         }
@@ -66,8 +68,10 @@ namespace Lorsalia.ZenroLia
         void ListBind()
         {
             string tqstr = string.Format("page={0}&token={1}", pageNum, mUser.Token);
+            isLoading = true;
             HttpClient.PostAsync<List<examineGood>>(UrlBind.Goods, tqstr, mlist =>
             {
+                isLoading = false;
                 foreach (var m in mlist)
                 {
                     slAll.Children.Add(GetContent(m));
