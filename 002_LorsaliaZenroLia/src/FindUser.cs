@@ -16,6 +16,8 @@ namespace Lorsalia.ZenroLia
         /// a new search.
         /// </summary>
         private int pageNum = 1;
+        // True while a page request is waiting for its reply.
+        private bool isLoading = false;
         private ExtendedEntry searchTxt;
         /// <summary>
         /// Starts null, so the first load sends an empty key until the search icon is tapped.
@@ -78,6 +80,10 @@ namespace Lorsalia.ZenroLia
             // pages stay in place.
             scralllist.BottomCommand = new Command(t =>
             {
+                if (isLoading)
+                {
+                    return;
+                }
                 pageNum++;
                 this.ListBind();
             });
@@ -158,15 +164,16 @@ namespace Lorsalia.ZenroLia
             {
                 url = UrlBind.SreachUser;
             }
-            // The values are not URL-encoded, so a key containing '&' or '=' changes the request's
-            // fields.
+            // The key is URL-encoded, so a key containing '&' or '=' stays part of the key.
             string sendData = string.Format("token={0}&page={1}&tid={2}&key={3}", user.Token,
-                 pageNum, this.typeId, key);
+                 pageNum, this.typeId, Uri.EscapeDataString(key ?? string.Empty));
 
             // The callback only appends rows; an empty page adds nothing, so scrolling further
             // just keeps asking for later pages.
+            isLoading = true;
             HttpClient.PostAsync<List<UserInformation>>(url, sendData, mlist =>
             {
+                isLoading = false;
                 // Each customer is followed by a 1-unit divider line.
                 foreach (UserInformation item in mlist)
                 {
