@@ -77,9 +77,9 @@ namespace Lorsalia.ZenroLia
 					return;
 				}
 				AllInterface.Dialog.Loadding ("提交中...");
-				// The phone number, the content and the token are placed into the form body
-				// exactly as entered.
-				HttpClient.PostAsync<PublicModel> (UrlBind.YaoQing, "Phone="+nameEntry.Text+"&yContent=" + editer.Text + "&token=" + user.Token, 
+				// The phone number and the content are URL-encoded into the form body, so they
+				// arrive exactly as entered.
+				HttpClient.PostAsync<PublicModel> (UrlBind.YaoQing, "Phone="+Uri.EscapeDataString(nameEntry.Text)+"&yContent=" + Uri.EscapeDataString(editer.Text) + "&token=" + user.Token, 
 					new Callback<PublicModel> ((PublicModel model) => {
 						// The loading dialog is closed first, so it is dismissed whether the reply
 						// succeeds or fails.
