@@ -275,7 +275,7 @@ namespace Lorsalia.ZenroLia
                         AllInterface.Dialog.Loadding("提交中...");
                         // Images are not sent here. They go earlier, one at a time, through
                         // uploadPic, and this request puts -1 in each image field.
-                        string dataStr = "CompanyName=" + companyName.Text.Trim() + "&BusinessLicenseImage=-1&IdImage=-1&PlaceImage=-1&token=" + mUser.Token;
+                        string dataStr = "CompanyName=" + Uri.EscapeDataString(companyName.Text.Trim()) + "&BusinessLicenseImage=-1&IdImage=-1&PlaceImage=-1&token=" + mUser.Token;
                         // Text and StyleId are parallel comma lists of four parts (province, city,
                         // area, circle), and indexes 0 to 3 must exist in both. For example, Text
                         // "P,C,A,R" with StyleId "11,1101,110101,7" gives
