@@ -260,10 +260,10 @@ namespace Lorsalia.ZenroLia
             okButton.Clicked += (object sender, EventArgs e) =>
             {
                 // postData is reassigned here, overwriting the string captured for the initial
-                // load. Price and quantity are sent as the raw entry text, unparsed and unescaped,
+                // load. Price and quantity are sent as the entry text, unparsed but URL-encoded,
                 // so empty input is posted as empty fields and the server's status and msg decide
                 // whether it is accepted.
-                postData = string.Format("gid={0}&price={1}&num={2}&token={3}", goodID,princeInfo.Text,numInfo.Text, mUser.Token);
+                postData = string.Format("gid={0}&price={1}&num={2}&token={3}", goodID,Uri.EscapeDataString(princeInfo.Text ?? string.Empty),Uri.EscapeDataString(numInfo.Text ?? string.Empty), mUser.Token);
                 HttpClient.PostAsync<PublicModel>(UrlBind.SetQuan, postData, m =>
                 {
                     // status is compared with Equals(1) rather than ==; only a value equal to 1
