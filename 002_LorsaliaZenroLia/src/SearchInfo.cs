@@ -76,7 +76,7 @@ namespace Lorsalia.ZenroLia
 			var u = CurrentUser.GetUser();
 			// The query sends the current page number and the trimmed search text, so a search
 			// without text still asks for page pageNum of every customer.
-			var url = string.Format("?token={0}&page={1}&key={2}&sid={3}",u.Token,pageNum,searchTxt.Text.Trim(),_srid);
+			var url = string.Format("?token={0}&page={1}&key={2}&sid={3}",u.Token,pageNum,Uri.EscapeDataString(searchTxt.Text.Trim()),_srid);
 			HttpClient.GetAsync<ServiceBaseModel<List<UserInformation>>>(UrlBind.SelectUserSalesApi +url, mlist =>
 			{
 				// Each result is appended below the ones already shown; only a new search clears
