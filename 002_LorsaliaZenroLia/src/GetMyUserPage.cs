@@ -98,9 +98,9 @@ namespace Lorsalia.ZenroLia
 
         async Task Bind(bool isPullRefresing)
         {
-            // The search text and page go into the query unencoded; sreachText is null until the
+            // The search text is URL-encoded into the query; sreachText is null until the
             // first search, so the key is then empty.
-            var url = $"?token={CurrentUser.User.Token}&key={sreachText}&page={_page}";
+            var url = $"?token={CurrentUser.User.Token}&key={Uri.EscapeDataString(sreachText ?? string.Empty)}&page={_page}";
 
             await HttpClient.GetAsyncTask<ServiceBaseModel<ObservableCollectionFast<UserInformation>>>(UrlBind.GetMyDownUserApi + url,
             result =>
