@@ -188,7 +188,7 @@ namespace Lorsalia.ZenroLia
             int id = Convert.ToInt32(_lastAreaLab == null ? "0" : _lastAreaLab.StyleId);
             // isFrist stays true until the first successful response, so only that request asks
             // for the area tabs; sreachText is null until a search runs, so the key is sent empty.
-            string query = $"?token={CurrentUser.User.Token}&sid={id}&key={sreachText}&page={_page}&isFrist={isFrist}&lat={MapLocation.Lat}&lng={MapLocation.Lng}&typeId={_typeId}";
+            string query = $"?token={CurrentUser.User.Token}&sid={id}&key={Uri.EscapeDataString(sreachText ?? string.Empty)}&page={_page}&isFrist={isFrist}&lat={MapLocation.Lat}&lng={MapLocation.Lng}&typeId={_typeId}";
             if(_typeId == 4)
             {
                 query += $"&isInv=true";
