@@ -118,9 +118,10 @@ namespace Lorsalia.ZenroLia
                 HideSreachAm();
                 // A scanned barcode replaces any text search. If the scan returns nothing or only
                 // whitespace, the list and filters stay as they were.
-                erweima = await AllInterface.Common.NewBarCode();
-                if (!string.IsNullOrWhiteSpace(erweima))
+                var code = await AllInterface.Common.NewBarCode();
+                if (!string.IsNullOrWhiteSpace(code))
                 {
+                    erweima = code;
                     _page = 1;
                     listView.IsHasMoreData = true;
                     sreachText = string.Empty;
@@ -522,7 +523,7 @@ namespace Lorsalia.ZenroLia
                 isFrist,
                 pinpai,
                 _ptype,
-                sreachText,
+                Uri.EscapeDataString(sreachText ?? string.Empty),
                 erweima);
             var path = string.Empty;
             // The selected user id goes out as uId for sales staff and as mId for buyers.
@@ -588,6 +589,10 @@ namespace Lorsalia.ZenroLia
                 }
                 else
                 {
+                    if (!isPullRefresing)
+                    {
+                        _page--;
+                    }
                     Dialog.Toast(result.Error, 2.5);
                 }
             }, error =>
