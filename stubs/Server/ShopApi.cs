@@ -41,7 +41,7 @@ namespace StubServer
             return st.ShopCartLines.Where(l => l.UserId == userId).Sum(l => l.Num);
         }
 
-        /// <summary>The coupon a goods offers per order line (issue 21's IsQuan), 0 when none is left.</summary>
+        /// <summary>The coupon a goods offers per order line (IsQuan), 0 when none is left.</summary>
         static decimal Quan(Goods g)
         {
             return g.IsQuan && g.QuanNum > 0 ? g.QuanPrice : 0;
