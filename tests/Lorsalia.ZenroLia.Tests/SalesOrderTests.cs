@@ -87,6 +87,21 @@ namespace Lorsalia.ZenroLia.Tests
 		}
 
 		[Fact]
+		public void ACustomerWhoseLastLineIsDeletedLeavesNothingToSubmit ()
+		{
+			using (var phone = new Phone ()) {
+				phone.LogInSales ("xs001", "成都优品商贸");
+				AddToCart (phone, "锦江便利店", "香脆薯片", 2);
+				phone.Tap ("button \"去结算\"");
+				phone.Tap ("button \"×\"");
+				phone.Tap ("button \"确定\"");
+				phone.Tap ("全选");
+				phone.Tap ("提交订单");
+				Assert.DoesNotContain ("-- dialog", phone.Screen);
+			}
+		}
+
+		[Fact]
 		public void HisSubmittedOrdersShowTheEditedPriceFilterByCustomerAndOpenTheirGoods ()
 		{
 			using (var phone = new Phone ()) {
