@@ -22,26 +22,36 @@ namespace Lorsalia.ZenroLia
         /// </summary>
         public static async void PostAsync<T>(string url, string query, Callback<T> callback, Action<Int32> error = null, Int32 timeOut = 25)
         {
-            System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
-
-            // With no media type given, StringContent sends the body as text/plain in UTF-8,
-            // unlike the JSON overload below.
-            System.Net.Http.StringContent content = new System.Net.Http.StringContent(query);
-
-            // PostAsync does not throw on a non-success status, so an error page's body is still
-            // read and parsed as T.
-            var responseMessage = await client.PostAsync(url, content);
-
-            var s = await responseMessage.Content.ReadAsStringAsync();
-
-            // An empty reply skips the callback entirely, so the caller hears nothing back.
-            if (!string.IsNullOrEmpty(s))
+            try
             {
-                var t = JsonConvert.DeserializeObject<T>(s);
+                System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
 
-                if (callback != null)
+                // With no media type given, StringContent sends the body as text/plain in UTF-8,
+                // unlike the JSON overload below.
+                System.Net.Http.StringContent content = new System.Net.Http.StringContent(query);
+
+                // PostAsync does not throw on a non-success status, so an error page's body is still
+                // read and parsed as T.
+                var responseMessage = await client.PostAsync(url, content);
+
+                var s = await responseMessage.Content.ReadAsStringAsync();
+
+                // An empty reply skips the callback entirely, so the caller hears nothing back.
+                if (!string.IsNullOrEmpty(s))
                 {
-                    callback(t);
+                    var t = JsonConvert.DeserializeObject<T>(s);
+
+                    if (callback != null)
+                    {
+                        callback(t);
+                    }
+                }
+            }
+            catch (Exception e) when (ErrorCode(e) != null)
+            {
+                if (error != null)
+                {
+                    error(ErrorCode(e).Value);
                 }
             }
         }
@@ -49,15 +59,26 @@ namespace Lorsalia.ZenroLia
 
         public static async void PostAsync(string url, string query, Callback<string> callback, bool isEnbelTimeOut = false, Action timeouc=null)
         {
-            System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(25) };
-            // Marked as JSON, so query must already be serialized JSON text.
-            System.Net.Http.StringContent content = new System.Net.Http.StringContent(query, Encoding.UTF8, "application/json");
-            var responseMessage = await client.PostAsync(url, content);
-            // The raw reply text is handed on without parsing, whatever the status code.
-            var s = await responseMessage.Content.ReadAsStringAsync();
-            if (callback != null)
+            try
             {
-                callback(s);
+                System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(25) };
+                // Marked as JSON, so query must already be serialized JSON text.
+                System.Net.Http.StringContent content = new System.Net.Http.StringContent(query, Encoding.UTF8, "application/json");
+                var responseMessage = await client.PostAsync(url, content);
+                // The raw reply text is handed on without parsing, whatever the status code.
+                var s = await responseMessage.Content.ReadAsStringAsync();
+                if (callback != null)
+                {
+                    callback(s);
+                }
+            }
+            catch (TaskCanceledException)
+            {
+                // The request ran past its 25 seconds.
+                if (isEnbelTimeOut && timeouc != null)
+                {
+                    timeouc();
+                }
             }
         }
 
@@ -137,60 +158,77 @@ namespace Lorsalia.ZenroLia
             Dictionary<string, System.IO.Stream> file,
             Callback<T> callback, Action<Int32> error = null)
         {
-
-            System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(25) };
-            System.Net.Http.MultipartFormDataContent content = new System.Net.Http.MultipartFormDataContent();
-
-            foreach (var kvp in param)
+            try
             {
-                System.Net.Http.StringContent typestring = new System.Net.Http.StringContent(kvp.Value);
-                content.Add(typestring, kvp.Key);
-            }
+                System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(25) };
+                System.Net.Http.MultipartFormDataContent content = new System.Net.Http.MultipartFormDataContent();
 
-            foreach (var kvp in file )
+                foreach (var kvp in param)
+                {
+                    System.Net.Http.StringContent typestring = new System.Net.Http.StringContent(kvp.Value);
+                    content.Add(typestring, kvp.Key);
+                }
+
+                foreach (var kvp in file )
+                {
+                    System.Net.Http.StreamContent streamcontent = new System.Net.Http.StreamContent(kvp.Value);
+                    // The part name comes from the dictionary key, but every file is sent with the
+                    // file name "test.jpg".
+                    content.Add(streamcontent, kvp.Key, "test.jpg");
+                }
+
+                var responseMessage = await client.PostAsync(url, content);
+                var s = await responseMessage.Content.ReadAsStringAsync();
+
+                // Unlike the string-body overload, this parses the reply even when it is empty.
+                var t = JsonConvert.DeserializeObject<T>(s);
+
+                if (callback != null)
+                {
+                    callback(t);
+                }
+            }
+            catch (Exception e) when (ErrorCode(e) != null)
             {
-                System.Net.Http.StreamContent streamcontent = new System.Net.Http.StreamContent(kvp.Value);
-                // The part name comes from the dictionary key, but every file is sent with the
-                // file name "test.jpg".
-                content.Add(streamcontent, kvp.Key, "test.jpg");
+                if (error != null)
+                {
+                    error(ErrorCode(e).Value);
+                }
             }
-
-            var responseMessage = await client.PostAsync(url, content);
-            var s = await responseMessage.Content.ReadAsStringAsync();
-
-            // Unlike the string-body overload, this parses the reply even when it is empty.
-            var t = JsonConvert.DeserializeObject<T>(s);
-
-            if (callback != null)
-            {
-                callback(t);
-            }
-
         }
 
         public static async void PostAsync<T>(string url, Dictionary<string, string> param, Callback<T> callback, Action<Int32> error = null, Int32 timeOut = 25)
         {
-            System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
-
-            // A dictionary cannot hold duplicate keys, so each form field appears once. Values are
-            // form-url-encoded, so "a b" is sent as "a+b".
-            var paramList = new List<KeyValuePair<string, string>> { };
-            foreach (var kvp in param)
+            try
             {
-                paramList.Add(new KeyValuePair<string, string>(kvp.Key, kvp.Value));
+                System.Net.Http.HttpClient client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
+
+                // A dictionary cannot hold duplicate keys, so each form field appears once. Values are
+                // form-url-encoded, so "a b" is sent as "a+b".
+                var paramList = new List<KeyValuePair<string, string>> { };
+                foreach (var kvp in param)
+                {
+                    paramList.Add(new KeyValuePair<string, string>(kvp.Key, kvp.Value));
+                }
+                System.Net.Http.FormUrlEncodedContent content = new System.Net.Http.FormUrlEncodedContent(paramList);
+
+                var responseMessage = await client.PostAsync(url, content);
+                var s = await responseMessage.Content.ReadAsStringAsync();
+
+                var t = JsonConvert.DeserializeObject<T>(s);
+
+                if (callback != null)
+                {
+                    callback(t);
+                }
             }
-            System.Net.Http.FormUrlEncodedContent content = new System.Net.Http.FormUrlEncodedContent(paramList);
-
-            var responseMessage = await client.PostAsync(url, content);
-            var s = await responseMessage.Content.ReadAsStringAsync();
-
-            var t = JsonConvert.DeserializeObject<T>(s);
-
-            if (callback != null)
+            catch (Exception e) when (ErrorCode(e) != null)
             {
-                callback(t);
+                if (error != null)
+                {
+                    error(ErrorCode(e).Value);
+                }
             }
-            
         }
 
         /// <summary>
@@ -214,15 +252,25 @@ namespace Lorsalia.ZenroLia
 
         public static async void GetAsync<T>(string url, Callback<T> callback, Action<Int32> error = null, Int32 timeOut = 15)
         {
-            var client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
-
-            var queryString = await client.GetStringAsync(url);
-
-            var t = JsonConvert.DeserializeObject<T>(queryString);
-
-            if (callback != null)
+            try
             {
-                callback(t);
+                var client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
+
+                var queryString = await client.GetStringAsync(url);
+
+                var t = JsonConvert.DeserializeObject<T>(queryString);
+
+                if (callback != null)
+                {
+                    callback(t);
+                }
+            }
+            catch (Exception e) when (ErrorCode(e) != null)
+            {
+                if (error != null)
+                {
+                    error(ErrorCode(e).Value);
+                }
             }
         }
 
@@ -231,15 +279,44 @@ namespace Lorsalia.ZenroLia
         /// </summary>
         public  static async void GetAsync (string url, Callback<string> callback, Action<Int32> error = null, Int32 timeOut = 15)
         {
-            var client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
-
-            var queryString = await client.GetStringAsync(url);
-
-            if (callback != null)
+            try
             {
-                callback(queryString);
-            }
+                var client = new System.Net.Http.HttpClient() { Timeout = TimeSpan.FromSeconds(timeOut) };
 
+                var queryString = await client.GetStringAsync(url);
+
+                if (callback != null)
+                {
+                    callback(queryString);
+                }
+            }
+            catch (Exception e) when (ErrorCode(e) != null)
+            {
+                if (error != null)
+                {
+                    error(ErrorCode(e).Value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The code an error callback is given for a failed request: 404 when no reply came (no
+        /// connection, or the timeout passed), 500 when the server answered with an error status
+        /// or with a reply that is not the expected JSON. Null for any other exception, such as
+        /// one thrown by the callback itself, which is not caught.
+        /// </summary>
+        static Int32? ErrorCode(Exception e)
+        {
+            var request = e as System.Net.Http.HttpRequestException;
+            if (e is TaskCanceledException || (request != null && request.StatusCode == null))
+            {
+                return 404;
+            }
+            if (request != null || e is JsonException)
+            {
+                return 500;
+            }
+            return null;
         }
 
     }

@@ -231,6 +231,13 @@ namespace Lorsalia.ZenroLia.Tests
 			return File.Exists (file) ? Encoding.GetEncoding ("GBK").GetString (File.ReadAllBytes (file)) : string.Empty;
 		}
 
+		/// <summary>Stops the stub server, as when the phone loses its connection.</summary>
+		public void StopServer ()
+		{
+			server.Kill (true);
+			server.WaitForExit (5000);
+		}
+
 		public void Dispose ()
 		{
 			foreach (var p in new [] { app, server }) {

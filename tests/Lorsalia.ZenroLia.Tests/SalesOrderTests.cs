@@ -46,6 +46,16 @@ namespace Lorsalia.ZenroLia.Tests
 				Assert.Contains ("6900000000011 70g×24  原味 ￥ 120 ", phone.Screen);
 				Assert.Contains ("6900000000028 550ml×24 ￥ 33 ", phone.Screen);
 				Assert.Contains ("原味 ￥ 120 库存：200 箱/24袋", phone.Screen);
+
+				phone.Do ("type " + phone.After ("row \"香脆薯片", "entry") + " 2");
+				phone.Tap ("加入购物车");
+				phone.StopServer ();
+				phone.Tap ("button \"去结算\"");
+				Assert.Contains ("toast \"请检查网络连接是否可用\"", phone.Screen);
+				phone.Do ("back");
+				phone.Do ("type " + phone.After ("row \"香脆薯片", "entry") + " 2");
+				phone.Tap ("加入购物车");
+				Assert.Contains ("连接服务器超时，是否使用离线功能，提交至离线购物车？", phone.Screen);
 			}
 		}
 
