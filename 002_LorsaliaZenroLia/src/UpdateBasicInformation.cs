@@ -64,19 +64,20 @@ namespace Lorsalia.ZenroLia
             };
             btn.Clicked += (sender, e) =>
             {
+                string oldText = userInfo.Text;
                 if (isEditor)
                 {
-                    // The label updates at once, before the server replies, and is not reverted if
-                    // the request fails.
-                    userInfo.Text = editor.Text.Trim();
+                    // The label updates at once, before the server replies, and is put back if the
+                    // request fails. A field that was never set has no text.
+                    userInfo.Text = (editor.Text ?? string.Empty).Trim();
                 }
                 else
                 {
-                    userInfo.Text = entry.Text.Trim();
+                    userInfo.Text = (entry.Text ?? string.Empty).Trim();
                 }
                 // Runs asynchronously; the page is popped straight after, so the toast shows after
                 // the page has closed.
-                updateInfo(type, userInfo.Text);
+                updateInfo(type, userInfo.Text, () => userInfo.Text = oldText);
                 AllInterface.NavigationPage.PopPage();
             };
             if (type.Equals(0)) {
@@ -129,14 +130,14 @@ namespace Lorsalia.ZenroLia
             return grid;
         }
         /// <summary>
-        /// Posts typeId, value and token as a form string; value is not URL-encoded, so '&amp;' or
-        /// '=' in the text changes the fields sent.
+        /// Posts typeId, value and token as a form string, the value URL-encoded; failed runs when
+        /// the server refuses the value or cannot be reached.
         /// </summary>
-        private void updateInfo(int type,string txt) {
+        private void updateInfo(int type,string txt, Action failed) {
             User model = CurrentUser.GetUser();
-            string str = string.Format("typeId={0}&value={1}&token={2}",type, txt,model.Token);
+            string str = string.Format("typeId={0}&value={1}&token={2}",type, Uri.EscapeDataString(txt),model.Token);
             HttpClient.PostAsync<PublicModel>(UrlBind.EditUserInfo, str, new Callback<PublicModel>((u) => {
-                // Nothing is shown when status is not 1.
+                // When status is not 1 the label is put back and the server's message shown.
                 if (u.status.Equals(1)) {
                     // Type 3 marks that the user now has an address: the flag is set once, the
                     // profile view is told, and the cached user is replaced.
@@ -153,7 +154,14 @@ namespace Lorsalia.ZenroLia
                     }
                     AllInterface.Dialog.Toast(u.msg, 2.5);
                 }
-            }),timeOut:25);
+                else {
+                    failed();
+                    AllInterface.Dialog.Toast(u.msg, 2.5);
+                }
+            }),(code) => {
+                failed();
+                AllInterface.Dialog.Toast(HttpClient.NerworkError, 2.5);
+            },timeOut:25);
         }
     }
 }

@@ -39,6 +39,42 @@ namespace Lorsalia.ZenroLia.Tests
 		}
 
 		[Fact]
+		public void WithNoConnectionTheLoginSaysSoAndCanBeTriedAgain ()
+		{
+			using (var phone = new Phone ()) {
+				phone.StopServer ();
+				phone.LogIn ("13800000001");
+				Assert.Contains ("请确认是否连接互联网", phone.Screen);
+				Assert.DoesNotContain ("登录中...", phone.Screen);
+			}
+		}
+
+		[Fact]
+		public void TheProfileKeepsTheTextAsTypedAndPutsBackAValueTheServerRefuses ()
+		{
+			using (var phone = new Phone ()) {
+				phone.LogIn ("13800000001");
+				phone.Do ("tab 3");
+				phone.Tap ("昵称：张三");
+				phone.Tap ("QQ／微信");
+				phone.Tap ("确   认");
+				Assert.Contains ("page BasicInformation", phone.Screen);
+				phone.Tap ("QQ／微信");
+				phone.Type ("entry", "qq1&typeId=6&value=X");
+				phone.Tap ("确   认");
+				phone.Tap ("名称");
+				phone.Type ("entry \"张三\"", " ");
+				phone.Tap ("确   认");
+				Assert.Contains ("名称不能为空", phone.Screen);
+				Assert.Contains ("tap \"名称 张三\"", phone.Screen);
+
+				phone.Do ("back");
+				phone.Tap ("昵称：张三");
+				Assert.Contains ("tap \"QQ／微信 qq1&typeId=6&value=X\"", phone.Screen);
+			}
+		}
+
+		[Fact]
 		public void ANewAccountRegistersAndCanThenLogIn ()
 		{
 			using (var phone = new Phone ()) {
