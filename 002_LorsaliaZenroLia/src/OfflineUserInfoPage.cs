@@ -535,6 +535,7 @@ namespace Lorsalia.ZenroLia
                     else {
                         SynopsisInfo.Text = mUser.CompInfo;
                     }
+                    DeliveryInfo.Text = mUser.PeiSong;
                 }
 
 

@@ -211,6 +211,8 @@ namespace Lorsalia.ZenroLia
 
         public string CompInfo { get; set; }
 
+        public string PeiSong { get; set; }
+
         public int? ProvinceId { get; set; }
 
         public string ProvinceName { get; set; }

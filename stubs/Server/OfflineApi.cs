@@ -185,6 +185,7 @@ namespace StubServer
                 UserType = (short)u.UserType,
                 u.QQ,
                 u.CompInfo,
+                u.PeiSong,
                 ProvinceName = st.Region(u.ProvinceId)?.Name,
                 CityName = st.Region(u.CityId)?.Name,
                 u.AreaId,

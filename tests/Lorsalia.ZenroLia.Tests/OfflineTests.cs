@@ -126,6 +126,7 @@ namespace Lorsalia.ZenroLia.Tests
 				phone.TapLater ("shop3.png");
 				Assert.Contains ("page OfflineUserInfoPage", phone.Screen);
 				Assert.Contains ("tap \"四川,成都,武侯区\"", phone.Screen);
+				Assert.Contains ("label \"满15元2公里内送货\"", phone.Screen);
 				phone.Do ("back");
 
 				phone.Tap ("row \"武侯小吃店");
