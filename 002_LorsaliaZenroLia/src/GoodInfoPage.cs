@@ -191,6 +191,8 @@ namespace Lorsalia.ZenroLia
             var webView = new WebView
             {
                 WidthRequest = Common.GetWidth(),
+                // A WebView in a StackLayout has no height of its own, so it is given one.
+                HeightRequest = Common.GetHeight(),
                 Source = html
             };
             sl1.Children.Add(webView);

@@ -748,8 +748,10 @@ namespace Lorsalia.ZenroLia
                 source.Html = temp;
             }
 
+            // A WebView in a StackLayout has no height of its own, so it is given one.
             var webView = new Xamarin.Forms.WebView {
-                Source = source
+                Source = source,
+                HeightRequest = Common.GetHeight ()
             };
             sl1.Children.Add (webView);
 

@@ -399,8 +399,10 @@ namespace Lorsalia.ZenroLia
 				// Empty content leaves the WebView with an empty HTML string.
 				html.Html = data;
 			}
+			// A WebView in a StackLayout has no height of its own, so it is given one.
 			var wView = new WebView {
 				Source = html,
+				HeightRequest = Common.GetHeight (),
 			};
 			sl1.Children.Add (wView);
 			sl2.Children.Add (new Label {

@@ -411,7 +411,8 @@ namespace Lorsalia.ZenroLia
             {
                 source.Html = iStr;
             }
-            var wv = new WebView() { Source = source };
+            // A WebView in a StackLayout has no height of its own, so it is given one.
+            var wv = new WebView() { Source = source, HeightRequest = Common.GetHeight() };
             sl1.Children.Add(wv);
 
             #endregion
