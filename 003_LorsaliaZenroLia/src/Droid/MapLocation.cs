@@ -89,6 +89,15 @@ namespace Lorsalia.ZenroLia.Droid
             }
 
             location.RegisterLocationListener(new SginLocationListener(this));
+            // The next fix is handed to action once, with its distance in metres from lng/lat.
+            Action<double, double> finished = null;
+            finished = (fixLng, fixLat) =>
+            {
+                ReceiveFinished -= finished;
+                if (action != null)
+                    action(fixLng, fixLat, GetDistance(lng, lat));
+            };
+            ReceiveFinished += finished;
             LocationClientOption option = new LocationClientOption();
             option.SetLocationMode(LocationClientOption.LocationMode.HightAccuracy);
             // The scan interval is in milliseconds and defaults to 5000.
