@@ -469,6 +469,11 @@ namespace Lorsalia.ZenroLia.Droid
             try
             {
                 Bitmap bitmap = ImageUtils.getScaledBitmap(path, maxWidth, maxHeight);
+                // A missing or undecodable file gives no bitmap; nothing is written then.
+                if (bitmap == null)
+                {
+                    return;
+                }
                 // Rotation runs after scaling, so the matrix works on the smaller bitmap. Width
                 // and height swap for 90 and 270 degrees.
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(path), bitmap);
@@ -488,6 +493,10 @@ namespace Lorsalia.ZenroLia.Droid
             try
             {
                 Bitmap bitmap = ImageUtils.getScaledBitmap(originPath, maxWidth, maxHeight);
+                if (bitmap == null)
+                {
+                    return;
+                }
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(originPath), bitmap);
                 Bitmap alteredBitmap = bitmap.Copy(Bitmap.Config.Argb8888, true);
                 alteredBitmap.Compress(Bitmap.CompressFormat.Jpeg, quality, outputStream);
@@ -507,6 +516,10 @@ namespace Lorsalia.ZenroLia.Droid
             try
             {
                 Bitmap bitmap = ImageUtils.getScaledBitmap(srcPath, maxWidth, maxHeight);
+                if (bitmap == null)
+                {
+                    return;
+                }
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(srcPath), bitmap);
 
                 // The watermark is fitted to the same limits as the photo and drawn at the
@@ -541,6 +554,10 @@ namespace Lorsalia.ZenroLia.Droid
             try
             {
                 Bitmap bitmap = ImageUtils.getScaledBitmap(srcPath, maxWidth, maxHeight);
+                if (bitmap == null)
+                {
+                    return;
+                }
                 bitmap = ImageUtils.rotateBitmap(ImageUtils.getBitmapDegree(srcPath), bitmap);
 
                 Bitmap watermarkBitmap = ImageUtils.getScaledBitmap(context, watermarkRes, maxWidth, maxHeight);
