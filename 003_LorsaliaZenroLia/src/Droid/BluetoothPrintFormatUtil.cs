@@ -32,7 +32,7 @@ namespace Lorsalia.ZenroLia.Droid
         {
             //清空 sb
             sb.Delete(0, sb.Length());
-            // Example: "ABCD" measures 2, giving (32 - 2) / 2 = 15 leading spaces.
+            // Example: "ABCD" measures 4, giving (32 - 4) / 2 = 14 leading spaces.
             int marginCenterHelfLineLength = (LINE_BYTE_SIZE - getBytesLength(title)) / 2;
             //填充首个居中空格
             for (int i = 0; i < marginCenterHelfLineLength; ++i)
@@ -56,8 +56,9 @@ namespace Lorsalia.ZenroLia.Droid
 
             string flag = ":";
 
-            // ":" measures 0, so the margin is 16 and a key measuring 2 gets 14 spaces before it.
-            // The separator actually printed is the full-width "：".
+            // ":" measures 1, so the margin is 15 and a two-character Chinese key (4) gets 11 spaces
+            // before it. The separator actually printed is the full-width "：". Each pair ends its
+            // line.
             int marginCenterHelfLineLength = (LINE_BYTE_SIZE - getBytesLength(flag)) / 2;
             //填充主体
             foreach (var tuple in middleMsgMap)
@@ -68,7 +69,7 @@ namespace Lorsalia.ZenroLia.Droid
                     sb.Append(" ");
                 }
                 //填充 主体输出信息
-                sb.Append(tuple.Item1 + "：" + tuple.Item2);
+                sb.Append(tuple.Item1 + "：" + tuple.Item2 + "\n");
             }
             return sb.ToString();
         }
@@ -132,10 +133,15 @@ namespace Lorsalia.ZenroLia.Droid
                 if (menuNamelength > nameLength)
                 {
                     isLongString = true;
-                    // The cut is by character count. A 20-character name keeps 16 characters here
-                    // and prints the other 4 on the next line.
-                    menuNameFill = tuple.Item1.Substring(0, nameLength );
-                    menuNameOver = tuple.Item1.Substring(nameLength);
+                    // The cut keeps as many characters as fit in 16 bytes. A 10-character Chinese
+                    // name keeps 8 characters here and prints the other 2 on the next line.
+                    int cut = 0;
+                    while (getBytesLength(tuple.Item1.Substring(0, cut + 1)) <= nameLength)
+                    {
+                        cut++;
+                    }
+                    menuNameFill = tuple.Item1.Substring(0, cut);
+                    menuNameOver = tuple.Item1.Substring(cut);
                 }
 
                 //补齐名称
@@ -234,18 +240,8 @@ namespace Lorsalia.ZenroLia.Droid
                 }
             }
 
-            // Integer division happens before the double conversion, and an odd half is rounded
-            // up, so the result is always even. Sizes 4 and 5 give 2; sizes 6 and 7 give 4.
-            double dSize = size / 2;
-
-            if ((dSize % 2) > 0)
-            {
-                return (int)(dSize) + 1;
-            }
-            else
-            {
-                return (int)dSize;
-            }
+            // The byte count on the printer's line, where a Chinese character takes two bytes.
+            return size;
         }
     }
   
