@@ -111,7 +111,7 @@ namespace Lorsalia.ZenroLia
             // for good. The query carries the keyword, city, page, the device position, the time
             // of the last non-empty result and getType (1 on pull-to-refresh, 0 otherwise).
             // txtEntry is created in Head, so Bind must not run before Head.
-            var par = "?sreach=" + (txtEntry.Text ?? "").Trim() + "&cityId=" + cityId +"&page=" + page + "&lng=" + AllInterface.MapLocation.Lng + "&lat=" + AllInterface.MapLocation.Lat + "&date=" + date + "&getType=" + getType + "&area=0&sort=0&typeInfo=1&cate=";
+            var par = "?sreach=" + Uri.EscapeDataString((txtEntry.Text ?? "").Trim()) + "&cityId=" + cityId +"&page=" + page + "&lng=" + AllInterface.MapLocation.Lng + "&lat=" + AllInterface.MapLocation.Lat + "&date=" + date + "&getType=" + getType + "&area=0&sort=0&typeInfo=1&cate=";
             HttpClient.GetAsync<ServiceBaseModel<List<ShowGood>>>(UrlBind.GetGoodsListNew + par, new Callback<ServiceBaseModel<List<ShowGood>>>
             (model =>
             {
